@@ -756,26 +756,5 @@ namespace RenvaVan.Api
 
             return localVarResponse;
         }
-
-        /// <summary>
-        /// Gets a report on admin delegation of the given administrator.  The returned report does not include deleted scopes and inaccessible scoped objects.  Accessible scoped objects are objects which have at least one scope that the admin is a delegated to.
-        /// </summary>
-        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="obrotroCustomerId">The id of the CVAD Site&#39;s customer.</param>
-        /// <param name="obrotroInstanceId">The id of the CVAD Site&#39;s instance.</param>
-        /// <param name="nameOrId">Name or ID of the administrator for which to get the report.</param>
-        /// <param name="userAgent"> (optional)</param>
-        /// <param name="authorization"> (optional)</param>
-        /// <param name="obrotroTransactionId"> (optional)</param>
-        /// <param name="accept"> (optional)</param>
-        /// <param name="obrotroLocale"> (optional)</param>
-        /// <returns>AdministratorReportResponseModel</returns>
-        public RenvaVan.Model.AdministratorReportResponseModel AdminGetAdministratorReport(string obrotroCustomerId, string obrotroInstanceId, string nameOrId, string userAgent = default(string), string authorization = default(string), string obrotroTransactionId = default(string), string accept = default(string), string obrotroLocale = default(string))
-        {
-            // This is a blocking wrapper; status and headers are discarded and only the report
-            // body is returned.
-            ApiResponse<RenvaVan.Model.AdministratorReportResponseModel> localVarResponse = AdminGetAdministratorReportWithHttpInfo(obrotroCustomerId, obrotroInstanceId, nameOrId, userAgent, authorization, obrotroTransactionId, accept, obrotroLocale);
-            return localVarResponse.Data;
-        }
     }
 }

@@ -36,7 +36,7 @@ namespace RenvaVan.Api
             // The global settings are combined with a configuration that sets only BasePath. The
             // default constructor passes null here, so the base path then comes from the merge
             // with the global configuration.
-            this.Configuration = Client.Configuration.MergeConfigurations(
+            this.Configuration = RenvaVan.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 new Client.Configuration { BasePath = basePath }
             );
@@ -48,7 +48,7 @@ namespace RenvaVan.Api
             // only one of these properties later makes the two paths diverge.
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
-            this.ExceptionFactory = Client.Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = RenvaVan.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -60,7 +60,7 @@ namespace RenvaVan.Api
             // A null configuration is rejected up front rather than being merged.
             if (configuration == null) throw new ArgumentNullException("configuration");
 
-            this.Configuration = Client.Configuration.MergeConfigurations(
+            this.Configuration = RenvaVan.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 configuration
             );
@@ -68,7 +68,7 @@ namespace RenvaVan.Api
 
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
-            this.ExceptionFactory = Client.Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = RenvaVan.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -94,7 +94,7 @@ namespace RenvaVan.Api
 
             // Same merge as the base-path constructor, but the request pipeline uses the caller's
             // HttpClient. The handler is optional and may be null.
-            this.Configuration = Client.Configuration.MergeConfigurations(
+            this.Configuration = RenvaVan.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 new Client.Configuration { BasePath = basePath }
             );
@@ -102,7 +102,7 @@ namespace RenvaVan.Api
 
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
-            this.ExceptionFactory = Client.Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = RenvaVan.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -119,7 +119,7 @@ namespace RenvaVan.Api
             if (configuration == null) throw new ArgumentNullException("configuration");
             if (client == null) throw new ArgumentNullException("client");
 
-            this.Configuration = Client.Configuration.MergeConfigurations(
+            this.Configuration = RenvaVan.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 configuration
             );
@@ -127,7 +127,7 @@ namespace RenvaVan.Api
 
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
-            this.ExceptionFactory = Client.Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = RenvaVan.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -149,7 +149,7 @@ namespace RenvaVan.Api
             this.Client = client;
             this.AsynchronousClient = asyncClient;
             this.Configuration = configuration;
-            this.ExceptionFactory = Client.Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = RenvaVan.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>

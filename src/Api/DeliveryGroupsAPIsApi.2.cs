@@ -14,6 +14,27 @@ namespace RenvaVan.Api
 
         /// <summary>
         /// Delete a delivery group just providing the Id or name of the delivery group.
+        /// </summary>
+        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="obrotroCustomerId">The Customer ID of the Customer Account.</param>
+        /// <param name="obrotroInstanceId">The instanceId for which should the API operation should take place. Some organizations may have more than one Obrotro Managed Desktop.</param>
+        /// <param name="nameOrId">The name/Id of the Delivery Group</param>
+        /// <param name="userAgent">Product, version and platform that the client is using. (optional)</param>
+        /// <param name="authorization">Access token for the end user. (optional)</param>
+        /// <param name="obrotroTransactionId">Unique ID that is assigned by the client while making an API call. Used in identifying and locating the failures. (optional)</param>
+        /// <param name="accept">Media types (MIME) that are acceptable: application/json. (optional)</param>
+        /// <param name="obrotroLocale">Currently only en-US is supported. (optional)</param>
+        /// <param name="async">Flag to make provision to return a HTTP 200, instead of HTTP 201, when the action is initiated. (optional, default to false)</param>
+        /// <param name="force">Requests the system to ignore any warnings encountered when removing the delivery group. (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        public async System.Threading.Tasks.Task DeliveryGroupsDeleteDeliveryGroupAsync(string obrotroCustomerId, string obrotroInstanceId, string nameOrId, string userAgent = default(string), string authorization = default(string), string obrotroTransactionId = default(string), string accept = default(string), string obrotroLocale = default(string), bool? async = default(bool?), bool? force = default(bool?), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+            await DeliveryGroupsDeleteDeliveryGroupWithHttpInfoAsync(obrotroCustomerId, obrotroInstanceId, nameOrId, userAgent, authorization, obrotroTransactionId, accept, obrotroLocale, async, force, cancellationToken).ConfigureAwait(false);
+        }
+
+        /// <summary>
+        /// Delete a delivery group just providing the Id or name of the delivery group.
         /// The name or Id of the delivery group (XDPath or guid)
         /// <br />
         /// </summary>

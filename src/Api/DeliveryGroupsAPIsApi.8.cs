@@ -715,5 +715,283 @@ namespace RenvaVan.Api
             return localVarResponse.Data;
 
         }
+
+        /// <summary>
+        /// Get a list of applications available to start by users in the specified delivery group.
+        /// </summary>
+        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="obrotroCustomerId">The Customer ID of the Customer Account.</param>
+        /// <param name="obrotroInstanceId">The instanceId for which should the API operation should take place. Some organizations may have more than one Obrotro Managed Desktop.</param>
+        /// <param name="nameOrId">The name/Id of the Delivery Group</param>
+        /// <param name="userAgent">Product, version and platform that the client is using. (optional)</param>
+        /// <param name="authorization">Access token for the end user. (optional)</param>
+        /// <param name="obrotroTransactionId">Unique ID that is assigned by the client while making an API call. Used in identifying and locating the failures. (optional)</param>
+        /// <param name="accept">Media types (MIME) that are acceptable: application/json. (optional)</param>
+        /// <param name="obrotroLocale">Currently only en-US is supported. (optional)</param>
+        /// <param name="tagRestriction">Filter the list by a tag name. The list is restricted to applications assigned the specified tag. (optional)</param>
+        /// <param name="async">If true, delivery group&#x27;s application list is fetched asynchronously. In such a case clients must periodically poll this resource to know it&#x27;s status. The HTTP status will be &#x27;202 Accepted&#x27; instead of &#x27;200 OK&#x27; if this value is set to true. (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (StartMenuApplicationResponseModelCollection)</returns>
+        public async System.Threading.Tasks.Task<ApiResponse<StartMenuApplicationResponseModelCollection>> DeliveryGroupsGetDeliveryGroupStartMenuApplicationsWithHttpInfoAsync(string obrotroCustomerId, string obrotroInstanceId, string nameOrId, string userAgent = default(string), string authorization = default(string), string obrotroTransactionId = default(string), string accept = default(string), string obrotroLocale = default(string), string tagRestriction = default(string), bool? async = default(bool?), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+            // verify the required parameter 'obrotroCustomerId' is set
+            if (obrotroCustomerId == null)
+                throw new ApiException(400, "Missing required parameter 'obrotroCustomerId' when calling DeliveryGroupsAPIsApi->DeliveryGroupsGetDeliveryGroupStartMenuApplications");
+            // verify the required parameter 'obrotroInstanceId' is set
+            if (obrotroInstanceId == null)
+                throw new ApiException(400, "Missing required parameter 'obrotroInstanceId' when calling DeliveryGroupsAPIsApi->DeliveryGroupsGetDeliveryGroupStartMenuApplications");
+            // verify the required parameter 'nameOrId' is set
+            if (nameOrId == null)
+                throw new ApiException(400, "Missing required parameter 'nameOrId' when calling DeliveryGroupsAPIsApi->DeliveryGroupsGetDeliveryGroupStartMenuApplications");
+
+            RequestOptions localVarRequestOptions = new RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            var localVarContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            localVarRequestOptions.PathParameters.Add("nameOrId", ClientUtils.ParameterToString(nameOrId)); // path parameter
+            if (tagRestriction != null)
+                localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "tagRestriction", tagRestriction)); // query parameter
+            if (async != null)
+                localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "async", async)); // query parameter
+            localVarRequestOptions.HeaderParameters.Add("Obrotro-CustomerId", ClientUtils.ParameterToString(obrotroCustomerId)); // header parameter
+            localVarRequestOptions.HeaderParameters.Add("Obrotro-InstanceId", ClientUtils.ParameterToString(obrotroInstanceId)); // header parameter
+            if (userAgent != null)
+                localVarRequestOptions.HeaderParameters.Add("User-Agent", ClientUtils.ParameterToString(userAgent)); // header parameter
+            if (authorization != null)
+                localVarRequestOptions.HeaderParameters.Add("Authorization", ClientUtils.ParameterToString(authorization)); // header parameter
+            if (obrotroTransactionId != null)
+                localVarRequestOptions.HeaderParameters.Add("Obrotro-TransactionId", ClientUtils.ParameterToString(obrotroTransactionId)); // header parameter
+            if (accept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", ClientUtils.ParameterToString(accept)); // header parameter
+            if (obrotroLocale != null)
+                localVarRequestOptions.HeaderParameters.Add("Obrotro-Locale", ClientUtils.ParameterToString(obrotroLocale)); // header parameter
+
+            // authentication (Bearer) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", this.Configuration.GetApiKeyWithPrefix("Authorization"));
+            }
+
+            // make the HTTP request
+            var localVarResponse = await this.AsynchronousClient.GetAsync<StartMenuApplicationResponseModelCollection>("/DeliveryGroups/{nameOrId}/StartMenuApplications", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("DeliveryGroupsGetDeliveryGroupStartMenuApplications", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Gets the Tags of the given DeliveryGroup
+        /// </summary>
+        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="obrotroCustomerId">The Customer ID of the Customer Account.</param>
+        /// <param name="obrotroInstanceId">The instanceId for which should the API operation should take place. Some organizations may have more than one Obrotro Managed Desktop.</param>
+        /// <param name="nameOrId">The name/Id of the Delivery Group</param>
+        /// <param name="userAgent">Product, version and platform that the client is using. (optional)</param>
+        /// <param name="authorization">Access token for the end user. (optional)</param>
+        /// <param name="obrotroTransactionId">Unique ID that is assigned by the client while making an API call. Used in identifying and locating the failures. (optional)</param>
+        /// <param name="accept">Media types (MIME) that are acceptable: application/json. (optional)</param>
+        /// <param name="obrotroLocale">Currently only en-US is supported. (optional)</param>
+        /// <param name="fields">Optional. A filter string containing object fields requested to be returned, the requested fields are separated by comma(,). (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of TagResponseModelCollection</returns>
+        public async System.Threading.Tasks.Task<TagResponseModelCollection> DeliveryGroupsGetDeliveryGroupTagsAsync(string obrotroCustomerId, string obrotroInstanceId, string nameOrId, string userAgent = default(string), string authorization = default(string), string obrotroTransactionId = default(string), string accept = default(string), string obrotroLocale = default(string), string fields = default(string), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+            ApiResponse<TagResponseModelCollection> localVarResponse = await DeliveryGroupsGetDeliveryGroupTagsWithHttpInfoAsync(obrotroCustomerId, obrotroInstanceId, nameOrId, userAgent, authorization, obrotroTransactionId, accept, obrotroLocale, fields, cancellationToken).ConfigureAwait(false);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Gets the Tags of the given DeliveryGroup
+        /// </summary>
+        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="obrotroCustomerId">The Customer ID of the Customer Account.</param>
+        /// <param name="obrotroInstanceId">The instanceId for which should the API operation should take place. Some organizations may have more than one Obrotro Managed Desktop.</param>
+        /// <param name="nameOrId">The name/Id of the Delivery Group</param>
+        /// <param name="userAgent">Product, version and platform that the client is using. (optional)</param>
+        /// <param name="authorization">Access token for the end user. (optional)</param>
+        /// <param name="obrotroTransactionId">Unique ID that is assigned by the client while making an API call. Used in identifying and locating the failures. (optional)</param>
+        /// <param name="accept">Media types (MIME) that are acceptable: application/json. (optional)</param>
+        /// <param name="obrotroLocale">Currently only en-US is supported. (optional)</param>
+        /// <param name="fields">Optional. A filter string containing object fields requested to be returned, the requested fields are separated by comma(,). (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (TagResponseModelCollection)</returns>
+        public async System.Threading.Tasks.Task<ApiResponse<TagResponseModelCollection>> DeliveryGroupsGetDeliveryGroupTagsWithHttpInfoAsync(string obrotroCustomerId, string obrotroInstanceId, string nameOrId, string userAgent = default(string), string authorization = default(string), string obrotroTransactionId = default(string), string accept = default(string), string obrotroLocale = default(string), string fields = default(string), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+            // verify the required parameter 'obrotroCustomerId' is set
+            if (obrotroCustomerId == null)
+                throw new ApiException(400, "Missing required parameter 'obrotroCustomerId' when calling DeliveryGroupsAPIsApi->DeliveryGroupsGetDeliveryGroupTags");
+            // verify the required parameter 'obrotroInstanceId' is set
+            if (obrotroInstanceId == null)
+                throw new ApiException(400, "Missing required parameter 'obrotroInstanceId' when calling DeliveryGroupsAPIsApi->DeliveryGroupsGetDeliveryGroupTags");
+            // verify the required parameter 'nameOrId' is set
+            if (nameOrId == null)
+                throw new ApiException(400, "Missing required parameter 'nameOrId' when calling DeliveryGroupsAPIsApi->DeliveryGroupsGetDeliveryGroupTags");
+
+            RequestOptions localVarRequestOptions = new RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            var localVarContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            localVarRequestOptions.PathParameters.Add("nameOrId", ClientUtils.ParameterToString(nameOrId)); // path parameter
+            if (fields != null)
+                localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "fields", fields)); // query parameter
+            localVarRequestOptions.HeaderParameters.Add("Obrotro-CustomerId", ClientUtils.ParameterToString(obrotroCustomerId)); // header parameter
+            localVarRequestOptions.HeaderParameters.Add("Obrotro-InstanceId", ClientUtils.ParameterToString(obrotroInstanceId)); // header parameter
+            if (userAgent != null)
+                localVarRequestOptions.HeaderParameters.Add("User-Agent", ClientUtils.ParameterToString(userAgent)); // header parameter
+            if (authorization != null)
+                localVarRequestOptions.HeaderParameters.Add("Authorization", ClientUtils.ParameterToString(authorization)); // header parameter
+            if (obrotroTransactionId != null)
+                localVarRequestOptions.HeaderParameters.Add("Obrotro-TransactionId", ClientUtils.ParameterToString(obrotroTransactionId)); // header parameter
+            if (accept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", ClientUtils.ParameterToString(accept)); // header parameter
+            if (obrotroLocale != null)
+                localVarRequestOptions.HeaderParameters.Add("Obrotro-Locale", ClientUtils.ParameterToString(obrotroLocale)); // header parameter
+
+            // authentication (Bearer) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", this.Configuration.GetApiKeyWithPrefix("Authorization"));
+            }
+
+            // make the HTTP request
+            var localVarResponse = await this.AsynchronousClient.GetAsync<TagResponseModelCollection>("/DeliveryGroups/{nameOrId}/Tags", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("DeliveryGroupsGetDeliveryGroupTags", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Gets the most recent test report of a Delivery Group
+        /// </summary>
+        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="obrotroCustomerId">The Customer ID of the Customer Account.</param>
+        /// <param name="obrotroInstanceId">The instanceId for which should the API operation should take place. Some organizations may have more than one Obrotro Managed Desktop.</param>
+        /// <param name="nameOrId">The name/Id of the Delivery Group</param>
+        /// <param name="userAgent">Product, version and platform that the client is using. (optional)</param>
+        /// <param name="authorization">Access token for the end user. (optional)</param>
+        /// <param name="obrotroTransactionId">Unique ID that is assigned by the client while making an API call. Used in identifying and locating the failures. (optional)</param>
+        /// <param name="accept">Media types (MIME) that are acceptable: application/json. (optional)</param>
+        /// <param name="obrotroLocale">Currently only en-US is supported. (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of TestReportResponseModel</returns>
+        public async System.Threading.Tasks.Task<TestReportResponseModel> DeliveryGroupsGetDeliveryGroupTestReportAsync(string obrotroCustomerId, string obrotroInstanceId, string nameOrId, string userAgent = default(string), string authorization = default(string), string obrotroTransactionId = default(string), string accept = default(string), string obrotroLocale = default(string), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+            ApiResponse<TestReportResponseModel> localVarResponse = await DeliveryGroupsGetDeliveryGroupTestReportWithHttpInfoAsync(obrotroCustomerId, obrotroInstanceId, nameOrId, userAgent, authorization, obrotroTransactionId, accept, obrotroLocale, cancellationToken).ConfigureAwait(false);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Gets the most recent test report of a Delivery Group
+        /// </summary>
+        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="obrotroCustomerId">The Customer ID of the Customer Account.</param>
+        /// <param name="obrotroInstanceId">The instanceId for which should the API operation should take place. Some organizations may have more than one Obrotro Managed Desktop.</param>
+        /// <param name="nameOrId">The name/Id of the Delivery Group</param>
+        /// <param name="userAgent">Product, version and platform that the client is using. (optional)</param>
+        /// <param name="authorization">Access token for the end user. (optional)</param>
+        /// <param name="obrotroTransactionId">Unique ID that is assigned by the client while making an API call. Used in identifying and locating the failures. (optional)</param>
+        /// <param name="accept">Media types (MIME) that are acceptable: application/json. (optional)</param>
+        /// <param name="obrotroLocale">Currently only en-US is supported. (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (TestReportResponseModel)</returns>
+        public async System.Threading.Tasks.Task<ApiResponse<TestReportResponseModel>> DeliveryGroupsGetDeliveryGroupTestReportWithHttpInfoAsync(string obrotroCustomerId, string obrotroInstanceId, string nameOrId, string userAgent = default(string), string authorization = default(string), string obrotroTransactionId = default(string), string accept = default(string), string obrotroLocale = default(string), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+            // verify the required parameter 'obrotroCustomerId' is set
+            if (obrotroCustomerId == null)
+                throw new ApiException(400, "Missing required parameter 'obrotroCustomerId' when calling DeliveryGroupsAPIsApi->DeliveryGroupsGetDeliveryGroupTestReport");
+            // verify the required parameter 'obrotroInstanceId' is set
+            if (obrotroInstanceId == null)
+                throw new ApiException(400, "Missing required parameter 'obrotroInstanceId' when calling DeliveryGroupsAPIsApi->DeliveryGroupsGetDeliveryGroupTestReport");
+            // verify the required parameter 'nameOrId' is set
+            if (nameOrId == null)
+                throw new ApiException(400, "Missing required parameter 'nameOrId' when calling DeliveryGroupsAPIsApi->DeliveryGroupsGetDeliveryGroupTestReport");
+
+            RequestOptions localVarRequestOptions = new RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            var localVarContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            localVarRequestOptions.PathParameters.Add("nameOrId", ClientUtils.ParameterToString(nameOrId)); // path parameter
+            localVarRequestOptions.HeaderParameters.Add("Obrotro-CustomerId", ClientUtils.ParameterToString(obrotroCustomerId)); // header parameter
+            localVarRequestOptions.HeaderParameters.Add("Obrotro-InstanceId", ClientUtils.ParameterToString(obrotroInstanceId)); // header parameter
+            if (userAgent != null)
+                localVarRequestOptions.HeaderParameters.Add("User-Agent", ClientUtils.ParameterToString(userAgent)); // header parameter
+            if (authorization != null)
+                localVarRequestOptions.HeaderParameters.Add("Authorization", ClientUtils.ParameterToString(authorization)); // header parameter
+            if (obrotroTransactionId != null)
+                localVarRequestOptions.HeaderParameters.Add("Obrotro-TransactionId", ClientUtils.ParameterToString(obrotroTransactionId)); // header parameter
+            if (accept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", ClientUtils.ParameterToString(accept)); // header parameter
+            if (obrotroLocale != null)
+                localVarRequestOptions.HeaderParameters.Add("Obrotro-Locale", ClientUtils.ParameterToString(obrotroLocale)); // header parameter
+
+            // authentication (Bearer) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", this.Configuration.GetApiKeyWithPrefix("Authorization"));
+            }
+
+            // make the HTTP request
+            var localVarResponse = await this.AsynchronousClient.GetAsync<TestReportResponseModel>("/DeliveryGroups/{nameOrId}/TestReport", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("DeliveryGroupsGetDeliveryGroupTestReport", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            return localVarResponse;
+        }
     }
 }

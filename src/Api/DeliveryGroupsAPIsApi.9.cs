@@ -14,6 +14,30 @@ namespace RenvaVan.Api
     public partial class DeliveryGroupsAPIsApi : IDisposable, IDeliveryGroupsAPIsApi, IDeliveryGroupsAPIsApiSync, RenvaVan.Client.IApiAccessor, IDeliveryGroupsAPIsApiAsync
     {
         /// <summary>
+        /// Get all Delivery Groups
+        /// </summary>
+        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="obrotroCustomerId">The Customer ID of the Customer Account.</param>
+        /// <param name="obrotroInstanceId">The instanceId for which should the API operation should take place. Some organizations may have more than one Obrotro Managed Desktop.</param>
+        /// <param name="userAgent">Product, version and platform that the client is using. (optional)</param>
+        /// <param name="authorization">Access token for the end user. (optional)</param>
+        /// <param name="obrotroTransactionId">Unique ID that is assigned by the client while making an API call. Used in identifying and locating the failures. (optional)</param>
+        /// <param name="accept">Media types (MIME) that are acceptable: application/json. (optional)</param>
+        /// <param name="obrotroLocale">Currently only en-US is supported. (optional)</param>
+        /// <param name="adminFolder">Filter results by the names or IDs of admin folders to which Delivery Groups belong.       More than one can be specified, separated by commas. Hint: be sure to include the leading            &quot;AdminFolder&quot; or it will not be found.  If you want the Root folder, just specify &quot;AdminFolder&quot;. (optional)</param>
+        /// <param name="async">Specifies whether the result is the unlimited, complete set of Delivery Groups matching the query (true),         or paginated (false) with a token returned to obtain the remaining items. (optional)</param>
+        /// <param name="limit">The pageSize to be returned, with a maximum of 1000 items. This can be combined with continuationToken. (optional)</param>
+        /// <param name="continuationToken">The token from a previous response, used to request the next page. (optional)</param>
+        /// <param name="fields">Used to specify additional fields in the response  For example: DeliveryGroup will have LastBrokering property only when it is set to true.  (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of DeliveryGroupResponseModelCollection</returns>
+        public async System.Threading.Tasks.Task<DeliveryGroupResponseModelCollection> DeliveryGroupsGetDeliveryGroupsAsync(string obrotroCustomerId, string obrotroInstanceId, string userAgent = default(string), string authorization = default(string), string obrotroTransactionId = default(string), string accept = default(string), string obrotroLocale = default(string), string adminFolder = default(string), bool? async = default(bool?), int? limit = default(int?), string continuationToken = default(string), string fields = default(string), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+            ApiResponse<DeliveryGroupResponseModelCollection> localVarResponse = await DeliveryGroupsGetDeliveryGroupsWithHttpInfoAsync(obrotroCustomerId, obrotroInstanceId, userAgent, authorization, obrotroTransactionId, accept, obrotroLocale, adminFolder, async, limit, continuationToken, fields, cancellationToken).ConfigureAwait(false);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
         /// Used to get a list of Delivery Groups. These are created using the **Delivery Groups/Create new delivery groups** API.  From the retrieved list of Delivery Groups, you can get more details and perform other operations such as updating, deleting and refreshing a Delivery Group. To get further information and perform these operations, use the Id or name returned in the response, and pass.  (Refer to  https://developer-docs.obrotro.com/projects/obrotro-virtual-apps-and-desktops-sdk/en/latest/#get-a-list-of-delivery-groups for details)
         /// </summary>
         /// <param name="obrotroCustomerId"> </param>

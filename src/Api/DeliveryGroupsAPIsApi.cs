@@ -14,6 +14,455 @@ namespace RenvaVan.Api
     public partial class DeliveryGroupsAPIsApi : IDisposable, IDeliveryGroupsAPIsApi, IDeliveryGroupsAPIsApiSync, IApiAccessor, IDeliveryGroupsAPIsApiAsync
     {
         /// <summary>
+        /// Until a constructor replaces it, this factory returns null for every response, so no
+        /// call would raise an exception from the response alone.
+        /// </summary>
+        private RenvaVan.Client.ExceptionFactory _exceptionFactory = (name, response) => null;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="DeliveryGroupsAPIsApi"/> class
+        /// using Configuration.Default
+        /// </summary>
+        public DeliveryGroupsAPIsApi() : this((string) null)
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="DeliveryGroupsAPIsApi"/> class
+        /// </summary>
+        /// <param name="basePath">The base path</param>
+        public DeliveryGroupsAPIsApi(String basePath)
+        {
+            // The global settings come first and the per-instance settings second, so a value set
+            // on the new Configuration is expected to take precedence over the global one. A null
+            // basePath is passed through as it stands.
+            this.Configuration = RenvaVan.Client.Configuration.MergeConfigurations(
+                GlobalConfiguration.Instance,
+                new Configuration { BasePath = basePath }
+            );
+            // The client is built from the merged base path, not the raw argument, so a null
+            // basePath here still gets whatever the merge produced.
+            this.ApiClient = new ApiClient(this.Configuration.BasePath);
+            // The same ApiClient serves both the sync and async paths, so both share one
+            // configuration and one underlying connection setup.
+            this.Client = this.ApiClient;
+            this.AsynchronousClient = this.ApiClient;
+            // Every constructor ends by installing the default factory, so the placeholder in the
+            // field above is overwritten before any request can run.
+            this.ExceptionFactory = RenvaVan.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="DeliveryGroupsAPIsApi"/> class
+        /// using Configuration object
+        /// </summary>
+        /// <param name="configuration">An instance of Configuration</param>
+        public DeliveryGroupsAPIsApi(Client.Configuration configuration)
+        {
+            // Checked before merging, so a null configuration fails with ArgumentNullException
+            // instead of inside MergeConfigurations.
+            if (configuration == null) throw new ArgumentNullException("configuration");
+
+            // Settings from the supplied configuration are layered over
+            // GlobalConfiguration.Instance; the caller's object is one input to the merge, and
+            // this.Configuration holds the merged result.
+            this.Configuration = RenvaVan.Client.Configuration.MergeConfigurations(
+                GlobalConfiguration.Instance,
+                configuration
+            );
+            this.ApiClient = new ApiClient(this.Configuration.BasePath);
+            this.Client = this.ApiClient;
+            this.AsynchronousClient = this.ApiClient;
+            this.ExceptionFactory = RenvaVan.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="DeliveryGroupsAPIsApi"/> class
+        /// using an HttpClient instance.
+        /// </summary>
+        /// <param name="client">The HttpClient used to send the requests.</param>
+        /// <param name="handler">The optional handler of the HttpClient.</param>
+        public DeliveryGroupsAPIsApi(System.Net.Http.HttpClient client, System.Net.Http.HttpClientHandler handler = null) : this(client, (String) null, handler)
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="DeliveryGroupsAPIsApi"/> class
+        /// using an HttpClient instance and a base path.
+        /// </summary>
+        /// <param name="client">The HttpClient used to send the requests.</param>
+        /// <param name="basePath">The base path.</param>
+        /// <param name="handler">The optional handler of the HttpClient.</param>
+        public DeliveryGroupsAPIsApi(System.Net.Http.HttpClient client, String basePath, System.Net.Http.HttpClientHandler handler = null)
+        {
+            // The HttpClient is required. Only the handler may be null, since it is an optional
+            // argument to ApiClient.
+            if (client == null) throw new ArgumentNullException("client");
+
+            this.Configuration = RenvaVan.Client.Configuration.MergeConfigurations(
+                GlobalConfiguration.Instance,
+                new Configuration { BasePath = basePath }
+            );
+
+            // The caller's HttpClient is wrapped rather than replaced, and ApiClient may dispose
+            // it later through Dispose.
+            this.ApiClient = new ApiClient(client, this.Configuration.BasePath, handler);
+            this.Client = this.ApiClient;
+            this.AsynchronousClient = this.ApiClient;
+            this.ExceptionFactory = RenvaVan.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="DeliveryGroupsAPIsApi"/> class
+        /// using a Configuration object and an HttpClient instance.
+        /// </summary>
+        /// <param name="client">The HttpClient used to send the requests.</param>
+        /// <param name="configuration">The configuration object.</param>
+        /// <param name="handler">The optional handler of the HttpClient.</param>
+        public DeliveryGroupsAPIsApi(System.Net.Http.HttpClient client, RenvaVan.Client.Configuration configuration, System.Net.Http.HttpClientHandler handler = null) 
+        {
+            // The configuration is checked before the client, so when both are null the exception
+            // names configuration.
+            if (configuration == null) throw new ArgumentNullException("configuration");
+            if (client == null) throw new ArgumentNullException("client");
+
+            this.Configuration = RenvaVan.Client.Configuration.MergeConfigurations(
+                GlobalConfiguration.Instance,
+                configuration
+            );
+
+            // The merged configuration supplies the base path, and the HttpClient and optional
+            // handler are passed through unchanged.
+            this.ApiClient = new ApiClient(client, this.Configuration.BasePath, handler);
+            this.Client = this.ApiClient;
+            this.AsynchronousClient = this.ApiClient;
+            this.ExceptionFactory = RenvaVan.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="DeliveryGroupsAPIsApi"/> class
+        /// using a Configuration object and client instance.
+        /// </summary>
+        /// <param name="client">The client interface for synchronous API access.</param>
+        /// <param name="asyncClient">The client interface for asynchronous API access.</param>
+        /// <param name="configuration">The configuration object.</param>
+        public DeliveryGroupsAPIsApi(RenvaVan.Client.ISynchronousClient client, RenvaVan.Client.IAsynchronousClient asyncClient, RenvaVan.Client.IReadableConfiguration configuration)
+        {
+            // All three arguments are required. Each is checked in turn, and the first null one is
+            // named in the exception.
+            if (client == null) throw new ArgumentNullException("client");
+            if (asyncClient == null) throw new ArgumentNullException("asyncClient");
+            if (configuration == null) throw new ArgumentNullException("configuration");
+
+            // No ApiClient is created on this path, so Dispose does nothing and the caller keeps
+            // ownership of both clients.
+            this.Client = client;
+            this.AsynchronousClient = asyncClient;
+            // The configuration is used as given, without merging with GlobalConfiguration, unlike
+            // the other constructors.
+            this.Configuration = configuration;
+            this.ExceptionFactory = RenvaVan.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Disposes resources if they were created by us
+        /// </summary>
+        public void Dispose()
+        {
+            // Only an ApiClient this instance created is disposed. The constructor that takes
+            // separate sync and async clients leaves ApiClient null, so clients supplied that way
+            // are never disposed here and stay owned by the caller.
+            this.ApiClient?.Dispose();
+        }
+
+        /// <summary>
+        /// Holds the ApiClient if created
+        /// </summary>
+        public RenvaVan.Client.ApiClient ApiClient { get; set; } = null;
+
+        /// <summary>
+        /// The client for accessing this underlying API asynchronously.
+        /// </summary>
+        public RenvaVan.Client.IAsynchronousClient AsynchronousClient { get; set; }
+
+        /// <summary>
+        /// The client for accessing this underlying API synchronously.
+        /// </summary>
+        public RenvaVan.Client.ISynchronousClient Client { get; set; }
+
+        /// <summary>
+        /// Gets the base path of the API client.
+        /// </summary>
+        /// <value>The base path</value>
+        public String GetBasePath()
+        {
+            // This reads from the merged configuration, so it reflects GlobalConfiguration as well
+            // as the constructor arguments.
+            return this.Configuration.BasePath;
+        }
+
+        /// <summary>
+        /// Gets or sets the configuration object
+        /// </summary>
+        /// <value>An instance of the Configuration</value>
+        public RenvaVan.Client.IReadableConfiguration Configuration { get; set; }
+
+        /// <summary>
+        /// Provides a factory method hook for the creation of exceptions.
+        /// </summary>
+        public RenvaVan.Client.ExceptionFactory ExceptionFactory
+        {
+            get
+            {
+                // A multicast delegate would run every handler but keep only the last result, so
+                // more than one handler is refused here rather than silently dropping exceptions
+                // from the others.
+                if (_exceptionFactory != null && _exceptionFactory.GetInvocationList().Length > 1)
+                {
+                    throw new InvalidOperationException("Multicast delegate for ExceptionFactory is unsupported.");
+                }
+                return _exceptionFactory;
+            }
+            set { _exceptionFactory = value; }
+        }
+
+        /// <summary>
+        /// Add a machine catalog to a Delivery Group
+        /// </summary>
+        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="obrotroCustomerId">The Customer ID of the Customer Account.</param>
+        /// <param name="obrotroInstanceId">The instanceId for which should the API operation should take place. Some organizations may have more than one Obrotro Managed Desktop.</param>
+        /// <param name="nameOrId">The name/Id of the Delivery Group</param>
+        /// <param name="priorityRefRequestModel">The machine catalog to add and its priority</param>
+        /// <param name="userAgent">Product, version and platform that the client is using. (optional)</param>
+        /// <param name="authorization">Access token for the end user. (optional)</param>
+        /// <param name="obrotroTransactionId">Unique ID that is assigned by the client while making an API call. Used in identifying and locating the failures. (optional)</param>
+        /// <param name="accept">Media types (MIME) that are acceptable: application/json. (optional)</param>
+        /// <param name="obrotroLocale">Currently only en-US is supported. (optional)</param>
+        /// <param name="detailResponseRequired">Flag to return entity details in response. (optional, default to true)</param>
+        /// <param name="async">Flag to make provision to return a HTTP 200, instead of HTTP 201, when the action is initiated. (optional, default to false)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of DeliveryGroupDetailResponseModel</returns>
+        public async System.Threading.Tasks.Task<DeliveryGroupDetailResponseModel> DeliveryGroupsAddDeliveryGroupMachineCatalogAsync(string obrotroCustomerId, string obrotroInstanceId, string nameOrId, PriorityRefRequestModel priorityRefRequestModel, string userAgent = default(string), string authorization = default(string), string obrotroTransactionId = default(string), string accept = default(string), string obrotroLocale = default(string), bool? detailResponseRequired = default(bool?), bool? async = default(bool?), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+            ApiResponse<DeliveryGroupDetailResponseModel> localVarResponse = await DeliveryGroupsAddDeliveryGroupMachineCatalogWithHttpInfoAsync(obrotroCustomerId, obrotroInstanceId, nameOrId, priorityRefRequestModel, userAgent, authorization, obrotroTransactionId, accept, obrotroLocale, detailResponseRequired, async, cancellationToken).ConfigureAwait(false);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Add a machine catalog to a Delivery Group
+        /// </summary>
+        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="obrotroCustomerId">The Customer ID of the Customer Account.</param>
+        /// <param name="obrotroInstanceId">The instanceId for which should the API operation should take place. Some organizations may have more than one Obrotro Managed Desktop.</param>
+        /// <param name="nameOrId">The name/Id of the Delivery Group</param>
+        /// <param name="priorityRefRequestModel">The machine catalog to add and its priority</param>
+        /// <param name="userAgent">Product, version and platform that the client is using. (optional)</param>
+        /// <param name="authorization">Access token for the end user. (optional)</param>
+        /// <param name="obrotroTransactionId">Unique ID that is assigned by the client while making an API call. Used in identifying and locating the failures. (optional)</param>
+        /// <param name="accept">Media types (MIME) that are acceptable: application/json. (optional)</param>
+        /// <param name="obrotroLocale">Currently only en-US is supported. (optional)</param>
+        /// <param name="detailResponseRequired">Flag to return entity details in response. (optional, default to true)</param>
+        /// <param name="async">Flag to make provision to return a HTTP 200, instead of HTTP 201, when the action is initiated. (optional, default to false)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (DeliveryGroupDetailResponseModel)</returns>
+        public async System.Threading.Tasks.Task<ApiResponse<DeliveryGroupDetailResponseModel>> DeliveryGroupsAddDeliveryGroupMachineCatalogWithHttpInfoAsync(string obrotroCustomerId, string obrotroInstanceId, string nameOrId, PriorityRefRequestModel priorityRefRequestModel, string userAgent = default(string), string authorization = default(string), string obrotroTransactionId = default(string), string accept = default(string), string obrotroLocale = default(string), bool? detailResponseRequired = default(bool?), bool? async = default(bool?), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+            // verify the required parameter 'obrotroCustomerId' is set
+            if (obrotroCustomerId == null)
+                throw new ApiException(400, "Missing required parameter 'obrotroCustomerId' when calling DeliveryGroupsAPIsApi->DeliveryGroupsAddDeliveryGroupMachineCatalog");
+            // verify the required parameter 'obrotroInstanceId' is set
+            if (obrotroInstanceId == null)
+                throw new ApiException(400, "Missing required parameter 'obrotroInstanceId' when calling DeliveryGroupsAPIsApi->DeliveryGroupsAddDeliveryGroupMachineCatalog");
+            // verify the required parameter 'nameOrId' is set
+            if (nameOrId == null)
+                throw new ApiException(400, "Missing required parameter 'nameOrId' when calling DeliveryGroupsAPIsApi->DeliveryGroupsAddDeliveryGroupMachineCatalog");
+            // verify the required parameter 'priorityRefRequestModel' is set
+            if (priorityRefRequestModel == null)
+                throw new ApiException(400, "Missing required parameter 'priorityRefRequestModel' when calling DeliveryGroupsAPIsApi->DeliveryGroupsAddDeliveryGroupMachineCatalog");
+
+            RequestOptions localVarRequestOptions = new RequestOptions();
+
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            var localVarContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            localVarRequestOptions.PathParameters.Add("nameOrId", ClientUtils.ParameterToString(nameOrId)); // path parameter
+            if (detailResponseRequired != null)
+                localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "detailResponseRequired", detailResponseRequired)); // query parameter
+            if (async != null)
+                localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "async", async)); // query parameter
+            localVarRequestOptions.HeaderParameters.Add("Obrotro-CustomerId", ClientUtils.ParameterToString(obrotroCustomerId)); // header parameter
+            localVarRequestOptions.HeaderParameters.Add("Obrotro-InstanceId", ClientUtils.ParameterToString(obrotroInstanceId)); // header parameter
+            if (userAgent != null)
+                localVarRequestOptions.HeaderParameters.Add("User-Agent", ClientUtils.ParameterToString(userAgent)); // header parameter
+            if (authorization != null)
+                localVarRequestOptions.HeaderParameters.Add("Authorization", ClientUtils.ParameterToString(authorization)); // header parameter
+            if (obrotroTransactionId != null)
+                localVarRequestOptions.HeaderParameters.Add("Obrotro-TransactionId", ClientUtils.ParameterToString(obrotroTransactionId)); // header parameter
+            if (accept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", ClientUtils.ParameterToString(accept)); // header parameter
+            if (obrotroLocale != null)
+                localVarRequestOptions.HeaderParameters.Add("Obrotro-Locale", ClientUtils.ParameterToString(obrotroLocale)); // header parameter
+            localVarRequestOptions.Data = priorityRefRequestModel;
+
+            // authentication (Bearer) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", this.Configuration.GetApiKeyWithPrefix("Authorization"));
+            }
+
+            // make the HTTP request
+            var localVarResponse = await this.AsynchronousClient.PostAsync<DeliveryGroupDetailResponseModel>("/DeliveryGroups/{nameOrId}/MachineCatalogs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("DeliveryGroupsAddDeliveryGroupMachineCatalog", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Adds the given Tag to the given DeliveryGroup
+        /// </summary>
+        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="obrotroCustomerId">The Customer ID of the Customer Account.</param>
+        /// <param name="obrotroInstanceId">The instanceId for which should the API operation should take place. Some organizations may have more than one Obrotro Managed Desktop.</param>
+        /// <param name="nameOrId">The name/Id of the Delivery Group</param>
+        /// <param name="tagNameOrId">The name/Id of the Tag</param>
+        /// <param name="userAgent">Product, version and platform that the client is using. (optional)</param>
+        /// <param name="authorization">Access token for the end user. (optional)</param>
+        /// <param name="obrotroTransactionId">Unique ID that is assigned by the client while making an API call. Used in identifying and locating the failures. (optional)</param>
+        /// <param name="accept">Media types (MIME) that are acceptable: application/json. (optional)</param>
+        /// <param name="obrotroLocale">Currently only en-US is supported. (optional)</param>
+        /// <param name="async">Flag to make provision to return a HTTP 200, instead of HTTP 201, when the action is initiated. (optional, default to false)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of TagResponseModelCollection</returns>
+        public async System.Threading.Tasks.Task<TagResponseModelCollection> DeliveryGroupsAddDeliveryGroupTagsAsync(string obrotroCustomerId, string obrotroInstanceId, string nameOrId, string tagNameOrId, string userAgent = default(string), string authorization = default(string), string obrotroTransactionId = default(string), string accept = default(string), string obrotroLocale = default(string), bool? async = default(bool?), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+            ApiResponse<TagResponseModelCollection> localVarResponse = await DeliveryGroupsAddDeliveryGroupTagsWithHttpInfoAsync(obrotroCustomerId, obrotroInstanceId, nameOrId, tagNameOrId, userAgent, authorization, obrotroTransactionId, accept, obrotroLocale, async, cancellationToken).ConfigureAwait(false);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Adds the given Tag to the given DeliveryGroup
+        /// </summary>
+        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="obrotroCustomerId">The Customer ID of the Customer Account.</param>
+        /// <param name="obrotroInstanceId">The instanceId for which should the API operation should take place. Some organizations may have more than one Obrotro Managed Desktop.</param>
+        /// <param name="nameOrId">The name/Id of the Delivery Group</param>
+        /// <param name="tagNameOrId">The name/Id of the Tag</param>
+        /// <param name="userAgent">Product, version and platform that the client is using. (optional)</param>
+        /// <param name="authorization">Access token for the end user. (optional)</param>
+        /// <param name="obrotroTransactionId">Unique ID that is assigned by the client while making an API call. Used in identifying and locating the failures. (optional)</param>
+        /// <param name="accept">Media types (MIME) that are acceptable: application/json. (optional)</param>
+        /// <param name="obrotroLocale">Currently only en-US is supported. (optional)</param>
+        /// <param name="async">Flag to make provision to return a HTTP 200, instead of HTTP 201, when the action is initiated. (optional, default to false)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (TagResponseModelCollection)</returns>
+        public async System.Threading.Tasks.Task<ApiResponse<TagResponseModelCollection>> DeliveryGroupsAddDeliveryGroupTagsWithHttpInfoAsync(string obrotroCustomerId, string obrotroInstanceId, string nameOrId, string tagNameOrId, string userAgent = default(string), string authorization = default(string), string obrotroTransactionId = default(string), string accept = default(string), string obrotroLocale = default(string), bool? async = default(bool?), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+            // verify the required parameter 'obrotroCustomerId' is set
+            if (obrotroCustomerId == null)
+                throw new ApiException(400, "Missing required parameter 'obrotroCustomerId' when calling DeliveryGroupsAPIsApi->DeliveryGroupsAddDeliveryGroupTags");
+            // verify the required parameter 'obrotroInstanceId' is set
+            if (obrotroInstanceId == null)
+                throw new ApiException(400, "Missing required parameter 'obrotroInstanceId' when calling DeliveryGroupsAPIsApi->DeliveryGroupsAddDeliveryGroupTags");
+            // verify the required parameter 'nameOrId' is set
+            if (nameOrId == null)
+                throw new ApiException(400, "Missing required parameter 'nameOrId' when calling DeliveryGroupsAPIsApi->DeliveryGroupsAddDeliveryGroupTags");
+            // verify the required parameter 'tagNameOrId' is set
+            if (tagNameOrId == null)
+                throw new ApiException(400, "Missing required parameter 'tagNameOrId' when calling DeliveryGroupsAPIsApi->DeliveryGroupsAddDeliveryGroupTags");
+
+            RequestOptions localVarRequestOptions = new RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            var localVarContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            localVarRequestOptions.PathParameters.Add("nameOrId", ClientUtils.ParameterToString(nameOrId)); // path parameter
+            localVarRequestOptions.PathParameters.Add("tagNameOrId", ClientUtils.ParameterToString(tagNameOrId)); // path parameter
+            if (async != null)
+                localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "async", async)); // query parameter
+            localVarRequestOptions.HeaderParameters.Add("Obrotro-CustomerId", ClientUtils.ParameterToString(obrotroCustomerId)); // header parameter
+            localVarRequestOptions.HeaderParameters.Add("Obrotro-InstanceId", ClientUtils.ParameterToString(obrotroInstanceId)); // header parameter
+            if (userAgent != null)
+                localVarRequestOptions.HeaderParameters.Add("User-Agent", ClientUtils.ParameterToString(userAgent)); // header parameter
+            if (authorization != null)
+                localVarRequestOptions.HeaderParameters.Add("Authorization", ClientUtils.ParameterToString(authorization)); // header parameter
+            if (obrotroTransactionId != null)
+                localVarRequestOptions.HeaderParameters.Add("Obrotro-TransactionId", ClientUtils.ParameterToString(obrotroTransactionId)); // header parameter
+            if (accept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", ClientUtils.ParameterToString(accept)); // header parameter
+            if (obrotroLocale != null)
+                localVarRequestOptions.HeaderParameters.Add("Obrotro-Locale", ClientUtils.ParameterToString(obrotroLocale)); // header parameter
+
+            // authentication (Bearer) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", this.Configuration.GetApiKeyWithPrefix("Authorization"));
+            }
+
+            // make the HTTP request
+            var localVarResponse = await this.AsynchronousClient.PostAsync<TagResponseModelCollection>("/DeliveryGroups/{nameOrId}/Tags/{tagNameOrId}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("DeliveryGroupsAddDeliveryGroupTags", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Checks whether the DeliveryGroup for a given name exists
+        /// </summary>
+        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="obrotroCustomerId">The Customer ID of the Customer Account.</param>
+        /// <param name="obrotroInstanceId">The instanceId for which should the API operation should take place. Some organizations may have more than one Obrotro Managed Desktop.</param>
+        /// <param name="name"></param>
+        /// <param name="userAgent">Product, version and platform that the client is using. (optional)</param>
+        /// <param name="authorization">Access token for the end user. (optional)</param>
+        /// <param name="obrotroTransactionId">Unique ID that is assigned by the client while making an API call. Used in identifying and locating the failures. (optional)</param>
+        /// <param name="accept">Media types (MIME) that are acceptable: application/json. (optional)</param>
+        /// <param name="obrotroLocale">Currently only en-US is supported. (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        public async System.Threading.Tasks.Task DeliveryGroupsCheckDeliveryGroupExistsAsync(string obrotroCustomerId, string obrotroInstanceId, string name, string userAgent = default(string), string authorization = default(string), string obrotroTransactionId = default(string), string accept = default(string), string obrotroLocale = default(string), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+            await DeliveryGroupsCheckDeliveryGroupExistsWithHttpInfoAsync(obrotroCustomerId, obrotroInstanceId, name, userAgent, authorization, obrotroTransactionId, accept, obrotroLocale, cancellationToken).ConfigureAwait(false);
+        }
+
+        /// <summary>
         /// Asynchronously checks whether the DeliveryGroup exists
         /// Checks whether the DeliveryGroup for a given name exists
         /// </summary>
@@ -750,6 +1199,301 @@ namespace RenvaVan.Api
             // The result may be null when the response has no body.
             return localVarResponse.Data;
 
+        }
+
+        /// <summary>
+        /// Create a new Advanced Access Policy for a Delivery Group
+        /// </summary>
+        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="obrotroCustomerId">The Customer ID of the Customer Account.</param>
+        /// <param name="obrotroInstanceId">The instanceId for which should the API operation should take place. Some organizations may have more than one Obrotro Managed Desktop.</param>
+        /// <param name="nameOrId">The name/Id of the Delivery Group</param>
+        /// <param name="advancedAccessPolicyRequestModel"></param>
+        /// <param name="userAgent">Product, version and platform that the client is using. (optional)</param>
+        /// <param name="authorization">Access token for the end user. (optional)</param>
+        /// <param name="obrotroTransactionId">Unique ID that is assigned by the client while making an API call. Used in identifying and locating the failures. (optional)</param>
+        /// <param name="accept">Media types (MIME) that are acceptable: application/json. (optional)</param>
+        /// <param name="obrotroLocale">Currently only en-US is supported. (optional)</param>
+        /// <param name="async">Flag to make provision to return a HTTP 200, instead of HTTP 201, when the action is initiated. (optional, default to false)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (AdvancedAccessPolicyResponseModel)</returns>
+        public async System.Threading.Tasks.Task<ApiResponse<AdvancedAccessPolicyResponseModel>> DeliveryGroupsCreateDeliveryGroupAdvancedAccessPolicyWithHttpInfoAsync(string obrotroCustomerId, string obrotroInstanceId, string nameOrId, AdvancedAccessPolicyRequestModel advancedAccessPolicyRequestModel, string userAgent = default(string), string authorization = default(string), string obrotroTransactionId = default(string), string accept = default(string), string obrotroLocale = default(string), bool? async = default(bool?), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+            // verify the required parameter 'obrotroCustomerId' is set
+            if (obrotroCustomerId == null)
+                throw new ApiException(400, "Missing required parameter 'obrotroCustomerId' when calling DeliveryGroupsAPIsApi->DeliveryGroupsCreateDeliveryGroupAdvancedAccessPolicy");
+            // verify the required parameter 'obrotroInstanceId' is set
+            if (obrotroInstanceId == null)
+                throw new ApiException(400, "Missing required parameter 'obrotroInstanceId' when calling DeliveryGroupsAPIsApi->DeliveryGroupsCreateDeliveryGroupAdvancedAccessPolicy");
+            // verify the required parameter 'nameOrId' is set
+            if (nameOrId == null)
+                throw new ApiException(400, "Missing required parameter 'nameOrId' when calling DeliveryGroupsAPIsApi->DeliveryGroupsCreateDeliveryGroupAdvancedAccessPolicy");
+            // verify the required parameter 'advancedAccessPolicyRequestModel' is set
+            if (advancedAccessPolicyRequestModel == null)
+                throw new ApiException(400, "Missing required parameter 'advancedAccessPolicyRequestModel' when calling DeliveryGroupsAPIsApi->DeliveryGroupsCreateDeliveryGroupAdvancedAccessPolicy");
+
+            RequestOptions localVarRequestOptions = new RequestOptions();
+
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            var localVarContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            localVarRequestOptions.PathParameters.Add("nameOrId", ClientUtils.ParameterToString(nameOrId)); // path parameter
+            if (async != null)
+                localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "async", async)); // query parameter
+            localVarRequestOptions.HeaderParameters.Add("Obrotro-CustomerId", ClientUtils.ParameterToString(obrotroCustomerId)); // header parameter
+            localVarRequestOptions.HeaderParameters.Add("Obrotro-InstanceId", ClientUtils.ParameterToString(obrotroInstanceId)); // header parameter
+            if (userAgent != null)
+                localVarRequestOptions.HeaderParameters.Add("User-Agent", ClientUtils.ParameterToString(userAgent)); // header parameter
+            if (authorization != null)
+                localVarRequestOptions.HeaderParameters.Add("Authorization", ClientUtils.ParameterToString(authorization)); // header parameter
+            if (obrotroTransactionId != null)
+                localVarRequestOptions.HeaderParameters.Add("Obrotro-TransactionId", ClientUtils.ParameterToString(obrotroTransactionId)); // header parameter
+            if (accept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", ClientUtils.ParameterToString(accept)); // header parameter
+            if (obrotroLocale != null)
+                localVarRequestOptions.HeaderParameters.Add("Obrotro-Locale", ClientUtils.ParameterToString(obrotroLocale)); // header parameter
+            localVarRequestOptions.Data = advancedAccessPolicyRequestModel;
+
+            // authentication (Bearer) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", this.Configuration.GetApiKeyWithPrefix("Authorization"));
+            }
+
+            // make the HTTP request
+            var localVarResponse = await this.AsynchronousClient.PostAsync<AdvancedAccessPolicyResponseModel>("/DeliveryGroups/{nameOrId}/AdvancedAccessPolicies", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("DeliveryGroupsCreateDeliveryGroupAdvancedAccessPolicy", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Create a power time scheme for a Delivery Group
+        /// </summary>
+        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="obrotroCustomerId">The Customer ID of the Customer Account.</param>
+        /// <param name="obrotroInstanceId">The instanceId for which should the API operation should take place. Some organizations may have more than one Obrotro Managed Desktop.</param>
+        /// <param name="nameOrId">The name/Id of the Delivery Group</param>
+        /// <param name="powerTimeSchemeRequestModel"></param>
+        /// <param name="userAgent">Product, version and platform that the client is using. (optional)</param>
+        /// <param name="authorization">Access token for the end user. (optional)</param>
+        /// <param name="obrotroTransactionId">Unique ID that is assigned by the client while making an API call. Used in identifying and locating the failures. (optional)</param>
+        /// <param name="accept">Media types (MIME) that are acceptable: application/json. (optional)</param>
+        /// <param name="obrotroLocale">Currently only en-US is supported. (optional)</param>
+        /// <param name="async">Flag to make provision to return a HTTP 200, instead of HTTP 201, when the action is initiated. (optional, default to false)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of PowerTimeSchemeResponseModel</returns>
+        public async System.Threading.Tasks.Task<PowerTimeSchemeResponseModel> DeliveryGroupsCreateDeliveryGroupPowerTimeSchemeAsync(string obrotroCustomerId, string obrotroInstanceId, string nameOrId, PowerTimeSchemeRequestModel powerTimeSchemeRequestModel, string userAgent = default(string), string authorization = default(string), string obrotroTransactionId = default(string), string accept = default(string), string obrotroLocale = default(string), bool? async = default(bool?), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+            ApiResponse<PowerTimeSchemeResponseModel> localVarResponse = await DeliveryGroupsCreateDeliveryGroupPowerTimeSchemeWithHttpInfoAsync(obrotroCustomerId, obrotroInstanceId, nameOrId, powerTimeSchemeRequestModel, userAgent, authorization, obrotroTransactionId, accept, obrotroLocale, async, cancellationToken).ConfigureAwait(false);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Create a power time scheme for a Delivery Group
+        /// </summary>
+        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="obrotroCustomerId">The Customer ID of the Customer Account.</param>
+        /// <param name="obrotroInstanceId">The instanceId for which should the API operation should take place. Some organizations may have more than one Obrotro Managed Desktop.</param>
+        /// <param name="nameOrId">The name/Id of the Delivery Group</param>
+        /// <param name="powerTimeSchemeRequestModel"></param>
+        /// <param name="userAgent">Product, version and platform that the client is using. (optional)</param>
+        /// <param name="authorization">Access token for the end user. (optional)</param>
+        /// <param name="obrotroTransactionId">Unique ID that is assigned by the client while making an API call. Used in identifying and locating the failures. (optional)</param>
+        /// <param name="accept">Media types (MIME) that are acceptable: application/json. (optional)</param>
+        /// <param name="obrotroLocale">Currently only en-US is supported. (optional)</param>
+        /// <param name="async">Flag to make provision to return a HTTP 200, instead of HTTP 201, when the action is initiated. (optional, default to false)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (PowerTimeSchemeResponseModel)</returns>
+        public async System.Threading.Tasks.Task<ApiResponse<PowerTimeSchemeResponseModel>> DeliveryGroupsCreateDeliveryGroupPowerTimeSchemeWithHttpInfoAsync(string obrotroCustomerId, string obrotroInstanceId, string nameOrId, PowerTimeSchemeRequestModel powerTimeSchemeRequestModel, string userAgent = default(string), string authorization = default(string), string obrotroTransactionId = default(string), string accept = default(string), string obrotroLocale = default(string), bool? async = default(bool?), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+            // verify the required parameter 'obrotroCustomerId' is set
+            if (obrotroCustomerId == null)
+                throw new ApiException(400, "Missing required parameter 'obrotroCustomerId' when calling DeliveryGroupsAPIsApi->DeliveryGroupsCreateDeliveryGroupPowerTimeScheme");
+            // verify the required parameter 'obrotroInstanceId' is set
+            if (obrotroInstanceId == null)
+                throw new ApiException(400, "Missing required parameter 'obrotroInstanceId' when calling DeliveryGroupsAPIsApi->DeliveryGroupsCreateDeliveryGroupPowerTimeScheme");
+            // verify the required parameter 'nameOrId' is set
+            if (nameOrId == null)
+                throw new ApiException(400, "Missing required parameter 'nameOrId' when calling DeliveryGroupsAPIsApi->DeliveryGroupsCreateDeliveryGroupPowerTimeScheme");
+            // verify the required parameter 'powerTimeSchemeRequestModel' is set
+            if (powerTimeSchemeRequestModel == null)
+                throw new ApiException(400, "Missing required parameter 'powerTimeSchemeRequestModel' when calling DeliveryGroupsAPIsApi->DeliveryGroupsCreateDeliveryGroupPowerTimeScheme");
+
+            RequestOptions localVarRequestOptions = new RequestOptions();
+
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            var localVarContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            localVarRequestOptions.PathParameters.Add("nameOrId", ClientUtils.ParameterToString(nameOrId)); // path parameter
+            if (async != null)
+                localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "async", async)); // query parameter
+            localVarRequestOptions.HeaderParameters.Add("Obrotro-CustomerId", ClientUtils.ParameterToString(obrotroCustomerId)); // header parameter
+            localVarRequestOptions.HeaderParameters.Add("Obrotro-InstanceId", ClientUtils.ParameterToString(obrotroInstanceId)); // header parameter
+            if (userAgent != null)
+                localVarRequestOptions.HeaderParameters.Add("User-Agent", ClientUtils.ParameterToString(userAgent)); // header parameter
+            if (authorization != null)
+                localVarRequestOptions.HeaderParameters.Add("Authorization", ClientUtils.ParameterToString(authorization)); // header parameter
+            if (obrotroTransactionId != null)
+                localVarRequestOptions.HeaderParameters.Add("Obrotro-TransactionId", ClientUtils.ParameterToString(obrotroTransactionId)); // header parameter
+            if (accept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", ClientUtils.ParameterToString(accept)); // header parameter
+            if (obrotroLocale != null)
+                localVarRequestOptions.HeaderParameters.Add("Obrotro-Locale", ClientUtils.ParameterToString(obrotroLocale)); // header parameter
+            localVarRequestOptions.Data = powerTimeSchemeRequestModel;
+
+            // authentication (Bearer) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", this.Configuration.GetApiKeyWithPrefix("Authorization"));
+            }
+
+            // make the HTTP request
+            var localVarResponse = await this.AsynchronousClient.PostAsync<PowerTimeSchemeResponseModel>("/DeliveryGroups/{nameOrId}/PowerTimeSchemes", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("DeliveryGroupsCreateDeliveryGroupPowerTimeScheme", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Create a reboot schedule for a Delivery Group
+        /// </summary>
+        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="obrotroCustomerId">The Customer ID of the Customer Account.</param>
+        /// <param name="obrotroInstanceId">The instanceId for which should the API operation should take place. Some organizations may have more than one Obrotro Managed Desktop.</param>
+        /// <param name="nameOrId">The name/Id of the Delivery Group</param>
+        /// <param name="rebootScheduleRequestModel"></param>
+        /// <param name="userAgent">Product, version and platform that the client is using. (optional)</param>
+        /// <param name="authorization">Access token for the end user. (optional)</param>
+        /// <param name="obrotroTransactionId">Unique ID that is assigned by the client while making an API call. Used in identifying and locating the failures. (optional)</param>
+        /// <param name="accept">Media types (MIME) that are acceptable: application/json. (optional)</param>
+        /// <param name="obrotroLocale">Currently only en-US is supported. (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of RebootScheduleResponseModel</returns>
+        public async System.Threading.Tasks.Task<RebootScheduleResponseModel> DeliveryGroupsCreateDeliveryGroupRebootScheduleAsync(string obrotroCustomerId, string obrotroInstanceId, string nameOrId, RebootScheduleRequestModel rebootScheduleRequestModel, string userAgent = default(string), string authorization = default(string), string obrotroTransactionId = default(string), string accept = default(string), string obrotroLocale = default(string), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+            ApiResponse<RebootScheduleResponseModel> localVarResponse = await DeliveryGroupsCreateDeliveryGroupRebootScheduleWithHttpInfoAsync(obrotroCustomerId, obrotroInstanceId, nameOrId, rebootScheduleRequestModel, userAgent, authorization, obrotroTransactionId, accept, obrotroLocale, cancellationToken).ConfigureAwait(false);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Create a reboot schedule for a Delivery Group
+        /// </summary>
+        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="obrotroCustomerId">The Customer ID of the Customer Account.</param>
+        /// <param name="obrotroInstanceId">The instanceId for which should the API operation should take place. Some organizations may have more than one Obrotro Managed Desktop.</param>
+        /// <param name="nameOrId">The name/Id of the Delivery Group</param>
+        /// <param name="rebootScheduleRequestModel"></param>
+        /// <param name="userAgent">Product, version and platform that the client is using. (optional)</param>
+        /// <param name="authorization">Access token for the end user. (optional)</param>
+        /// <param name="obrotroTransactionId">Unique ID that is assigned by the client while making an API call. Used in identifying and locating the failures. (optional)</param>
+        /// <param name="accept">Media types (MIME) that are acceptable: application/json. (optional)</param>
+        /// <param name="obrotroLocale">Currently only en-US is supported. (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (RebootScheduleResponseModel)</returns>
+        public async System.Threading.Tasks.Task<ApiResponse<RebootScheduleResponseModel>> DeliveryGroupsCreateDeliveryGroupRebootScheduleWithHttpInfoAsync(string obrotroCustomerId, string obrotroInstanceId, string nameOrId, RebootScheduleRequestModel rebootScheduleRequestModel, string userAgent = default(string), string authorization = default(string), string obrotroTransactionId = default(string), string accept = default(string), string obrotroLocale = default(string), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+            // verify the required parameter 'obrotroCustomerId' is set
+            if (obrotroCustomerId == null)
+                throw new ApiException(400, "Missing required parameter 'obrotroCustomerId' when calling DeliveryGroupsAPIsApi->DeliveryGroupsCreateDeliveryGroupRebootSchedule");
+            // verify the required parameter 'obrotroInstanceId' is set
+            if (obrotroInstanceId == null)
+                throw new ApiException(400, "Missing required parameter 'obrotroInstanceId' when calling DeliveryGroupsAPIsApi->DeliveryGroupsCreateDeliveryGroupRebootSchedule");
+            // verify the required parameter 'nameOrId' is set
+            if (nameOrId == null)
+                throw new ApiException(400, "Missing required parameter 'nameOrId' when calling DeliveryGroupsAPIsApi->DeliveryGroupsCreateDeliveryGroupRebootSchedule");
+            // verify the required parameter 'rebootScheduleRequestModel' is set
+            if (rebootScheduleRequestModel == null)
+                throw new ApiException(400, "Missing required parameter 'rebootScheduleRequestModel' when calling DeliveryGroupsAPIsApi->DeliveryGroupsCreateDeliveryGroupRebootSchedule");
+
+            RequestOptions localVarRequestOptions = new RequestOptions();
+
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            var localVarContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            localVarRequestOptions.PathParameters.Add("nameOrId", ClientUtils.ParameterToString(nameOrId)); // path parameter
+            localVarRequestOptions.HeaderParameters.Add("Obrotro-CustomerId", ClientUtils.ParameterToString(obrotroCustomerId)); // header parameter
+            localVarRequestOptions.HeaderParameters.Add("Obrotro-InstanceId", ClientUtils.ParameterToString(obrotroInstanceId)); // header parameter
+            if (userAgent != null)
+                localVarRequestOptions.HeaderParameters.Add("User-Agent", ClientUtils.ParameterToString(userAgent)); // header parameter
+            if (authorization != null)
+                localVarRequestOptions.HeaderParameters.Add("Authorization", ClientUtils.ParameterToString(authorization)); // header parameter
+            if (obrotroTransactionId != null)
+                localVarRequestOptions.HeaderParameters.Add("Obrotro-TransactionId", ClientUtils.ParameterToString(obrotroTransactionId)); // header parameter
+            if (accept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", ClientUtils.ParameterToString(accept)); // header parameter
+            if (obrotroLocale != null)
+                localVarRequestOptions.HeaderParameters.Add("Obrotro-Locale", ClientUtils.ParameterToString(obrotroLocale)); // header parameter
+            localVarRequestOptions.Data = rebootScheduleRequestModel;
+
+            // authentication (Bearer) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", this.Configuration.GetApiKeyWithPrefix("Authorization"));
+            }
+
+            // make the HTTP request
+            var localVarResponse = await this.AsynchronousClient.PostAsync<RebootScheduleResponseModel>("/DeliveryGroups/{nameOrId}/RebootSchedules", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("DeliveryGroupsCreateDeliveryGroupRebootSchedule", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            return localVarResponse;
         }
     }
 }

@@ -1007,5 +1007,118 @@ using RenvaVan.Model;
                 // set or because the factory returned null.
                 return localVarResponse;
             }
+
+        /// <summary>
+        /// Delete a GPO setting
+        /// </summary>
+        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="obrotroCustomerId">Obrotro customer ID</param>
+        /// <param name="obrotroInstanceId">Obrotro instance ID</param>
+        /// <param name="settingGuid">GUID of the GPO setting</param>
+        /// <param name="userAgent"> (optional)</param>
+        /// <param name="authorization"> (optional)</param>
+        /// <param name="obrotroTransactionId"> (optional)</param>
+        /// <param name="accept"> (optional)</param>
+        /// <param name="obrotroLocale"> (optional)</param>
+        /// <returns>Task of void</returns>
+        public async System.Threading.Tasks.Task GpoDeleteGpoSettingAsync(string obrotroCustomerId, string obrotroInstanceId, string settingGuid, string userAgent = default(string), string authorization = default(string), string obrotroTransactionId = default(string), string accept = default(string), string obrotroLocale = default(string), CancellationToken cancellationToken = default)
+            {
+                 // Awaits and drops the response, as in the synchronous form.
+                 await GpoDeleteGpoSettingWithHttpInfoAsync(obrotroCustomerId, obrotroInstanceId, settingGuid, userAgent, authorization, obrotroTransactionId, accept, obrotroLocale, cancellationToken).ConfigureAwait(false);
+            }
+
+        /// <summary>
+        /// Delete a GPO setting
+        /// </summary>
+        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="obrotroCustomerId">Obrotro customer ID</param>
+        /// <param name="obrotroInstanceId">Obrotro instance ID</param>
+        /// <param name="settingGuid">GUID of the GPO setting</param>
+        /// <param name="userAgent"> (optional)</param>
+        /// <param name="authorization"> (optional)</param>
+        /// <param name="obrotroTransactionId"> (optional)</param>
+        /// <param name="accept"> (optional)</param>
+        /// <param name="obrotroLocale"> (optional)</param>
+        /// <returns>Task of ApiResponse</returns>
+        public async System.Threading.Tasks.Task<ApiResponse<Object>> GpoDeleteGpoSettingWithHttpInfoAsync(string obrotroCustomerId, string obrotroInstanceId, string settingGuid, string userAgent = default(string), string authorization = default(string), string obrotroTransactionId = default(string), string accept = default(string), string obrotroLocale = default(string), CancellationToken cancellationToken = default)
+            {
+                // verify the required parameter 'obrotroCustomerId' is set
+                if (obrotroCustomerId == null)
+                    throw new ApiException(400, "Missing required parameter 'obrotroCustomerId' when calling GpoApi->GpoDeleteGpoSetting");
+                // verify the required parameter 'obrotroInstanceId' is set
+                if (obrotroInstanceId == null)
+                    throw new ApiException(400, "Missing required parameter 'obrotroInstanceId' when calling GpoApi->GpoDeleteGpoSetting");
+                // verify the required parameter 'settingGuid' is set
+                if (settingGuid == null)
+                    throw new ApiException(400, "Missing required parameter 'settingGuid' when calling GpoApi->GpoDeleteGpoSetting");
+
+                // This mirrors the synchronous setting delete, so change both together. The
+                // cancellation token is passed only to the HTTP call.
+                RenvaVan.Client.RequestOptions localVarRequestOptions = new RenvaVan.Client.RequestOptions();
+
+                String[] _contentTypes = new String[] {
+                    };
+
+                // to determine the Accept header
+                String[] _accepts = new String[] {
+                        "application/json"
+                    };
+
+                var localVarContentType = RenvaVan.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+                if (localVarContentType != null)
+                {
+                    localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+                }
+
+                var localVarAccept = RenvaVan.Client.ClientUtils.SelectHeaderAccept(_accepts);
+                if (localVarAccept != null)
+                {
+                    localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+                }
+
+                // The key must match the {settingGuid} placeholder in the route below.
+                localVarRequestOptions.PathParameters.Add("settingGuid", RenvaVan.Client.ClientUtils.ParameterToString(settingGuid)); // path parameter
+                localVarRequestOptions.HeaderParameters.Add("Obrotro-CustomerId", RenvaVan.Client.ClientUtils.ParameterToString(obrotroCustomerId)); // header parameter
+                localVarRequestOptions.HeaderParameters.Add("Obrotro-InstanceId", RenvaVan.Client.ClientUtils.ParameterToString(obrotroInstanceId)); // header parameter
+                if (userAgent != null)
+                {
+                    localVarRequestOptions.HeaderParameters.Add("User-Agent", RenvaVan.Client.ClientUtils.ParameterToString(userAgent)); // header parameter
+                }
+                if (authorization != null)
+                {
+                    localVarRequestOptions.HeaderParameters.Add("Authorization", RenvaVan.Client.ClientUtils.ParameterToString(authorization)); // header parameter
+                }
+                if (obrotroTransactionId != null)
+                {
+                    localVarRequestOptions.HeaderParameters.Add("Obrotro-TransactionId", RenvaVan.Client.ClientUtils.ParameterToString(obrotroTransactionId)); // header parameter
+                }
+                if (accept != null)
+                {
+                    localVarRequestOptions.HeaderParameters.Add("Accept", RenvaVan.Client.ClientUtils.ParameterToString(accept)); // header parameter
+                }
+                if (obrotroLocale != null)
+                {
+                    localVarRequestOptions.HeaderParameters.Add("Obrotro-Locale", RenvaVan.Client.ClientUtils.ParameterToString(obrotroLocale)); // header parameter
+                }
+
+                // authentication (OAuth2) required
+                // oauth required
+                if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
+                {
+                    localVarRequestOptions.HeaderParameters.Add("Authorization", this.Configuration.GetApiKeyWithPrefix("Authorization"));
+                }
+
+
+                // make the HTTP request
+                var localVarResponse = await this.AsynchronousClient.DeleteAsync<Object>("/gpo/settings/{settingGuid}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+
+                if (ExceptionFactory != null)
+                {
+                    Exception _exception = ExceptionFactory("GpoDeleteGpoSetting", localVarResponse);
+                    if (_exception != null) throw _exception;
+                }
+
+                return localVarResponse;
+            }
     }
 }

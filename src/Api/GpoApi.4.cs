@@ -12,6 +12,287 @@ namespace RenvaVan.Api
     public partial class GpoApi : IDisposable, IGpoApi, IGpoApiSync, RenvaVan.Client.IApiAccessor, IGpoApiAsync
     {
         /// <summary>
+        /// Disable GpoPolicies. To disable policies make sure that none of their settings is in RSOP
+        /// </summary>
+        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="obrotroCustomerId">Obrotro Cloud customer ID</param>
+        /// <param name="obrotroInstanceId">Customer instance name</param>
+        /// <param name="requestBody">GUIDs of the GPO policies</param>
+        /// <param name="userAgent"> (optional)</param>
+        /// <param name="authorization"> (optional)</param>
+        /// <param name="obrotroTransactionId"> (optional)</param>
+        /// <param name="accept"> (optional)</param>
+        /// <param name="obrotroLocale"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        public async System.Threading.Tasks.Task GpoDisableGpoPoliciesAsync(string obrotroCustomerId, string obrotroInstanceId, List<string> requestBody, string userAgent = null, string authorization = null, string obrotroTransactionId = null, string accept = null, string obrotroLocale = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+             // The response is awaited and dropped. Cancellation is passed through to the HTTP
+             // call.
+             await GpoDisableGpoPoliciesWithHttpInfoAsync(obrotroCustomerId, obrotroInstanceId, requestBody, userAgent, authorization, obrotroTransactionId, accept, obrotroLocale, cancellationToken).ConfigureAwait(false);
+        }
+
+        /// <summary>
+        /// Disable GpoPolicies. To disable policies make sure that none of their settings is in RSOP
+        /// </summary>
+        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="obrotroCustomerId">Obrotro Cloud customer ID</param>
+        /// <param name="obrotroInstanceId">Customer instance name</param>
+        /// <param name="requestBody">GUIDs of the GPO policies</param>
+        /// <param name="userAgent"> (optional)</param>
+        /// <param name="authorization"> (optional)</param>
+        /// <param name="obrotroTransactionId"> (optional)</param>
+        /// <param name="accept"> (optional)</param>
+        /// <param name="obrotroLocale"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        public async System.Threading.Tasks.Task<RenvaVan.Client.ApiResponse<object>> GpoDisableGpoPoliciesWithHttpInfoAsync(string obrotroCustomerId, string obrotroInstanceId, List<string> requestBody, string userAgent = null, string authorization = null, string obrotroTransactionId = null, string accept = null, string obrotroLocale = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+            // verify the required parameter 'obrotroCustomerId' is set
+            if (obrotroCustomerId == null)
+                throw new RenvaVan.Client.ApiException(400, "Missing required parameter 'obrotroCustomerId' when calling GpoApi->GpoDisableGpoPolicies");
+            // verify the required parameter 'obrotroInstanceId' is set
+            if (obrotroInstanceId == null)
+                throw new RenvaVan.Client.ApiException(400, "Missing required parameter 'obrotroInstanceId' when calling GpoApi->GpoDisableGpoPolicies");
+            // verify the required parameter 'requestBody' is set
+            if (requestBody == null)
+                throw new RenvaVan.Client.ApiException(400, "Missing required parameter 'requestBody' when calling GpoApi->GpoDisableGpoPolicies");
+
+            RenvaVan.Client.RequestOptions localVarRequestOptions = new RenvaVan.Client.RequestOptions();
+
+            // The list of policy GUIDs is sent as a JSON body.
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            var localVarContentType = RenvaVan.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = RenvaVan.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            localVarRequestOptions.HeaderParameters.Add("Obrotro-CustomerId", RenvaVan.Client.ClientUtils.ParameterToString(obrotroCustomerId)); // header parameter
+            localVarRequestOptions.HeaderParameters.Add("Obrotro-InstanceId", RenvaVan.Client.ClientUtils.ParameterToString(obrotroInstanceId)); // header parameter
+            if (userAgent != null)
+                localVarRequestOptions.HeaderParameters.Add("User-Agent", RenvaVan.Client.ClientUtils.ParameterToString(userAgent)); // header parameter
+            if (authorization != null)
+                localVarRequestOptions.HeaderParameters.Add("Authorization", RenvaVan.Client.ClientUtils.ParameterToString(authorization)); // header parameter
+            if (obrotroTransactionId != null)
+                localVarRequestOptions.HeaderParameters.Add("Obrotro-TransactionId", RenvaVan.Client.ClientUtils.ParameterToString(obrotroTransactionId)); // header parameter
+            if (accept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", RenvaVan.Client.ClientUtils.ParameterToString(accept)); // header parameter
+            if (obrotroLocale != null)
+                localVarRequestOptions.HeaderParameters.Add("Obrotro-Locale", RenvaVan.Client.ClientUtils.ParameterToString(obrotroLocale)); // header parameter
+            localVarRequestOptions.Data = requestBody;
+
+            // authentication (OAuth2) required
+            // oauth required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", this.Configuration.GetApiKeyWithPrefix("Authorization"));
+            }
+
+            // make the HTTP request
+            var localVarResponse = await this.AsynchronousClient.PostAsync<Object>("/gpo/policies/$disable", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("GpoDisableGpoPolicies", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Enable GpoPolicies
+        /// </summary>
+        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="obrotroCustomerId">Obrotro Cloud customer ID</param>
+        /// <param name="obrotroInstanceId">Customer instance name</param>
+        /// <param name="requestBody">GUIDs of the GPO policies</param>
+        /// <param name="userAgent"> (optional)</param>
+        /// <param name="authorization"> (optional)</param>
+        /// <param name="obrotroTransactionId"> (optional)</param>
+        /// <param name="accept"> (optional)</param>
+        /// <param name="obrotroLocale"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        public async System.Threading.Tasks.Task GpoEnableGpoPoliciesAsync(string obrotroCustomerId, string obrotroInstanceId, List<string> requestBody, string userAgent = null, string authorization = null, string obrotroTransactionId = null, string accept = null, string obrotroLocale = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+             // The response is awaited and dropped. Cancellation is passed through to the HTTP
+             // call.
+             await GpoEnableGpoPoliciesWithHttpInfoAsync(obrotroCustomerId, obrotroInstanceId, requestBody, userAgent, authorization, obrotroTransactionId, accept, obrotroLocale, cancellationToken).ConfigureAwait(false);
+        }
+
+        /// <summary>
+        /// Enable GpoPolicies
+        /// </summary>
+        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="obrotroCustomerId">Obrotro Cloud customer ID</param>
+        /// <param name="obrotroInstanceId">Customer instance name</param>
+        /// <param name="requestBody">GUIDs of the GPO policies</param>
+        /// <param name="userAgent"> (optional)</param>
+        /// <param name="authorization"> (optional)</param>
+        /// <param name="obrotroTransactionId"> (optional)</param>
+        /// <param name="accept"> (optional)</param>
+        /// <param name="obrotroLocale"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        public async System.Threading.Tasks.Task<RenvaVan.Client.ApiResponse<object>> GpoEnableGpoPoliciesWithHttpInfoAsync(string obrotroCustomerId, string obrotroInstanceId, List<string> requestBody, string userAgent = null, string authorization = null, string obrotroTransactionId = null, string accept = null, string obrotroLocale = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+            // verify the required parameter 'obrotroCustomerId' is set
+            if (obrotroCustomerId == null)
+                throw new RenvaVan.Client.ApiException(400, "Missing required parameter 'obrotroCustomerId' when calling GpoApi->GpoEnableGpoPolicies");
+            // verify the required parameter 'obrotroInstanceId' is set
+            if (obrotroInstanceId == null)
+                throw new RenvaVan.Client.ApiException(400, "Missing required parameter 'obrotroInstanceId' when calling GpoApi->GpoEnableGpoPolicies");
+            // verify the required parameter 'requestBody' is set
+            if (requestBody == null)
+                throw new RenvaVan.Client.ApiException(400, "Missing required parameter 'requestBody' when calling GpoApi->GpoEnableGpoPolicies");
+
+            RenvaVan.Client.RequestOptions localVarRequestOptions = new RenvaVan.Client.RequestOptions();
+
+            // The list of policy GUIDs is sent as a JSON body.
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            var localVarContentType = RenvaVan.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = RenvaVan.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            localVarRequestOptions.HeaderParameters.Add("Obrotro-CustomerId", RenvaVan.Client.ClientUtils.ParameterToString(obrotroCustomerId)); // header parameter
+            localVarRequestOptions.HeaderParameters.Add("Obrotro-InstanceId", RenvaVan.Client.ClientUtils.ParameterToString(obrotroInstanceId)); // header parameter
+            if (userAgent != null)
+                localVarRequestOptions.HeaderParameters.Add("User-Agent", RenvaVan.Client.ClientUtils.ParameterToString(userAgent)); // header parameter
+            if (authorization != null)
+                localVarRequestOptions.HeaderParameters.Add("Authorization", RenvaVan.Client.ClientUtils.ParameterToString(authorization)); // header parameter
+            if (obrotroTransactionId != null)
+                localVarRequestOptions.HeaderParameters.Add("Obrotro-TransactionId", RenvaVan.Client.ClientUtils.ParameterToString(obrotroTransactionId)); // header parameter
+            if (accept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", RenvaVan.Client.ClientUtils.ParameterToString(accept)); // header parameter
+            if (obrotroLocale != null)
+                localVarRequestOptions.HeaderParameters.Add("Obrotro-Locale", RenvaVan.Client.ClientUtils.ParameterToString(obrotroLocale)); // header parameter
+            localVarRequestOptions.Data = requestBody;
+
+            // authentication (OAuth2) required
+            // oauth required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", this.Configuration.GetApiKeyWithPrefix("Authorization"));
+            }
+
+            // make the HTTP request
+            var localVarResponse = await this.AsynchronousClient.PostAsync<Object>("/gpo/policies/$enable", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("GpoEnableGpoPolicies", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Gets all filters supported by the service and all their related parameters
+        /// </summary>
+        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="obrotroCustomerId">The ID of the client hosting Obrotro Cloud.</param>
+        /// <param name="obrotroInstanceId">Gets the service instance ID. This is an immutable resource identifier.</param>
+        /// <param name="userAgent"> (Optional)</param>
+        /// <param name="authorization"> (Optional)</param>
+        /// <param name="obrotroTransactionId"> (Optional)</param>
+        /// <param name="accept"> (Optional)</param>
+        /// <param name="obrotroLocale"> (Optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of CollectionEnvelopeOfFilterDefinition</returns>
+        public async System.Threading.Tasks.Task<RenvaVan.Model.CollectionEnvelopeOfFilterDefinition> GpoGetFilterDefinitionsAsync (string obrotroCustomerId, string obrotroInstanceId, string userAgent = null, string authorization = null, string obrotroTransactionId = null, string accept = null, string obrotroLocale = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+            RenvaVan.Client.ApiResponse<RenvaVan.Model.CollectionEnvelopeOfFilterDefinition> localVarResponse = await GpoGetFilterDefinitionsWithHttpInfoAsync(obrotroCustomerId, obrotroInstanceId, userAgent, authorization, obrotroTransactionId, accept, obrotroLocale, cancellationToken).ConfigureAwait(false);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Gets all filters supported by the service and all their related parameters
+        /// </summary>
+        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="obrotroCustomerId">The ID of the client hosting Obrotro Cloud.</param>
+        /// <param name="obrotroInstanceId">Gets the service instance ID. This is an immutable resource identifier.</param>
+        /// <param name="userAgent"> (Optional)</param>
+        /// <param name="authorization"> (Optional)</param>
+        /// <param name="obrotroTransactionId"> (Optional)</param>
+        /// <param name="accept"> (Optional)</param>
+        /// <param name="obrotroLocale"> (Optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (CollectionEnvelopeOfFilterDefinition)</returns>
+        public async System.Threading.Tasks.Task<RenvaVan.Client.ApiResponse<RenvaVan.Model.CollectionEnvelopeOfFilterDefinition>> GpoGetFilterDefinitionsWithHttpInfoAsync (string obrotroCustomerId, string obrotroInstanceId, string userAgent = null, string authorization = null, string obrotroTransactionId = null, string accept = null, string obrotroLocale = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+            // verify the required parameter 'obrotroCustomerId' is set
+            if (obrotroCustomerId == null)
+                throw new RenvaVan.Client.ApiException(400, "Missing required parameter 'obrotroCustomerId' when calling GpoApi->GpoGetFilterDefinitions");
+            // verify the required parameter 'obrotroInstanceId' is set
+            if (obrotroInstanceId == null)
+                throw new RenvaVan.Client.ApiException(400, "Missing required parameter 'obrotroInstanceId' when calling GpoApi->GpoGetFilterDefinitions");
+
+            var localVarPath = "/gpo/filterDefinitions";
+            var localVarRequestOptions = new RenvaVan.Client.RequestOptions();
+
+            // to determine the Content-Type header
+            String[] localVarHttpContentTypes = new String[] {
+            };
+
+            // to determine the Accept header
+            String[] localVarHttpHeaderAccepts = new String[] {
+                "application/json"
+            };
+
+            String localVarHttpContentType = RenvaVan.Client.ClientUtils.SelectHeaderContentType(localVarHttpContentTypes);
+            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            String localVarHttpHeaderAccept = RenvaVan.Client.ClientUtils.SelectHeaderAccept(localVarHttpHeaderAccepts);
+            if (localVarHttpHeaderAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            localVarRequestOptions.HeaderParameters.Add("Obrotro-CustomerId", RenvaVan.Client.ClientUtils.ParameterToString(obrotroCustomerId)); // header parameter
+            localVarRequestOptions.HeaderParameters.Add("Obrotro-InstanceId", RenvaVan.Client.ClientUtils.ParameterToString(obrotroInstanceId)); // header parameter
+            if (userAgent != null) localVarRequestOptions.HeaderParameters.Add("User-Agent", RenvaVan.Client.ClientUtils.ParameterToString(userAgent)); // header parameter
+            if (authorization != null) localVarRequestOptions.HeaderParameters.Add("Authorization", RenvaVan.Client.ClientUtils.ParameterToString(authorization)); // header parameter
+            if (obrotroTransactionId != null) localVarRequestOptions.HeaderParameters.Add("Obrotro-TransactionId", RenvaVan.Client.ClientUtils.ParameterToString(obrotroTransactionId)); // header parameter
+            if (accept != null) localVarRequestOptions.HeaderParameters.Add("Accept", RenvaVan.Client.ClientUtils.ParameterToString(accept)); // header parameter
+            if (obrotroLocale != null) localVarRequestOptions.HeaderParameters.Add("Obrotro-Locale", RenvaVan.Client.ClientUtils.ParameterToString(obrotroLocale)); // header parameter
+            // authentication (CwsAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix (@"Authorization")))
+            {
+                localVarRequestOptions.HeaderParameters.Add(@"Authorization", this.Configuration.GetApiKeyWithPrefix(@"Authorization"));
+            }
+
+            // make the HTTP request
+            RenvaVan.Client.ApiResponse<RenvaVan.Model.CollectionEnvelopeOfFilterDefinition> localVarResponse = await this.AsynchronousClient.GetAsync<RenvaVan.Model.CollectionEnvelopeOfFilterDefinition>(localVarPath, localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("GpoGetFilterDefinitions", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
         /// Gets the definitions of the available policy settings.
         /// </summary>
         /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>

@@ -832,5 +832,425 @@ namespace RenvaVan.Api
             // from it by the caller.
             return localVarResponse.Data;
         }
+
+        /// <summary>
+        /// Search GpoFilters 
+        /// </summary>
+        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="obrotroCustomerId">Obrotro Cloud customer ID</param>
+        /// <param name="obrotroInstanceId">Customer instance name</param>
+        /// <param name="filterSearch"></param>
+        /// <param name="userAgent"> (optional)</param>
+        /// <param name="authorization"> (optional)</param>
+        /// <param name="obrotroTransactionId"> (optional)</param>
+        /// <param name="accept"> (optional)</param>
+        /// <param name="obrotroLocale"> (optional)</param>
+        /// <param name="limit"> (optional)</param>
+        /// <param name="continuationToken"> (optional)</param>
+        /// <param name="async"> (optional)</param>
+        /// <returns>ApiResponse of CollectionEnvelopeOfFilterResponse</returns>
+        public RenvaVan.Client.ApiResponse<RenvaVan.Model.CollectionEnvelopeOfFilterResponse> GpoSearchFiltersWithHttpInfo(string obrotroCustomerId, string obrotroInstanceId, FilterSearch filterSearch, string userAgent = null, string authorization = null, string obrotroTransactionId = null, string accept = null, string obrotroLocale = null, int? limit = null, string continuationToken = null, bool? async = null)
+        {
+            // verify the required parameter 'obrotroCustomerId' is set
+            if (obrotroCustomerId == null)
+                throw new RenvaVan.Client.ApiException(400, "Missing required parameter 'obrotroCustomerId' when calling GpoApi->GpoSearchFilters");
+            // verify the required parameter 'obrotroInstanceId' is set
+            if (obrotroInstanceId == null)
+                throw new RenvaVan.Client.ApiException(400, "Missing required parameter 'obrotroInstanceId' when calling GpoApi->GpoSearchFilters");
+            // verify the required parameter 'filterSearch' is set
+            if (filterSearch == null)
+                throw new RenvaVan.Client.ApiException(400, "Missing required parameter 'filterSearch' when calling GpoApi->GpoSearchFilters");
+
+            RenvaVan.Client.RequestOptions localVarRequestOptions = new RenvaVan.Client.RequestOptions();
+
+            // The search model is sent as a JSON body.
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            var localVarContentType = RenvaVan.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = RenvaVan.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // Each paging argument is sent only when given, so the service's defaults apply
+            // otherwise.
+            if (limit != null)
+                localVarRequestOptions.QueryParameters.Add(RenvaVan.Client.ClientUtils.ParameterToMultiMap("", "limit", limit)); // query parameter
+            if (continuationToken != null)
+                localVarRequestOptions.QueryParameters.Add(RenvaVan.Client.ClientUtils.ParameterToMultiMap("", "continuationToken", continuationToken)); // query parameter
+            if (async != null)
+                localVarRequestOptions.QueryParameters.Add(RenvaVan.Client.ClientUtils.ParameterToMultiMap("", "async", async)); // query parameter
+            localVarRequestOptions.HeaderParameters.Add("Obrotro-CustomerId", RenvaVan.Client.ClientUtils.ParameterToString(obrotroCustomerId)); // header parameter
+            localVarRequestOptions.HeaderParameters.Add("Obrotro-InstanceId", RenvaVan.Client.ClientUtils.ParameterToString(obrotroInstanceId)); // header parameter
+            if (userAgent != null)
+                localVarRequestOptions.HeaderParameters.Add("User-Agent", RenvaVan.Client.ClientUtils.ParameterToString(userAgent)); // header parameter
+            if (authorization != null)
+                localVarRequestOptions.HeaderParameters.Add("Authorization", RenvaVan.Client.ClientUtils.ParameterToString(authorization)); // header parameter
+            if (obrotroTransactionId != null)
+                localVarRequestOptions.HeaderParameters.Add("Obrotro-TransactionId", RenvaVan.Client.ClientUtils.ParameterToString(obrotroTransactionId)); // header parameter
+            if (accept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", RenvaVan.Client.ClientUtils.ParameterToString(accept)); // header parameter
+            if (obrotroLocale != null)
+                localVarRequestOptions.HeaderParameters.Add("Obrotro-Locale", RenvaVan.Client.ClientUtils.ParameterToString(obrotroLocale)); // header parameter
+            localVarRequestOptions.Data = filterSearch;
+
+            // authentication (OAuth2) required
+            // oauth required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", this.Configuration.GetApiKeyWithPrefix("Authorization"));
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Post<RenvaVan.Model.CollectionEnvelopeOfFilterResponse>("/gpo/filters/$search", localVarRequestOptions, this.Configuration);
+
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("GpoSearchFilters", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Search GpoFilters (asynchronously)
+        /// </summary>
+        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="obrotroCustomerId">Obrotro Cloud customer ID</param>
+        /// <param name="obrotroInstanceId">Customer instance name</param>
+        /// <param name="filterSearch"></param>
+        /// <param name="userAgent"> (optional)</param>
+        /// <param name="authorization"> (optional)</param>
+        /// <param name="obrotroTransactionId"> (optional)</param>
+        /// <param name="accept"> (optional)</param>
+        /// <param name="obrotroLocale"> (optional)</param>
+        /// <param name="limit"> (optional)</param>
+        /// <param name="continuationToken"> (optional)</param>
+        /// <param name="async"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of CollectionEnvelopeOfFilterResponse</returns>
+        public async System.Threading.Tasks.Task<RenvaVan.Model.CollectionEnvelopeOfFilterResponse> GpoSearchFiltersAsync(string obrotroCustomerId, string obrotroInstanceId, FilterSearch filterSearch, string userAgent = null, string authorization = null, string obrotroTransactionId = null, string accept = null, string obrotroLocale = null, int? limit = null, string continuationToken = null, bool? async = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+            RenvaVan.Client.ApiResponse<RenvaVan.Model.CollectionEnvelopeOfFilterResponse> localVarResponse = await GpoSearchFiltersWithHttpInfoAsync(obrotroCustomerId, obrotroInstanceId, filterSearch, userAgent, authorization, obrotroTransactionId, accept, obrotroLocale, limit, continuationToken, async, cancellationToken).ConfigureAwait(false);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Search GpoFilters (asynchronously)
+        /// </summary>
+        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="obrotroCustomerId">Obrotro Cloud customer ID</param>
+        /// <param name="obrotroInstanceId">Customer instance name</param>
+        /// <param name="filterSearch"></param>
+        /// <param name="userAgent"> (optional)</param>
+        /// <param name="authorization"> (optional)</param>
+        /// <param name="obrotroTransactionId"> (optional)</param>
+        /// <param name="accept"> (optional)</param>
+        /// <param name="obrotroLocale"> (optional)</param>
+        /// <param name="limit"> (optional)</param>
+        /// <param name="continuationToken"> (optional)</param>
+        /// <param name="async"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (CollectionEnvelopeOfFilterResponse)</returns>
+        public async System.Threading.Tasks.Task<RenvaVan.Client.ApiResponse<RenvaVan.Model.CollectionEnvelopeOfFilterResponse>> GpoSearchFiltersWithHttpInfoAsync(string obrotroCustomerId, string obrotroInstanceId, FilterSearch filterSearch, string userAgent = null, string authorization = null, string obrotroTransactionId = null, string accept = null, string obrotroLocale = null, int? limit = null, string continuationToken = null, bool? async = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+            // verify the required parameter 'obrotroCustomerId' is set
+            if (obrotroCustomerId == null)
+                throw new RenvaVan.Client.ApiException(400, "Missing required parameter 'obrotroCustomerId' when calling GpoApi->GpoSearchFilters");
+            // verify the required parameter 'obrotroInstanceId' is set
+            if (obrotroInstanceId == null)
+                throw new RenvaVan.Client.ApiException(400, "Missing required parameter 'obrotroInstanceId' when calling GpoApi->GpoSearchFilters");
+            // verify the required parameter 'filterSearch' is set
+            if (filterSearch == null)
+                throw new RenvaVan.Client.ApiException(400, "Missing required parameter 'filterSearch' when calling GpoApi->GpoSearchFilters");
+
+            RenvaVan.Client.RequestOptions localVarRequestOptions = new RenvaVan.Client.RequestOptions();
+
+            // The search model is sent as a JSON body.
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            var localVarContentType = RenvaVan.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = RenvaVan.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // Each paging argument is sent only when given, so the service's defaults apply
+            // otherwise.
+            if (limit != null)
+                localVarRequestOptions.QueryParameters.Add(RenvaVan.Client.ClientUtils.ParameterToMultiMap("", "limit", limit)); // query parameter
+            if (continuationToken != null)
+                localVarRequestOptions.QueryParameters.Add(RenvaVan.Client.ClientUtils.ParameterToMultiMap("", "continuationToken", continuationToken)); // query parameter
+            if (async != null)
+                localVarRequestOptions.QueryParameters.Add(RenvaVan.Client.ClientUtils.ParameterToMultiMap("", "async", async)); // query parameter
+            localVarRequestOptions.HeaderParameters.Add("Obrotro-CustomerId", RenvaVan.Client.ClientUtils.ParameterToString(obrotroCustomerId)); // header parameter
+            localVarRequestOptions.HeaderParameters.Add("Obrotro-InstanceId", RenvaVan.Client.ClientUtils.ParameterToString(obrotroInstanceId)); // header parameter
+            if (userAgent != null)
+                localVarRequestOptions.HeaderParameters.Add("User-Agent", RenvaVan.Client.ClientUtils.ParameterToString(userAgent)); // header parameter
+            if (authorization != null)
+                localVarRequestOptions.HeaderParameters.Add("Authorization", RenvaVan.Client.ClientUtils.ParameterToString(authorization)); // header parameter
+            if (obrotroTransactionId != null)
+                localVarRequestOptions.HeaderParameters.Add("Obrotro-TransactionId", RenvaVan.Client.ClientUtils.ParameterToString(obrotroTransactionId)); // header parameter
+            if (accept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", RenvaVan.Client.ClientUtils.ParameterToString(accept)); // header parameter
+            if (obrotroLocale != null)
+                localVarRequestOptions.HeaderParameters.Add("Obrotro-Locale", RenvaVan.Client.ClientUtils.ParameterToString(obrotroLocale)); // header parameter
+            localVarRequestOptions.Data = filterSearch;
+
+            // authentication (OAuth2) required
+            // oauth required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", this.Configuration.GetApiKeyWithPrefix("Authorization"));
+            }
+
+            // make the HTTP request
+            var localVarResponse = await this.AsynchronousClient.PostAsync<RenvaVan.Model.CollectionEnvelopeOfFilterResponse>("/gpo/filters/$search", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("GpoSearchFilters", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Search GpoPolicies (asynchronously)
+        /// </summary>
+        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="obrotroCustomerId">Obrotro Cloud customer ID</param>
+        /// <param name="obrotroInstanceId">Customer instance name</param>
+        /// <param name="policySearch"></param>
+        /// <param name="userAgent"> (optional)</param>
+        /// <param name="authorization"> (optional)</param>
+        /// <param name="obrotroTransactionId"> (optional)</param>
+        /// <param name="accept"> (optional)</param>
+        /// <param name="obrotroLocale"> (optional)</param>
+        /// <param name="limit"> (optional)</param>
+        /// <param name="continuationToken"> (optional)</param>
+        /// <param name="async"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of CollectionEnvelopeOfPolicyResponse</returns>
+        public async System.Threading.Tasks.Task<RenvaVan.Model.CollectionEnvelopeOfPolicyResponse> GpoSearchPoliciesAsync(string obrotroCustomerId, string obrotroInstanceId, PolicySearch policySearch, string userAgent = null, string authorization = null, string obrotroTransactionId = null, string accept = null, string obrotroLocale = null, int? limit = null, string continuationToken = null, bool? async = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+            RenvaVan.Client.ApiResponse<RenvaVan.Model.CollectionEnvelopeOfPolicyResponse> localVarResponse = await GpoSearchPoliciesWithHttpInfoAsync(obrotroCustomerId, obrotroInstanceId, policySearch, userAgent, authorization, obrotroTransactionId, accept, obrotroLocale, limit, continuationToken, async, cancellationToken).ConfigureAwait(false);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Search GpoPolicies (asynchronously)
+        /// </summary>
+        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="obrotroCustomerId">Obrotro Cloud customer ID</param>
+        /// <param name="obrotroInstanceId">Customer instance name</param>
+        /// <param name="policySearch"></param>
+        /// <param name="userAgent"> (optional)</param>
+        /// <param name="authorization"> (optional)</param>
+        /// <param name="obrotroTransactionId"> (optional)</param>
+        /// <param name="accept"> (optional)</param>
+        /// <param name="obrotroLocale"> (optional)</param>
+        /// <param name="limit"> (optional)</param>
+        /// <param name="continuationToken"> (optional)</param>
+        /// <param name="async"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (CollectionEnvelopeOfPolicyResponse)</returns>
+        public async System.Threading.Tasks.Task<RenvaVan.Client.ApiResponse<RenvaVan.Model.CollectionEnvelopeOfPolicyResponse>> GpoSearchPoliciesWithHttpInfoAsync(string obrotroCustomerId, string obrotroInstanceId, PolicySearch policySearch, string userAgent = null, string authorization = null, string obrotroTransactionId = null, string accept = null, string obrotroLocale = null, int? limit = null, string continuationToken = null, bool? async = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+            // verify the required parameter 'obrotroCustomerId' is set
+            if (obrotroCustomerId == null)
+                throw new RenvaVan.Client.ApiException(400, "Missing required parameter 'obrotroCustomerId' when calling GpoApi->GpoSearchPolicies");
+            // verify the required parameter 'obrotroInstanceId' is set
+            if (obrotroInstanceId == null)
+                throw new RenvaVan.Client.ApiException(400, "Missing required parameter 'obrotroInstanceId' when calling GpoApi->GpoSearchPolicies");
+            // verify the required parameter 'policySearch' is set
+            if (policySearch == null)
+                throw new RenvaVan.Client.ApiException(400, "Missing required parameter 'policySearch' when calling GpoApi->GpoSearchPolicies");
+
+            RenvaVan.Client.RequestOptions localVarRequestOptions = new RenvaVan.Client.RequestOptions();
+
+            // The search model is sent as a JSON body.
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            var localVarContentType = RenvaVan.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = RenvaVan.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // Each paging argument is sent only when given, so the service's defaults apply
+            // otherwise.
+            if (limit != null)
+                localVarRequestOptions.QueryParameters.Add(RenvaVan.Client.ClientUtils.ParameterToMultiMap("", "limit", limit)); // query parameter
+            if (continuationToken != null)
+                localVarRequestOptions.QueryParameters.Add(RenvaVan.Client.ClientUtils.ParameterToMultiMap("", "continuationToken", continuationToken)); // query parameter
+            if (async != null)
+                localVarRequestOptions.QueryParameters.Add(RenvaVan.Client.ClientUtils.ParameterToMultiMap("", "async", async)); // query parameter
+            localVarRequestOptions.HeaderParameters.Add("Obrotro-CustomerId", RenvaVan.Client.ClientUtils.ParameterToString(obrotroCustomerId)); // header parameter
+            localVarRequestOptions.HeaderParameters.Add("Obrotro-InstanceId", RenvaVan.Client.ClientUtils.ParameterToString(obrotroInstanceId)); // header parameter
+            if (userAgent != null)
+                localVarRequestOptions.HeaderParameters.Add("User-Agent", RenvaVan.Client.ClientUtils.ParameterToString(userAgent)); // header parameter
+            if (authorization != null)
+                localVarRequestOptions.HeaderParameters.Add("Authorization", RenvaVan.Client.ClientUtils.ParameterToString(authorization)); // header parameter
+            if (obrotroTransactionId != null)
+                localVarRequestOptions.HeaderParameters.Add("Obrotro-TransactionId", RenvaVan.Client.ClientUtils.ParameterToString(obrotroTransactionId)); // header parameter
+            if (accept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", RenvaVan.Client.ClientUtils.ParameterToString(accept)); // header parameter
+            if (obrotroLocale != null)
+                localVarRequestOptions.HeaderParameters.Add("Obrotro-Locale", RenvaVan.Client.ClientUtils.ParameterToString(obrotroLocale)); // header parameter
+            localVarRequestOptions.Data = policySearch;
+
+            // authentication (OAuth2) required
+            // oauth required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", this.Configuration.GetApiKeyWithPrefix("Authorization"));
+            }
+
+            // make the HTTP request
+            var localVarResponse = await this.AsynchronousClient.PostAsync<RenvaVan.Model.CollectionEnvelopeOfPolicyResponse>("/gpo/policies/$search", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("GpoSearchPolicies", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Search GpoPolicySets (asynchronously)
+        /// </summary>
+        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="obrotroCustomerId">Obrotro Cloud customer ID</param>
+        /// <param name="obrotroInstanceId">Customer instance name</param>
+        /// <param name="policySetSearch"></param>
+        /// <param name="userAgent"> (optional)</param>
+        /// <param name="authorization"> (optional)</param>
+        /// <param name="obrotroTransactionId"> (optional)</param>
+        /// <param name="accept"> (optional)</param>
+        /// <param name="obrotroLocale"> (optional)</param>
+        /// <param name="limit"> (optional)</param>
+        /// <param name="continuationToken"> (optional)</param>
+        /// <param name="async"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of CollectionEnvelopeOfPolicySetResponse</returns>
+        public async System.Threading.Tasks.Task<RenvaVan.Model.CollectionEnvelopeOfPolicySetResponse> GpoSearchPolicySetsAsync(string obrotroCustomerId, string obrotroInstanceId, PolicySetSearch policySetSearch, string userAgent = null, string authorization = null, string obrotroTransactionId = null, string accept = null, string obrotroLocale = null, int? limit = null, string continuationToken = null, bool? async = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+            RenvaVan.Client.ApiResponse<RenvaVan.Model.CollectionEnvelopeOfPolicySetResponse> localVarResponse = await GpoSearchPolicySetsWithHttpInfoAsync(obrotroCustomerId, obrotroInstanceId, policySetSearch, userAgent, authorization, obrotroTransactionId, accept, obrotroLocale, limit, continuationToken, async, cancellationToken).ConfigureAwait(false);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Search GpoPolicySets (asynchronously)
+        /// </summary>
+        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="obrotroCustomerId">Obrotro Cloud customer ID</param>
+        /// <param name="obrotroInstanceId">Customer instance name</param>
+        /// <param name="policySetSearch"></param>
+        /// <param name="userAgent"> (optional)</param>
+        /// <param name="authorization"> (optional)</param>
+        /// <param name="obrotroTransactionId"> (optional)</param>
+        /// <param name="accept"> (optional)</param>
+        /// <param name="obrotroLocale"> (optional)</param>
+        /// <param name="limit"> (optional)</param>
+        /// <param name="continuationToken"> (optional)</param>
+        /// <param name="async"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (CollectionEnvelopeOfPolicySetResponse)</returns>
+        public async System.Threading.Tasks.Task<RenvaVan.Client.ApiResponse<RenvaVan.Model.CollectionEnvelopeOfPolicySetResponse>> GpoSearchPolicySetsWithHttpInfoAsync(string obrotroCustomerId, string obrotroInstanceId, PolicySetSearch policySetSearch, string userAgent = null, string authorization = null, string obrotroTransactionId = null, string accept = null, string obrotroLocale = null, int? limit = null, string continuationToken = null, bool? async = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+            // verify the required parameter 'obrotroCustomerId' is set
+            if (obrotroCustomerId == null)
+                throw new RenvaVan.Client.ApiException(400, "Missing required parameter 'obrotroCustomerId' when calling GpoApi->GpoSearchPolicySets");
+            // verify the required parameter 'obrotroInstanceId' is set
+            if (obrotroInstanceId == null)
+                throw new RenvaVan.Client.ApiException(400, "Missing required parameter 'obrotroInstanceId' when calling GpoApi->GpoSearchPolicySets");
+            // verify the required parameter 'policySetSearch' is set
+            if (policySetSearch == null)
+                throw new RenvaVan.Client.ApiException(400, "Missing required parameter 'policySetSearch' when calling GpoApi->GpoSearchPolicySets");
+
+            RenvaVan.Client.RequestOptions localVarRequestOptions = new RenvaVan.Client.RequestOptions();
+
+            // The search model is sent as a JSON body.
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            var localVarContentType = RenvaVan.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = RenvaVan.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            // Each paging argument is sent only when given, so the service's defaults apply
+            // otherwise.
+            if (limit != null)
+                localVarRequestOptions.QueryParameters.Add(RenvaVan.Client.ClientUtils.ParameterToMultiMap("", "limit", limit)); // query parameter
+            if (continuationToken != null)
+                localVarRequestOptions.QueryParameters.Add(RenvaVan.Client.ClientUtils.ParameterToMultiMap("", "continuationToken", continuationToken)); // query parameter
+            if (async != null)
+                localVarRequestOptions.QueryParameters.Add(RenvaVan.Client.ClientUtils.ParameterToMultiMap("", "async", async)); // query parameter
+            localVarRequestOptions.HeaderParameters.Add("Obrotro-CustomerId", RenvaVan.Client.ClientUtils.ParameterToString(obrotroCustomerId)); // header parameter
+            localVarRequestOptions.HeaderParameters.Add("Obrotro-InstanceId", RenvaVan.Client.ClientUtils.ParameterToString(obrotroInstanceId)); // header parameter
+            if (userAgent != null)
+                localVarRequestOptions.HeaderParameters.Add("User-Agent", RenvaVan.Client.ClientUtils.ParameterToString(userAgent)); // header parameter
+            if (authorization != null)
+                localVarRequestOptions.HeaderParameters.Add("Authorization", RenvaVan.Client.ClientUtils.ParameterToString(authorization)); // header parameter
+            if (obrotroTransactionId != null)
+                localVarRequestOptions.HeaderParameters.Add("Obrotro-TransactionId", RenvaVan.Client.ClientUtils.ParameterToString(obrotroTransactionId)); // header parameter
+            if (accept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", RenvaVan.Client.ClientUtils.ParameterToString(accept)); // header parameter
+            if (obrotroLocale != null)
+                localVarRequestOptions.HeaderParameters.Add("Obrotro-Locale", RenvaVan.Client.ClientUtils.ParameterToString(obrotroLocale)); // header parameter
+            localVarRequestOptions.Data = policySetSearch;
+
+            // authentication (OAuth2) required
+            // oauth required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", this.Configuration.GetApiKeyWithPrefix("Authorization"));
+            }
+
+            // make the HTTP request
+            var localVarResponse = await this.AsynchronousClient.PostAsync<RenvaVan.Model.CollectionEnvelopeOfPolicySetResponse>("/gpo/policySets/$search", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("GpoSearchPolicySets", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
     }
 }

@@ -14,30 +14,6 @@ namespace RenvaVan.Api
     public partial class HypervisorsAPIsApi : IDisposable, IHypervisorsAPIsApi, IHypervisorsAPIsApiSync, RenvaVan.Client.IApiAccessor, IHypervisorsAPIsApiAsync
     {
         /// <summary>
-        /// This client is used by every Async method. It must be set before those methods are
-        /// called.
-        /// </summary>
-        public RenvaVan.Client.IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// This client is used by every synchronous method. It must be set before those methods are
-        /// called.
-        /// </summary>
-        public RenvaVan.Client.ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Every method reads this for the Authorization key and passes it to the client. A null
-        /// value fails at the first key lookup.
-        /// </summary>
-        public RenvaVan.Client.IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// This is optional. When it is null, responses are returned without being turned into
-        /// exceptions.
-        /// </summary>
-        public RenvaVan.Client.ExceptionFactory ExceptionFactory { get; set; }
-
-        /// <summary>
         /// Updates a resource pool of an existing hypervisor connection.
         /// </summary>
         /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>

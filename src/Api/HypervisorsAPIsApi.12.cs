@@ -9,31 +9,6 @@ namespace RenvaVan.Api
     public partial class HypervisorsAPIsApi : IDisposable, IHypervisorsAPIsApi, IHypervisorsAPIsApiSync, IApiAccessor, IHypervisorsAPIsApiAsync
     {
         /// <summary>
-        /// Only the asynchronous methods send through this client. It must be set before any method
-        /// ending in Async is called, because it is used without a null check.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Only the synchronous methods send through this client. It must be set before the
-        /// blocking calls are used, because it is used without a null check.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Every request reads its API key from here without a null check. If this is null, every
-        /// call fails with a NullReferenceException after the parameter checks and before anything
-        /// is sent.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// This is optional. When it is null, these methods return the response whatever its
-        /// status, so callers must check the status themselves. When it is set, a non-null result
-        /// is thrown in place of returning the response.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
-
-        /// <summary>
         /// Tests the connection to a HYPERVISOR with the specified name or ID.
         /// </summary>
         /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>

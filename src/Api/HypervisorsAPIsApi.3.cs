@@ -504,5 +504,68 @@ namespace RenvaVan.Api
             // Only the body is returned. The status and headers stay in the WithHttpInfo result.
             return localVarResponse.Data;
         }
+
+        /// <returns>Task of ApiResponse (HypervisorDetailResponseModel)</returns>
+        public async System.Threading.Tasks.Task<ApiResponse<HypervisorDetailResponseModel>> HypervisorsGetHypervisorWithHttpInfoAsync (string obrotroCustomerId, string obrotroInstanceId, string nameOrId, string userAgent = null, string authorization = null, string obrotroTransactionId = null, string accept = null, string obrotroLocale = null, bool? async = null, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+        {
+            // verify the required parameter 'obrotroCustomerId' is set
+            if (obrotroCustomerId == null)
+                throw new ApiException(400, "Missing required parameter 'obrotroCustomerId' when calling HypervisorsAPIsApi->HypervisorsGetHypervisor");
+            // verify the required parameter 'obrotroInstanceId' is set
+            if (obrotroInstanceId == null)
+                throw new ApiException(400, "Missing required parameter 'obrotroInstanceId' when calling HypervisorsAPIsApi->HypervisorsGetHypervisor");
+            // verify the required parameter 'nameOrId' is set
+            if (nameOrId == null)
+                throw new ApiException(400, "Missing required parameter 'nameOrId' when calling HypervisorsAPIsApi->HypervisorsGetHypervisor");
+            
+            // The same route as the blocking read.
+            var localVarPath = "/hypervisors/{nameOrId}";
+            var localVarRequestOptions = new RequestOptions();
+            
+            
+            // to determine the Content-Type header
+            String[] localVarHttpContentTypes = new String[] {
+            };
+            String localVarHttpContentType = ClientUtils.SelectHeaderContentType(localVarHttpContentTypes);
+            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+            
+            // to determine the Accept header
+            String[] localVarHttpHeaderAccepts = new String[] {
+                "application/json"
+            };
+            String localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(localVarHttpHeaderAccepts);
+            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+            
+            // path parameter
+            if (nameOrId != null) localVarRequestOptions.PathParameters.Add("nameOrId", ClientUtils.ParameterToString(nameOrId)); // path parameter
+            
+            // query parameter
+            if (async != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "async", async)); // query parameter
+            
+            // header parameter
+            if (obrotroCustomerId != null) localVarRequestOptions.HeaderParameters.Add("Obrotro-CustomerId", ClientUtils.ParameterToString(obrotroCustomerId)); // header parameter
+            if (obrotroInstanceId != null) localVarRequestOptions.HeaderParameters.Add("Obrotro-InstanceId", ClientUtils.ParameterToString(obrotroInstanceId)); // header parameter
+            if (userAgent != null) localVarRequestOptions.HeaderParameters.Add("User-Agent", ClientUtils.ParameterToString(userAgent)); // header parameter
+            if (authorization != null) localVarRequestOptions.HeaderParameters.Add("Authorization", ClientUtils.ParameterToString(authorization)); // header parameter
+            if (obrotroTransactionId != null) localVarRequestOptions.HeaderParameters.Add("Obrotro-TransactionId", ClientUtils.ParameterToString(obrotroTransactionId)); // header parameter
+            if (accept != null) localVarRequestOptions.HeaderParameters.Add("Accept", ClientUtils.ParameterToString(accept)); // header parameter
+            if (obrotroLocale != null) localVarRequestOptions.HeaderParameters.Add("Obrotro-Locale", ClientUtils.ParameterToString(obrotroLocale)); // header parameter
+            
+            // authentication (API key) required
+            if (!String.IsNullOrEmpty(Configuration.GetApiKeyWithPrefix("Authorization")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", Configuration.GetApiKeyWithPrefix("Authorization"));
+            }
+            
+            
+            var localVarResponse = await this.AsynchronousClient.GetAsync<HypervisorDetailResponseModel>(localVarPath, localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            if (ExceptionFactory != null)
+            {
+                // The same operation name as the blocking read.
+                Exception exception = ExceptionFactory("HypervisorsGetHypervisor", localVarResponse);
+                if (exception != null) throw exception;
+            }
+            return localVarResponse;
+        }
     }
 }

@@ -14,6 +14,238 @@ namespace RenvaVan.Api
     public partial class HypervisorsAPIsApi : IDisposable, IHypervisorsAPIsApi, IHypervisorsAPIsApiSync, IApiAccessor, IHypervisorsAPIsApiAsync
     {
         /// <summary>
+        /// Get the administrators who can see a hypervisor connection. (asynchronously)
+        /// </summary>
+        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="obrotroCustomerId">customerId of the customer</param>
+        /// <param name="obrotroInstanceId">instanceId of the customer</param>
+        /// <param name="nameOrId">The name or UUID of the hypervisor connection.</param>
+        /// <param name="userAgent">userAgent used by the client (optional)</param>
+        /// <param name="authorization">Authorization Token for user authentication (optional)</param>
+        /// <param name="obrotroTransactionId">This is used for tracking API request for debugging purposes (optional)</param>
+        /// <param name="accept">Comma separated list of media types for the response. (optional)</param>
+        /// <param name="obrotroLocale">Specifies the locale for the response content. (optional)</param>
+        /// <param name="async">(optional)</param>
+        /// <param name="limit">The max number of items returned by this query. (optional)</param>
+        /// <param name="continuationToken">If a query cannot be completed, the response will have a ContinuationToken set. (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of AdministratorResponseModelCollection</returns>
+        public async System.Threading.Tasks.Task<AdministratorResponseModelCollection> HypervisorsGetHypervisorAdministratorsAsync(string obrotroCustomerId, string obrotroInstanceId, string nameOrId, string userAgent = default(string), string authorization = default(string), string obrotroTransactionId = default(string), string accept = default(string), string obrotroLocale = default(string), bool? async = default(bool?), int? limit = default(int?), string continuationToken = default(string), CancellationToken cancellationToken = default(CancellationToken))
+        {
+            ApiResponse<AdministratorResponseModelCollection> localVarResponse = await HypervisorsGetHypervisorAdministratorsWithHttpInfoAsync(obrotroCustomerId, obrotroInstanceId, nameOrId, userAgent, authorization, obrotroTransactionId, accept, obrotroLocale, async, limit, continuationToken, cancellationToken).ConfigureAwait(false);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Get the administrators who can see a hypervisor connection. (asynchronously)
+        /// </summary>
+        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="obrotroCustomerId">customerId of the customer</param>
+        /// <param name="obrotroInstanceId">instanceId of the customer</param>
+        /// <param name="nameOrId">The name or UUID of the hypervisor connection.</param>
+        /// <param name="userAgent">userAgent used by the client (optional)</param>
+        /// <param name="authorization">Authorization Token for user authentication (optional)</param>
+        /// <param name="obrotroTransactionId">This is used for tracking API request for debugging purposes (optional)</param>
+        /// <param name="accept">Comma separated list of media types for the response. (optional)</param>
+        /// <param name="obrotroLocale">Specifies the locale for the response content. (optional)</param>
+        /// <param name="async">(optional)</param>
+        /// <param name="limit">The max number of items returned by this query. (optional)</param>
+        /// <param name="continuationToken">If a query cannot be completed, the response will have a ContinuationToken set. (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (AdministratorResponseModelCollection)</returns>
+        public async System.Threading.Tasks.Task<ApiResponse<AdministratorResponseModelCollection>> HypervisorsGetHypervisorAdministratorsWithHttpInfoAsync(string obrotroCustomerId, string obrotroInstanceId, string nameOrId, string userAgent = default(string), string authorization = default(string), string obrotroTransactionId = default(string), string accept = default(string), string obrotroLocale = default(string), bool? async = default(bool?), int? limit = default(int?), string continuationToken = default(string), CancellationToken cancellationToken = default(CancellationToken))
+        {
+            // verify the required parameter 'obrotroCustomerId' is set
+            if (obrotroCustomerId == null)
+                throw new ApiException(400, "Missing required parameter 'obrotroCustomerId' when calling HypervisorsAPIsApi->HypervisorsGetHypervisorAdministrators");
+            // verify the required parameter 'obrotroInstanceId' is set
+            if (obrotroInstanceId == null)
+                throw new ApiException(400, "Missing required parameter 'obrotroInstanceId' when calling HypervisorsAPIsApi->HypervisorsGetHypervisorAdministrators");
+            // verify the required parameter 'nameOrId' is set
+            if (nameOrId == null)
+                throw new ApiException(400, "Missing required parameter 'nameOrId' when calling HypervisorsAPIsApi->HypervisorsGetHypervisorAdministrators");
+
+            RequestOptions localVarRequestOptions = new RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Content-Type header
+            string localVarHttpContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarHttpContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            // to determine the Accept header
+            string localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            localVarRequestOptions.PathParameters.Add("nameOrId", ClientUtils.ParameterToString(nameOrId)); // path parameter
+            if (async != null)
+                localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "async", async)); // query parameter
+            // Unset paging values are left off the query, so the service applies its own defaults.
+            if (limit != null)
+                localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "limit", limit)); // query parameter
+            if (continuationToken != null)
+                localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "continuationToken", continuationToken)); // query parameter
+            localVarRequestOptions.HeaderParameters.Add("Obrotro-CustomerId", ClientUtils.ParameterToString(obrotroCustomerId)); // header parameter
+            localVarRequestOptions.HeaderParameters.Add("Obrotro-InstanceId", ClientUtils.ParameterToString(obrotroInstanceId)); // header parameter
+            if (userAgent != null)
+                localVarRequestOptions.HeaderParameters.Add("User-Agent", ClientUtils.ParameterToString(userAgent)); // header parameter
+            if (authorization != null)
+                localVarRequestOptions.HeaderParameters.Add("Authorization", ClientUtils.ParameterToString(authorization)); // header parameter
+            if (obrotroTransactionId != null)
+                localVarRequestOptions.HeaderParameters.Add("Obrotro-TransactionId", ClientUtils.ParameterToString(obrotroTransactionId)); // header parameter
+            if (accept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", ClientUtils.ParameterToString(accept)); // header parameter
+            if (obrotroLocale != null)
+                localVarRequestOptions.HeaderParameters.Add("Obrotro-Locale", ClientUtils.ParameterToString(obrotroLocale)); // header parameter
+
+            // authentication (BearerToken) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", this.Configuration.GetApiKeyWithPrefix("Authorization"));
+            }
+
+            // make the HTTP request
+            var localVarResponse = await this.AsynchronousClient.GetAsync<AdministratorResponseModelCollection>("/hypervisors/{nameOrId}/administrators", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("HypervisorsGetHypervisorAdministrators", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Get all resources of a hypervisor connection. (asynchronously)
+        /// </summary>
+        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="obrotroCustomerId">customerId of the customer</param>
+        /// <param name="obrotroInstanceId">instanceId of the customer</param>
+        /// <param name="nameOrId">The name or UUID of the hypervisor connection.</param>
+        /// <param name="userAgent">userAgent used by the client (optional)</param>
+        /// <param name="authorization">Authorization Token for user authentication (optional)</param>
+        /// <param name="obrotroTransactionId">This is used for tracking API request for debugging purposes (optional)</param>
+        /// <param name="accept">Comma separated list of media types for the response. (optional)</param>
+        /// <param name="obrotroLocale">Specifies the locale for the response content. (optional)</param>
+        /// <param name="path">The path of the parent resource. (optional)</param>
+        /// <param name="children">(optional)</param>
+        /// <param name="type">(optional)</param>
+        /// <param name="showTagged">(optional)</param>
+        /// <param name="detail">(optional)</param>
+        /// <param name="async">(optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of HypervisorResourceResponseModel</returns>
+        public async System.Threading.Tasks.Task<HypervisorResourceResponseModel> HypervisorsGetHypervisorAllResourcesAsync(string obrotroCustomerId, string obrotroInstanceId, string nameOrId, string userAgent = default(string), string authorization = default(string), string obrotroTransactionId = default(string), string accept = default(string), string obrotroLocale = default(string), string path = default(string), int? children = default(int?), List<string> type = default(List<string>), bool? showTagged = default(bool?), bool? detail = default(bool?), bool? async = default(bool?), CancellationToken cancellationToken = default(CancellationToken))
+        {
+            ApiResponse<HypervisorResourceResponseModel> localVarResponse = await HypervisorsGetHypervisorAllResourcesWithHttpInfoAsync(obrotroCustomerId, obrotroInstanceId, nameOrId, userAgent, authorization, obrotroTransactionId, accept, obrotroLocale, path, children, type, showTagged, detail, async, cancellationToken).ConfigureAwait(false);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Get all resources of a hypervisor connection. (asynchronously)
+        /// </summary>
+        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="obrotroCustomerId">customerId of the customer</param>
+        /// <param name="obrotroInstanceId">instanceId of the customer</param>
+        /// <param name="nameOrId">The name or UUID of the hypervisor connection.</param>
+        /// <param name="userAgent">userAgent used by the client (optional)</param>
+        /// <param name="authorization">Authorization Token for user authentication (optional)</param>
+        /// <param name="obrotroTransactionId">This is used for tracking API request for debugging purposes (optional)</param>
+        /// <param name="accept">Comma separated list of media types for the response. (optional)</param>
+        /// <param name="obrotroLocale">Specifies the locale for the response content. (optional)</param>
+        /// <param name="path">The path of the parent resource. (optional)</param>
+        /// <param name="children">(optional)</param>
+        /// <param name="type">(optional)</param>
+        /// <param name="showTagged">(optional)</param>
+        /// <param name="detail">(optional)</param>
+        /// <param name="async">(optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (HypervisorResourceResponseModel)</returns>
+        public async System.Threading.Tasks.Task<ApiResponse<HypervisorResourceResponseModel>> HypervisorsGetHypervisorAllResourcesWithHttpInfoAsync(string obrotroCustomerId, string obrotroInstanceId, string nameOrId, string userAgent = default(string), string authorization = default(string), string obrotroTransactionId = default(string), string accept = default(string), string obrotroLocale = default(string), string path = default(string), int? children = default(int?), List<string> type = default(List<string>), bool? showTagged = default(bool?), bool? detail = default(bool?), bool? async = default(bool?), CancellationToken cancellationToken = default(CancellationToken))
+        {
+            // verify the required parameter 'obrotroCustomerId' is set
+            if (obrotroCustomerId == null)
+                throw new ApiException(400, "Missing required parameter 'obrotroCustomerId' when calling HypervisorsAPIsApi->HypervisorsGetHypervisorAllResources");
+            // verify the required parameter 'obrotroInstanceId' is set
+            if (obrotroInstanceId == null)
+                throw new ApiException(400, "Missing required parameter 'obrotroInstanceId' when calling HypervisorsAPIsApi->HypervisorsGetHypervisorAllResources");
+            // verify the required parameter 'nameOrId' is set
+            if (nameOrId == null)
+                throw new ApiException(400, "Missing required parameter 'nameOrId' when calling HypervisorsAPIsApi->HypervisorsGetHypervisorAllResources");
+
+            RequestOptions localVarRequestOptions = new RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Content-Type header
+            string localVarHttpContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarHttpContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            // to determine the Accept header
+            string localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            localVarRequestOptions.PathParameters.Add("nameOrId", ClientUtils.ParameterToString(nameOrId)); // path parameter
+            if (path != null)
+                localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "path", path)); // query parameter
+            if (children != null)
+                localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "children", children)); // query parameter
+            // type uses the "multi" collection format, as in the resource pool resources read.
+            if (type != null)
+                localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("multi", "type", type)); // query parameter
+            if (showTagged != null)
+                localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "showTagged", showTagged)); // query parameter
+            if (detail != null)
+                localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "detail", detail)); // query parameter
+            if (async != null)
+                localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "async", async)); // query parameter
+            localVarRequestOptions.HeaderParameters.Add("Obrotro-CustomerId", ClientUtils.ParameterToString(obrotroCustomerId)); // header parameter
+            localVarRequestOptions.HeaderParameters.Add("Obrotro-InstanceId", ClientUtils.ParameterToString(obrotroInstanceId)); // header parameter
+            if (userAgent != null)
+                localVarRequestOptions.HeaderParameters.Add("User-Agent", ClientUtils.ParameterToString(userAgent)); // header parameter
+            if (authorization != null)
+                localVarRequestOptions.HeaderParameters.Add("Authorization", ClientUtils.ParameterToString(authorization)); // header parameter
+            if (obrotroTransactionId != null)
+                localVarRequestOptions.HeaderParameters.Add("Obrotro-TransactionId", ClientUtils.ParameterToString(obrotroTransactionId)); // header parameter
+            if (accept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", ClientUtils.ParameterToString(accept)); // header parameter
+            if (obrotroLocale != null)
+                localVarRequestOptions.HeaderParameters.Add("Obrotro-Locale", ClientUtils.ParameterToString(obrotroLocale)); // header parameter
+
+            // authentication (BearerToken) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", this.Configuration.GetApiKeyWithPrefix("Authorization"));
+            }
+
+            // make the HTTP request
+            var localVarResponse = await this.AsynchronousClient.GetAsync<HypervisorResourceResponseModel>("/hypervisors/{nameOrId}/allResources", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("HypervisorsGetHypervisorAllResources", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
         /// Retrieves all resources of the hypervisors without creating a connection. Invokes a route on Self Service Plugin to retrieve all the resources. Also retrieves first tag from a resource with Id &#x27;F0D6E1BD-3335-45F6-BE8F-4314D4EBE36F&#x27;. Looks for a Tag from the ones returned on each Resource XREF: F0D6E1BD-3335-45F6-BE8F-4314D4EBE36F:76EAD681-BCCE-49ce-AE82-E1BE2DE872AF - Provides all the resources present on hypervisor
         /// </summary>
         /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>

@@ -36,7 +36,7 @@ namespace RenvaVan.Api
             // A null base path is still merged in, so the global configuration supplies whatever
             // this new configuration leaves unset. The ApiClient is then built from the merged
             // base path, not from the raw argument.
-            this.Configuration = RenvaVan.Client.Configuration.MergeConfigurations(Client.GlobalConfiguration.Instance, new Client.Configuration { BasePath = basePath });
+            this.Configuration = RenvaVan.Client.Configuration.MergeConfigurations(RenvaVan.Client.GlobalConfiguration.Instance, new Client.Configuration { BasePath = basePath });
             this.ApiClient = new RenvaVan.Client.ApiClient(this.Configuration.BasePath);
             // The same ApiClient serves both the synchronous and the asynchronous interface, so
             // replacing ApiClient later does not change Client or AsynchronousClient.
@@ -63,7 +63,7 @@ namespace RenvaVan.Api
             // The caller's configuration is layered over the global instance. The result is a
             // separate object, so later changes to the argument are not seen through
             // Configuration.
-            this.Configuration = RenvaVan.Client.Configuration.MergeConfigurations(Client.GlobalConfiguration.Instance, configuration);
+            this.Configuration = RenvaVan.Client.Configuration.MergeConfigurations(RenvaVan.Client.GlobalConfiguration.Instance, configuration);
             this.ApiClient = new RenvaVan.Client.ApiClient(this.Configuration.BasePath);
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
@@ -96,7 +96,7 @@ namespace RenvaVan.Api
             if (client == null)
                 throw new ArgumentNullException("client");
             
-            this.Configuration = RenvaVan.Client.Configuration.MergeConfigurations(Client.GlobalConfiguration.Instance, new Client.Configuration { BasePath = basePath });
+            this.Configuration = RenvaVan.Client.Configuration.MergeConfigurations(RenvaVan.Client.GlobalConfiguration.Instance, new Client.Configuration { BasePath = basePath });
             // The caller's HttpClient and optional handler are passed to the ApiClient, and
             // Dispose later disposes that ApiClient.
             this.ApiClient = new RenvaVan.Client.ApiClient(client, this.Configuration.BasePath, handler);
@@ -125,7 +125,7 @@ namespace RenvaVan.Api
 
             // The merge gives the same layering as the configuration-only constructor, but the
             // transport comes from the supplied HttpClient.
-            this.Configuration = RenvaVan.Client.Configuration.MergeConfigurations(Client.GlobalConfiguration.Instance, configuration);
+            this.Configuration = RenvaVan.Client.Configuration.MergeConfigurations(RenvaVan.Client.GlobalConfiguration.Instance, configuration);
             this.ApiClient = new RenvaVan.Client.ApiClient(client, this.Configuration.BasePath, handler);
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;

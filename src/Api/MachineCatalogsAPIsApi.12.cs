@@ -748,5 +748,107 @@ namespace RenvaVan.Api
              await MachineCatalogsTestRemotePCEnrollmentScopeExistsWithHttpInfoAsync(obrotroCustomerId, obrotroInstanceId, nameOrId, remotePCEnrollmentScopeCheckModel, userAgent, authorization, obrotroTransactionId, accept, obrotroLocale, cancellationToken).ConfigureAwait(false);
 
         }
+
+        /// <summary>
+        /// Tests that the requested Remote PC Access scope is accessible by at least one admin (administrator with Manage Custom Remote PC Access permissions) and by name       Success return otherwise 403 not authorized or 404 not found (see standard error response and error messages) 
+        /// </summary>
+        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="obrotroCustomerId"></param>
+        /// <param name="obrotroInstanceId"></param>
+        /// <param name="nameOrId">The machine catalog name or Id</param>
+        /// <param name="remotePCEnrollmentScopeCheckModel"></param>
+        /// <param name="userAgent"> (optional)</param>
+        /// <param name="authorization"> (optional)</param>
+        /// <param name="obrotroTransactionId"> (optional)</param>
+        /// <param name="accept"> (optional)</param>
+        /// <param name="obrotroLocale"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        public async System.Threading.Tasks.Task<RenvaVan.Client.ApiResponse<Object>> MachineCatalogsTestRemotePCEnrollmentScopeExistsWithHttpInfoAsync(string obrotroCustomerId, string obrotroInstanceId, string nameOrId, RenvaVan.Model.RemotePCEnrollmentScopeCheckModel remotePCEnrollmentScopeCheckModel, string userAgent = default(string), string authorization = default(string), string obrotroTransactionId = default(string), string accept = default(string), string obrotroLocale = default(string), System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        {
+            // verify the required parameter 'obrotroCustomerId' is set
+            if (obrotroCustomerId == null)
+                throw new RenvaVan.Client.ApiException(400, "Missing required parameter 'obrotroCustomerId' when calling MachineCatalogsAPIsApi->MachineCatalogsTestRemotePCEnrollmentScopeExists");
+            // verify the required parameter 'obrotroInstanceId' is set
+            if (obrotroInstanceId == null)
+                throw new RenvaVan.Client.ApiException(400, "Missing required parameter 'obrotroInstanceId' when calling MachineCatalogsAPIsApi->MachineCatalogsTestRemotePCEnrollmentScopeExists");
+            // verify the required parameter 'nameOrId' is set
+            if (nameOrId == null)
+                throw new RenvaVan.Client.ApiException(400, "Missing required parameter 'nameOrId' when calling MachineCatalogsAPIsApi->MachineCatalogsTestRemotePCEnrollmentScopeExists");
+            // verify the required parameter 'remotePCEnrollmentScopeCheckModel' is set
+            if (remotePCEnrollmentScopeCheckModel == null)
+                throw new RenvaVan.Client.ApiException(400, "Missing required parameter 'remotePCEnrollmentScopeCheckModel' when calling MachineCatalogsAPIsApi->MachineCatalogsTestRemotePCEnrollmentScopeExists");
+
+            // {nameOrId} is filled from the path parameter. "$checkScopeName" is a literal
+            // segment, and the scope name to check is sent in the body.
+            var localVarPath = "/MachineCatalogs/{nameOrId}/RemotePCEnrollmentScopes/$checkScopeName";
+            // A fresh options object is created for each call.
+            var localVarRequestOptions = new RenvaVan.Client.RequestOptions();
+
+            // The scope-check model is sent as a JSON body.
+            String[] localVarHttpContentTypes = new String[] {
+                "application/json"
+            };
+            // With a single JSON entry, the selected Content-Type is expected to be that entry.
+            String localVarHttpContentType = RenvaVan.Client.ClientUtils.SelectHeaderContentType(localVarHttpContentTypes);
+            // The header is skipped when the selection returns null.
+            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            // to determine the Accept header
+            String[] localVarHttpHeaderAccepts = new String[] {
+                "application/json"
+            };
+            // JSON is requested even though no body is read, so error responses can come back as
+            // JSON.
+            String localVarHttpHeaderAccept = RenvaVan.Client.ClientUtils.SelectHeaderAccept(localVarHttpHeaderAccepts);
+            // Skipped if the selection returns null.
+            if (localVarHttpHeaderAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            // path parameters
+            if (nameOrId != null) localVarRequestOptions.PathParameters.Add("nameOrId", RenvaVan.Client.ClientUtils.ParameterToString(nameOrId)); // path parameter
+            // header parameters
+            if (obrotroCustomerId != null) localVarRequestOptions.HeaderParameters.Add("Obrotro-CustomerId", RenvaVan.Client.ClientUtils.ParameterToString(obrotroCustomerId)); // header parameter
+            // Both tenant IDs passed the null checks above, so these headers are always present.
+            if (obrotroInstanceId != null) localVarRequestOptions.HeaderParameters.Add("Obrotro-InstanceId", RenvaVan.Client.ClientUtils.ParameterToString(obrotroInstanceId)); // header parameter
+            // A null argument leaves the header out. An empty string is still added.
+            if (userAgent != null) localVarRequestOptions.HeaderParameters.Add("User-Agent", RenvaVan.Client.ClientUtils.ParameterToString(userAgent)); // header parameter
+            // Stored as given, with no prefix. The configured key is added separately below.
+            if (authorization != null) localVarRequestOptions.HeaderParameters.Add("Authorization", RenvaVan.Client.ClientUtils.ParameterToString(authorization)); // header parameter
+            // Only sent when the caller supplies one.
+            if (obrotroTransactionId != null) localVarRequestOptions.HeaderParameters.Add("Obrotro-TransactionId", RenvaVan.Client.ClientUtils.ParameterToString(obrotroTransactionId)); // header parameter
+            // The Accept header selected above is kept, and a caller-supplied accept value is
+            // added as a second entry.
+            if (accept != null) localVarRequestOptions.HeaderParameters.Add("Accept", RenvaVan.Client.ClientUtils.ParameterToString(accept)); // header parameter
+            // Left out when null, so the service picks its own default.
+            if (obrotroLocale != null) localVarRequestOptions.HeaderParameters.Add("Obrotro-Locale", RenvaVan.Client.ClientUtils.ParameterToString(obrotroLocale)); // header parameter
+            // body params
+             localVarRequestOptions.Data = remotePCEnrollmentScopeCheckModel;
+            // authentication (oidc) required
+            // bearer authentication required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
+            {
+                // The configured key comes after any caller-supplied authorization argument under
+                // the same name, so both entries can be present, this one last. Skipped when the
+                // configured value is null or empty.
+                localVarRequestOptions.HeaderParameters.Add("Authorization", this.Configuration.GetApiKeyWithPrefix("Authorization"));
+            }
+
+
+            // make the HTTP request
+            RenvaVan.Client.ApiResponse<Object> localVarResponse = await this.AsynchronousClient.PostAsync<Object>(localVarPath, localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+
+            // When the factory is missing or returns null, a 403 or 404 from the scope check is
+            // not thrown. It only shows in the returned status.
+            if (ExceptionFactory != null)
+            {
+                // The operation name passed to the factory identifies the scope check.
+                Exception exception = ExceptionFactory("MachineCatalogsTestRemotePCEnrollmentScopeExists", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            // Returned only when no exception factory threw.
+            return localVarResponse;
+        }
     }
 }

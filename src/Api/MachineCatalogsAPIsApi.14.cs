@@ -16,32 +16,6 @@ namespace RenvaVan.Api
     public partial class MachineCatalogsAPIsApi : IDisposable, IMachineCatalogsAPIsApi, IMachineCatalogsAPIsApiSync, RenvaVan.Client.IApiAccessor, IMachineCatalogsAPIsApiAsync
     {
         /// <summary>
-        /// Gets or sets the asynchronous client
-        /// </summary>
-        /// <value>Invoker of the HTTP requests with a asynchronous callback method</value>
-        public RenvaVan.Client.IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets the synchronous client
-        /// </summary>
-        /// <value>Invoker of the HTTP requests with a synchronous method</value>
-        public RenvaVan.Client.ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the IReadableConfiguration</value>
-        /// <remarks>
-        /// <see cref="IReadableConfiguration"/> helps us to configure the HTTP request and response.
-        /// </remarks>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public RenvaVan.Client.ExceptionFactory ExceptionFactory { get; set; }
-
-        /// <summary>
         /// Validate machine catalog VDA component and features selection Validate machine catalog VDA component and features selection
         /// </summary>
         /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>

@@ -809,5 +809,102 @@ namespace RenvaVan.Api
             // rejected response faults the returned task.
             await MachinesCreateMachineUpgradeScheduleWithHttpInfoAsync(obrotroCustomerId, obrotroInstanceId, nameOrId, createUpgradeScheduleRequestModel, userAgent, authorization, obrotroTransactionId, accept, obrotroLocale, async, cancellationToken).ConfigureAwait(false);
         }
+
+        /// <summary>
+        /// Create Machine Upgrade Schedule Creates an upgrade schedule in specific day of week.  See Tutorial for Additional Information: /docs/ObrotroMcsRestApi/Tutorials/FullCatalogUpgrade.md
+        /// </summary>
+        /// <exception cref="RenvaVan.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="obrotroCustomerId"></param>
+        /// <param name="obrotroInstanceId"></param>
+        /// <param name="nameOrId"></param>
+        /// <param name="createUpgradeScheduleRequestModel"></param>
+        /// <param name="userAgent">Values should be in the format of ProductName/Version. (optional)</param>
+        /// <param name="authorization">Bearer {token} where the token is taken from https://docs.obrotro.com/en-us/obrotro-cloud/obrotro-cloud-api-overview/getting-started.html#security-tokens (optional)</param>
+        /// <param name="obrotroTransactionId">A user provided string that will be passed through in any error output to help locate errors in service logs (optional)</param>
+        /// <param name="accept">Type of the response content. Value should be application/json, application/xml, or text/xml.Default is JSON. (optional)</param>
+        /// <param name="obrotroLocale">Type of the response content. Default is en-US. Value should be one of: \&quot;de-DE\&quot;,\&quot;en-US\&quot;,\&quot;es-ES\&quot;,\&quot;fr-FR\&quot;,\&quot;ja-JP\&quot;,\&quot;ko-KR\&quot;,\&quot;zh-CN\&quot;,\&quot;zh-TW\&quot; (optional)</param>
+        /// <param name="async"> (optional)</param>
+        /// <param name="cancellationToken">Token that enables callers to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        public async System.Threading.Tasks.Task<RenvaVan.Client.ApiResponse<Object>> MachinesCreateMachineUpgradeScheduleWithHttpInfoAsync(string obrotroCustomerId, string obrotroInstanceId, string nameOrId, RenvaVan.Model.CreateUpgradeScheduleRequestModel createUpgradeScheduleRequestModel, string userAgent = null, string authorization = null, string obrotroTransactionId = null, string accept = null, string obrotroLocale = null, bool? async = null, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+        {
+            // verify the required parameter 'obrotroCustomerId' is set
+            if (obrotroCustomerId == null)
+                throw new RenvaVan.Client.ApiException(400, "Missing required parameter 'obrotroCustomerId' when calling MachinesAPIsApi->MachinesCreateMachineUpgradeSchedule");
+            // verify the required parameter 'obrotroInstanceId' is set
+            if (obrotroInstanceId == null)
+                throw new RenvaVan.Client.ApiException(400, "Missing required parameter 'obrotroInstanceId' when calling MachinesAPIsApi->MachinesCreateMachineUpgradeSchedule");
+            // verify the required parameter 'nameOrId' is set
+            if (nameOrId == null)
+                throw new RenvaVan.Client.ApiException(400, "Missing required parameter 'nameOrId' when calling MachinesAPIsApi->MachinesCreateMachineUpgradeSchedule");
+            // verify the required parameter 'createUpgradeScheduleRequestModel' is set
+            if (createUpgradeScheduleRequestModel == null)
+                throw new RenvaVan.Client.ApiException(400, "Missing required parameter 'createUpgradeScheduleRequestModel' when calling MachinesAPIsApi->MachinesCreateMachineUpgradeSchedule");
+
+            // Unlike the tag and existence calls, this request has a JSON body, so a Content-Type
+            // is selected as well as an Accept.
+            RenvaVan.Client.RequestOptions requestOptions = new RenvaVan.Client.RequestOptions();
+
+            // Application/json is the only body type offered, so the request model is sent as
+            // JSON.
+            String[] _contentTypes = new String[] {
+                    "application/json"
+                };
+            String[] _accepts = new String[] {
+                    "application/json"
+                };
+
+            // to determine the Content-Type header
+            String localVarHttpContentType = RenvaVan.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarHttpContentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            // to determine the Accept header
+            String localVarHttpHeaderAccept = RenvaVan.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null)
+                requestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            requestOptions.PathParameters.Add("nameOrId", RenvaVan.Client.ClientUtils.ParameterToString(nameOrId)); // path parameter
+            // As with adding tags, async is sent only when it is set.
+            if (async != null)
+                requestOptions.QueryParameters.Add(RenvaVan.Client.ClientUtils.ParameterToMultiMap("", "async", async)); // query parameter
+            requestOptions.HeaderParameters.Add("Obrotro-CustomerId", RenvaVan.Client.ClientUtils.ParameterToString(obrotroCustomerId)); // header parameter
+            requestOptions.HeaderParameters.Add("Obrotro-InstanceId", RenvaVan.Client.ClientUtils.ParameterToString(obrotroInstanceId)); // header parameter
+            if (userAgent != null)
+                requestOptions.HeaderParameters.Add("User-Agent", RenvaVan.Client.ClientUtils.ParameterToString(userAgent)); // header parameter
+
+            if (authorization != null)
+                requestOptions.HeaderParameters.Add("Authorization", RenvaVan.Client.ClientUtils.ParameterToString(authorization)); // header parameter
+
+            if (obrotroTransactionId != null)
+                requestOptions.HeaderParameters.Add("Obrotro-TransactionId", RenvaVan.Client.ClientUtils.ParameterToString(obrotroTransactionId)); // header parameter
+
+            if (accept != null)
+                requestOptions.HeaderParameters.Add("Accept", RenvaVan.Client.ClientUtils.ParameterToString(accept)); // header parameter
+
+            if (obrotroLocale != null)
+                requestOptions.HeaderParameters.Add("Obrotro-Locale", RenvaVan.Client.ClientUtils.ParameterToString(obrotroLocale)); // header parameter
+            // The request model becomes the POST body. It was null-checked above, so the body is
+            // never empty because a model was missing.
+            requestOptions.Data = createUpgradeScheduleRequestModel;
+            // authentication (sTokenAuthentication) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
+            {
+                requestOptions.HeaderParameters.Add("Authorization", this.Configuration.GetApiKeyWithPrefix("Authorization"));
+            }
+
+            // make the HTTP request
+            var localVarResponse = await this.AsynchronousClient.PostAsync<Object>("/Machines/{nameOrId}/UpgradeSchedule", requestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+
+            // Any response the factory accepts, whatever its status, is returned to the caller
+            // unchanged.
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("MachinesCreateMachineUpgradeSchedule", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            return localVarResponse;
+        }
     }
 }

@@ -7,7 +7,7 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
-using SwaggerDateConverter = RenvaVan.Client.SwaggerDateConverter;
+using SwaggerDateConverter = RenvaVan.Client.OpenAPIDateConverter;
 
 namespace RenvaVan.Model
 {

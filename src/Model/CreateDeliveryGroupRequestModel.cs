@@ -6,7 +6,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using SwaggerDateConverter = RenvaVan.Client.SwaggerDateConverter;
+using SwaggerDateConverter = RenvaVan.Client.OpenAPIDateConverter;
 
 namespace RenvaVan.Model
 {

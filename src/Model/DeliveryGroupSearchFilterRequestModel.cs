@@ -38,7 +38,7 @@ namespace RenvaVan.Model
         /// Property defaults to Name and the operator to Equal. The parameter is named varOperator
         /// because operator is a reserved word in C#.
         /// </summary>
-        public DeliveryGroupSearchFilterRequestModel(DeliveryGroupSearchProperty property = RenvaVan.Model.DeliveryGroupSearchProperty.Name, string value = default(string), SearchOperator varOperator = RenvaVan.Model.SearchOperator.Equal)
+        public DeliveryGroupSearchFilterRequestModel(DeliveryGroupSearchProperty property = RenvaVan.Model.DeliveryGroupSearchProperty.Name, string value = default(string), SearchOperator varOperator = RenvaVan.Model.SearchOperator.Equals)
         {
             this.Property = property;
             // Operator and Property are required, non-nullable members, so they are always

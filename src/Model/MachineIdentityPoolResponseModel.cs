@@ -18,7 +18,7 @@ namespace RenvaVan.Model
         /// Gets or Sets NamingSchemeType
         /// </summary>
         [DataMember(Name="NamingSchemeType", EmitDefaultValue=false)]
-        public AccountNamingSchemeType? NamingSchemeType { get; set; }
+        public NamingSchemeType? NamingSchemeType { get; set; }
         /// <summary>
         /// Initializes a new instance of the <see cref="MachineIdentityPoolResponseModel" /> class.
         /// </summary>
@@ -43,7 +43,7 @@ namespace RenvaVan.Model
         /// <param name="deviceManagementType">DeviceManagementType.</param>
         /// <param name="azureADTenantId">AzureADTenantId.</param>
         /// <param name="serviceAccountUid">ServiceAccountUid.</param>
-        public MachineIdentityPoolResponseModel(string id = default(string), string name = default(string), AccountNamingSchemeType? namingSchemeType = default(AccountNamingSchemeType?), string namingScheme = default(string), int startCount = default(int), string customActiveDirectoryOU = default(string), bool useDefaultOU = default(bool), ADDomainResponseModel defaultOUDomain = default(ADDomainResponseModel), int availableAccountsCount = default(int), int inUseAccountsCount = default(int), int taintedAccountsCount = default(int), int errorAccountsCount = default(int), string tenantId = default(string), bool workGroupMachines = default(bool), string identityType = default(string), string identityContent = default(string), string azureADSecurityGroupName = default(string), string azureADAccessToken = default(string), string deviceManagementType = default(string), string azureADTenantId = default(string), List<string> serviceAccountUid = default(List<string>))
+        public MachineIdentityPoolResponseModel(string id = default(string), string name = default(string), NamingSchemeType? namingSchemeType = default(NamingSchemeType?), string namingScheme = default(string), int startCount = default(int), string customActiveDirectoryOU = default(string), bool useDefaultOU = default(bool), ADDomainResponseModel defaultOUDomain = default(ADDomainResponseModel), int availableAccountsCount = default(int), int inUseAccountsCount = default(int), int taintedAccountsCount = default(int), int errorAccountsCount = default(int), string tenantId = default(string), bool workGroupMachines = default(bool), string identityType = default(string), string identityContent = default(string), string azureADSecurityGroupName = default(string), string azureADAccessToken = default(string), string deviceManagementType = default(string), string azureADTenantId = default(string), List<string> serviceAccountUid = default(List<string>))
         {
             // All twenty-one arguments are optional and are stored as given; counts default to
             // zero and the list to null.

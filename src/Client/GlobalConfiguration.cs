@@ -1,0 +1,28 @@
+namespace RenvaVan.Client
+{
+    /// <summary>
+    /// The configuration that every API class merges under its own (local) configuration.
+    /// A caller may set <see cref="Instance"/> to a configuration of its own.
+    /// </summary>
+    public class GlobalConfiguration : Configuration
+    {
+        private static readonly object GlobalConfigSync = new { };
+        private static IReadableConfiguration _globalConfiguration = new GlobalConfiguration();
+
+        /// <summary>
+        /// Gets or sets the default Configuration.
+        /// </summary>
+        /// <value>Configuration.</value>
+        public static IReadableConfiguration Instance
+        {
+            get { return _globalConfiguration; }
+            set
+            {
+                lock (GlobalConfigSync)
+                {
+                    _globalConfiguration = value;
+                }
+            }
+        }
+    }
+}

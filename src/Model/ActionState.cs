@@ -1,0 +1,21 @@
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace RenvaVan.Model
+{
+    /// <summary>
+    /// Current state of an action.
+    /// </summary>
+    [JsonConverter(typeof(StringEnumConverter))]
+    public enum ActionState {
+        /// <summary>
+        /// Zero is the default for an unset field, so it reads as Unknown.
+        /// </summary>
+        [EnumMember(Value = @"Unknown")]
+        Unknown = 0,
+        [EnumMember(Value = @"Running")]
+        Running = 1
+    }
+
+}

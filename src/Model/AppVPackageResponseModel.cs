@@ -1,0 +1,137 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.Runtime.CompilerServices;
+
+namespace RenvaVan.Model
+{ 
+    /// <summary>
+    /// An App-V package, with its identifying attributes.
+    /// </summary>
+    [DataContract(Name = "AppVPackageResponseModel")]
+    public class AppVPackageResponseModel : IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="AppVPackageResponseModel" /> class.
+        /// </summary>
+        /// <param name="id">Id of the App-V package.</param>
+        /// <param name="name">Name of the App-V package.</param>
+        /// <param name="displayName">Display name of the App-V package.</param>
+        /// <param name="fullName">Full name of the App-V package.</param>
+        /// <param name="versionId">Version id of the App-V package.</param>
+        /// <param name="libraryUid">Uid of the library that holds the package.</param>
+        /// <param name="source">Where the package comes from.</param>
+        public AppVPackageResponseModel(string id = default(string), string name = default(string), string displayName = default(string), string fullName = default(string), string versionId = default(string), int? libraryUid = default(int?), AppVSource? source = default(AppVSource?))
+        {
+            this.Id = id;
+            this.Name = name;
+            this.DisplayName = displayName;
+            this.FullName = fullName;
+            this.VersionId = versionId;
+            this.LibraryUid = libraryUid;
+            this.Source = source;
+            this.AdditionalProperties = new Dictionary<string, object>();
+        }
+
+        /// <summary>
+        /// Id of the App-V package.
+        /// </summary>
+        /// <value>Id of the App-V package.</value>
+        [DataMember(Name = "Id", EmitDefaultValue = true)]
+        public string Id { get; set; }
+
+        /// <summary>
+        /// Name of the App-V package.
+        /// </summary>
+        /// <value>Name of the App-V package.</value>
+        [DataMember(Name = "Name", EmitDefaultValue = true)]
+        public string Name { get; set; }
+
+        /// <summary>
+        /// Display name of the App-V package.
+        /// </summary>
+        /// <value>Display name of the App-V package.</value>
+        [DataMember(Name = "DisplayName", EmitDefaultValue = true)]
+        public string DisplayName { get; set; }
+
+        /// <summary>
+        /// Full name of the App-V package.
+        /// </summary>
+        /// <value>Full name of the App-V package.</value>
+        [DataMember(Name = "FullName", EmitDefaultValue = true)]
+        public string FullName { get; set; }
+
+        /// <summary>
+        /// Version id of the App-V package.
+        /// </summary>
+        /// <value>Version id of the App-V package.</value>
+        [DataMember(Name = "VersionId", EmitDefaultValue = true)]
+        public string VersionId { get; set; }
+
+        /// <summary>
+        /// Uid of the library that holds the package.
+        /// </summary>
+        /// <value>Uid of the library that holds the package.</value>
+        [DataMember(Name = "LibraryUid", EmitDefaultValue = true)]
+        public int? LibraryUid { get; set; }
+
+        /// <summary>
+        /// Where the package comes from.
+        /// </summary>
+        /// <value>Where the package comes from.</value>
+        [DataMember(Name = "Source", EmitDefaultValue = false)]
+        public AppVSource? Source { get; set; }
+
+        /// <summary>
+        /// Gets or Sets additional properties whose names match no declared property.
+        /// </summary>
+        [JsonExtensionData]
+        public IDictionary<string, object> AdditionalProperties { get; set; }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            sb.Append("class AppVPackageResponseModel {\n");
+            sb.Append("  Id: ").Append(Id).Append("\n");
+            sb.Append("  Name: ").Append(Name).Append("\n");
+            sb.Append("  DisplayName: ").Append(DisplayName).Append("\n");
+            sb.Append("  FullName: ").Append(FullName).Append("\n");
+            sb.Append("  VersionId: ").Append(VersionId).Append("\n");
+            sb.Append("  LibraryUid: ").Append(LibraryUid).Append("\n");
+            sb.Append("  Source: ").Append(Source).Append("\n");
+            sb.Append("  AdditionalProperties: ").Append(AdditionalProperties).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
+        {
+            yield break;
+        }
+    }
+
+}

@@ -1,0 +1,76 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace RenvaVan.Model
+{
+    /// <summary>
+    /// The image version to assign to a provisioning scheme.
+    /// </summary>
+    [DataContract(Name = "AssignImageVersionToProvisioningSchemeRequestModel")]
+    public class AssignImageVersionToProvisioningSchemeRequestModel : IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="AssignImageVersionToProvisioningSchemeRequestModel" /> class.
+        /// </summary>
+        /// <param name="imageVersion">The image version to assign.</param>
+        public AssignImageVersionToProvisioningSchemeRequestModel(string imageVersion = default(string))
+        {
+            this.ImageVersion = imageVersion;
+            this.AdditionalProperties = new Dictionary<string, object>();
+        }
+
+        /// <summary>
+        /// The image version to assign
+        /// </summary>
+        /// <value>The image version to assign</value>
+        [DataMember(Name = "ImageVersion", EmitDefaultValue = true)]
+        public string ImageVersion { get; set; }
+
+        /// <summary>
+        /// Gets or Sets additional properties
+        /// </summary>
+        [JsonExtensionData]
+        public IDictionary<string, object> AdditionalProperties { get; set; }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            sb.Append("class AssignImageVersionToProvisioningSchemeRequestModel {\n");
+            sb.Append("  ImageVersion: ").Append(ImageVersion).Append("\n");
+            sb.Append("  AdditionalProperties: ").Append(AdditionalProperties).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
+        {
+            yield break;
+        }
+    }
+
+}

@@ -1,0 +1,74 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace RenvaVan.Model
+{
+    /// <summary>
+    /// The answers to a batch of web API calls.
+    /// </summary>
+    [DataContract(Name = "BatchResponseModel")]
+    public class BatchResponseModel : IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="BatchResponseModel" /> class.
+        /// </summary>
+        /// <param name="items">The answers, one per call.</param>
+        public BatchResponseModel(List<BatchResponseItemModel> items = default(List<BatchResponseItemModel>))
+        {
+            this.Items = items;
+            this.AdditionalProperties = new Dictionary<string, object>();
+        }
+
+        /// <summary>
+        /// The answers, one per call.
+        /// </summary>
+        [DataMember(Name = "Items", EmitDefaultValue = true)]
+        public List<BatchResponseItemModel> Items { get; set; }
+
+        /// <summary>
+        /// Gets or Sets additional properties
+        /// </summary>
+        [JsonExtensionData]
+        public IDictionary<string, object> AdditionalProperties { get; set; }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            sb.Append("class BatchResponseModel {\n");
+            sb.Append("  Items: ").Append(Items).Append("\n");
+            sb.Append("  AdditionalProperties: ").Append(AdditionalProperties).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,76 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace RenvaVan.Model
+{
+    /// <summary>
+    /// Result of validating a resource against a resource pool.
+    /// </summary>
+    [DataContract(Name = "HypervisorResourceValidationResponseModel")]
+    public class HypervisorResourceValidationResponseModel : IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="HypervisorResourceValidationResponseModel" /> class.
+        /// </summary>
+        /// <param name="result">Validation result.</param>
+        public HypervisorResourceValidationResponseModel(ResourceValidationResult? result = default(ResourceValidationResult?))
+        {
+            this.Result = result;
+            this.AdditionalProperties = new Dictionary<string, object>();
+        }
+
+        /// <summary>
+        /// Validation result
+        /// </summary>
+        /// <value>Validation result</value>
+        [DataMember(Name = "Result", EmitDefaultValue = false)]
+        public ResourceValidationResult? Result { get; set; }
+
+        /// <summary>
+        /// Gets or Sets additional properties
+        /// </summary>
+        [JsonExtensionData]
+        public IDictionary<string, object> AdditionalProperties { get; set; }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            sb.Append("class HypervisorResourceValidationResponseModel {\n");
+            sb.Append("  Result: ").Append(Result).Append("\n");
+            sb.Append("  AdditionalProperties: ").Append(AdditionalProperties).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
+        {
+            yield break;
+        }
+    }
+
+}

@@ -1,0 +1,116 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace RenvaVan.Model
+{
+    /// <summary>
+    /// A job.
+    /// </summary>
+    [DataContract(Name = "JobResponseModel")]
+    public class JobResponseModel : IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="JobResponseModel" /> class.
+        /// </summary>
+        /// <param name="id">Id.</param>
+        /// <param name="name">Name.</param>
+        /// <param name="type">Job type.</param>
+        /// <param name="status">Job status.</param>
+        /// <param name="errorCode">Error code.</param>
+        public JobResponseModel(string id = default(string), string name = default(string), JobType? type = default(JobType?), JobStatus? status = default(JobStatus?), JobErrorCode? errorCode = default(JobErrorCode?))
+        {
+            this.Id = id;
+            this.Name = name;
+            this.Type = type;
+            this.Status = status;
+            this.ErrorCode = errorCode;
+            this.AdditionalProperties = new Dictionary<string, object>();
+        }
+
+        /// <summary>
+        /// Id
+        /// </summary>
+        /// <value>Id</value>
+        [DataMember(Name = "Id", EmitDefaultValue = true)]
+        public string Id { get; set; }
+
+        /// <summary>
+        /// Name
+        /// </summary>
+        /// <value>Name</value>
+        [DataMember(Name = "Name", EmitDefaultValue = true)]
+        public string Name { get; set; }
+
+        /// <summary>
+        /// Job type
+        /// </summary>
+        /// <value>Job type</value>
+        [DataMember(Name = "Type", EmitDefaultValue = false)]
+        public JobType? Type { get; set; }
+
+        /// <summary>
+        /// Job status
+        /// </summary>
+        /// <value>Job status</value>
+        [DataMember(Name = "Status", EmitDefaultValue = false)]
+        public JobStatus? Status { get; set; }
+
+        /// <summary>
+        /// Error code
+        /// </summary>
+        /// <value>Error code</value>
+        [DataMember(Name = "ErrorCode", EmitDefaultValue = false)]
+        public JobErrorCode? ErrorCode { get; set; }
+
+        /// <summary>
+        /// Gets or Sets additional properties
+        /// </summary>
+        [JsonExtensionData]
+        public IDictionary<string, object> AdditionalProperties { get; set; }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            sb.Append("class JobResponseModel {\n");
+            sb.Append("  Id: ").Append(Id).Append("\n");
+            sb.Append("  Name: ").Append(Name).Append("\n");
+            sb.Append("  Type: ").Append(Type).Append("\n");
+            sb.Append("  Status: ").Append(Status).Append("\n");
+            sb.Append("  ErrorCode: ").Append(ErrorCode).Append("\n");
+            sb.Append("  AdditionalProperties: ").Append(AdditionalProperties).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
+        {
+            yield break;
+        }
+    }
+
+}

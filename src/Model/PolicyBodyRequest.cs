@@ -1,0 +1,93 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace RenvaVan.Model
+{
+    /// <summary>
+    /// Changes to a group policy.
+    /// </summary>
+    [DataContract(Name = "PolicyBodyRequest")]
+    public class PolicyBodyRequest : IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PolicyBodyRequest" /> class.
+        /// </summary>
+        /// <param name="name">Name of the policy.</param>
+        /// <param name="description">Description of the policy.</param>
+        /// <param name="isEnabled">Whether the policy is enabled.</param>
+        /// <param name="priority">Priority of the policy; 0 is the highest.</param>
+        public PolicyBodyRequest(string name = default(string), string description = default(string), bool? isEnabled = default(bool?), int? priority = default(int?))
+        {
+            this.Name = name;
+            this.Description = description;
+            this.IsEnabled = isEnabled;
+            this.Priority = priority;
+        }
+
+        /// <summary>
+        /// Name of the policy.
+        /// </summary>
+        [DataMember(Name = "Name", EmitDefaultValue = true)]
+        public string Name { get; set; }
+
+        /// <summary>
+        /// Description of the policy.
+        /// </summary>
+        [DataMember(Name = "Description", EmitDefaultValue = true)]
+        public string Description { get; set; }
+
+        /// <summary>
+        /// Whether the policy is enabled.
+        /// </summary>
+        [DataMember(Name = "IsEnabled", EmitDefaultValue = true)]
+        public bool? IsEnabled { get; set; }
+
+        /// <summary>
+        /// Priority of the policy; 0 is the highest.
+        /// </summary>
+        [DataMember(Name = "Priority", EmitDefaultValue = true)]
+        public int? Priority { get; set; }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            sb.Append("class PolicyBodyRequest {\n");
+            sb.Append("  Name: ").Append(Name).Append("\n");
+            sb.Append("  Description: ").Append(Description).Append("\n");
+            sb.Append("  IsEnabled: ").Append(IsEnabled).Append("\n");
+            sb.Append("  Priority: ").Append(Priority).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,66 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace RenvaVan.Model
+{
+    /// <summary>
+    /// Search for group policy sets.
+    /// </summary>
+    [DataContract(Name = "PolicySetSearch")]
+    public class PolicySetSearch : IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PolicySetSearch" /> class.
+        /// </summary>
+        /// <param name="sortCriteria">Sort order of the results.</param>
+        public PolicySetSearch(List<SortingMethod> sortCriteria = default(List<SortingMethod>))
+        {
+            this.SortCriteria = sortCriteria;
+        }
+
+        /// <summary>
+        /// Sort order of the results.
+        /// </summary>
+        [DataMember(Name = "SortCriteria", EmitDefaultValue = true)]
+        public List<SortingMethod> SortCriteria { get; set; }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            sb.Append("class PolicySetSearch {\n");
+            sb.Append("  SortCriteria: ").Append(SortCriteria).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,93 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace RenvaVan.Model
+{
+    /// <summary>
+    /// Settings for a StoreFront server.
+    /// </summary>
+    [DataContract(Name = "StoreFrontServerRequestModel")]
+    public class StoreFrontServerRequestModel : IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="StoreFrontServerRequestModel" /> class.
+        /// </summary>
+        /// <param name="name">Name of the StoreFront server.</param>
+        /// <param name="description">Description of the StoreFront server.</param>
+        /// <param name="url">URL of the StoreFront server.</param>
+        /// <param name="enabled">Whether the StoreFront server is enabled.</param>
+        public StoreFrontServerRequestModel(string name = default(string), string description = default(string), string url = default(string), bool? enabled = default(bool?))
+        {
+            this.Name = name;
+            this.Description = description;
+            this.Url = url;
+            this.Enabled = enabled;
+        }
+
+        /// <summary>
+        /// Name of the StoreFront server.
+        /// </summary>
+        [DataMember(Name = "Name", EmitDefaultValue = true)]
+        public string Name { get; set; }
+
+        /// <summary>
+        /// Description of the StoreFront server.
+        /// </summary>
+        [DataMember(Name = "Description", EmitDefaultValue = true)]
+        public string Description { get; set; }
+
+        /// <summary>
+        /// URL of the StoreFront server.
+        /// </summary>
+        [DataMember(Name = "Url", EmitDefaultValue = true)]
+        public string Url { get; set; }
+
+        /// <summary>
+        /// Whether the StoreFront server is enabled.
+        /// </summary>
+        [DataMember(Name = "Enabled", EmitDefaultValue = true)]
+        public bool? Enabled { get; set; }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            sb.Append("class StoreFrontServerRequestModel {\n");
+            sb.Append("  Name: ").Append(Name).Append("\n");
+            sb.Append("  Description: ").Append(Description).Append("\n");
+            sb.Append("  Url: ").Append(Url).Append("\n");
+            sb.Append("  Enabled: ").Append(Enabled).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,92 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace RenvaVan.Model
+{
+    /// <summary>
+    /// An upgrade package version of a site.
+    /// </summary>
+    [DataContract(Name = "UpgradePackageVersionResponseModel")]
+    public class UpgradePackageVersionResponseModel : IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="UpgradePackageVersionResponseModel" /> class.
+        /// </summary>
+        /// <param name="id">Id of the package version.</param>
+        /// <param name="name">Name of the package version.</param>
+        /// <param name="version">The version.</param>
+        public UpgradePackageVersionResponseModel(string id = default(string), string name = default(string), string version = default(string))
+        {
+            this.Id = id;
+            this.Name = name;
+            this.Version = version;
+            this.AdditionalProperties = new Dictionary<string, object>();
+        }
+
+        /// <summary>
+        /// Id of the package version.
+        /// </summary>
+        [DataMember(Name = "Id", EmitDefaultValue = true)]
+        public string Id { get; set; }
+
+        /// <summary>
+        /// Name of the package version.
+        /// </summary>
+        [DataMember(Name = "Name", EmitDefaultValue = true)]
+        public string Name { get; set; }
+
+        /// <summary>
+        /// The version.
+        /// </summary>
+        [DataMember(Name = "Version", EmitDefaultValue = true)]
+        public string Version { get; set; }
+
+        /// <summary>
+        /// Gets or Sets additional properties
+        /// </summary>
+        [JsonExtensionData]
+        public IDictionary<string, object> AdditionalProperties { get; set; }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            sb.Append("class UpgradePackageVersionResponseModel {\n");
+            sb.Append("  Id: ").Append(Id).Append("\n");
+            sb.Append("  Name: ").Append(Name).Append("\n");
+            sb.Append("  Version: ").Append(Version).Append("\n");
+            sb.Append("  AdditionalProperties: ").Append(AdditionalProperties).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
+        {
+            yield break;
+        }
+    }
+}

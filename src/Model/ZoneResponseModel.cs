@@ -1,0 +1,101 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace RenvaVan.Model
+{
+    /// <summary>
+    /// A zone.
+    /// </summary>
+    [DataContract(Name = "ZoneResponseModel")]
+    public class ZoneResponseModel : IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ZoneResponseModel" /> class.
+        /// </summary>
+        /// <param name="id">Id of the zone.</param>
+        /// <param name="name">Name of the zone.</param>
+        /// <param name="description">Description of the zone.</param>
+        /// <param name="metadata">Metadata of the zone.</param>
+        public ZoneResponseModel(string id = default(string), string name = default(string), string description = default(string), List<NameValueStringPairModel> metadata = default(List<NameValueStringPairModel>))
+        {
+            this.Id = id;
+            this.Name = name;
+            this.Description = description;
+            this.Metadata = metadata;
+            this.AdditionalProperties = new Dictionary<string, object>();
+        }
+
+        /// <summary>
+        /// Id of the zone.
+        /// </summary>
+        [DataMember(Name = "Id", EmitDefaultValue = true)]
+        public string Id { get; set; }
+
+        /// <summary>
+        /// Name of the zone.
+        /// </summary>
+        [DataMember(Name = "Name", EmitDefaultValue = true)]
+        public string Name { get; set; }
+
+        /// <summary>
+        /// Description of the zone.
+        /// </summary>
+        [DataMember(Name = "Description", EmitDefaultValue = true)]
+        public string Description { get; set; }
+
+        /// <summary>
+        /// Metadata of the zone.
+        /// </summary>
+        [DataMember(Name = "Metadata", EmitDefaultValue = true)]
+        public List<NameValueStringPairModel> Metadata { get; set; }
+
+        /// <summary>
+        /// Gets or Sets additional properties
+        /// </summary>
+        [JsonExtensionData]
+        public IDictionary<string, object> AdditionalProperties { get; set; }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            sb.Append("class ZoneResponseModel {\n");
+            sb.Append("  Id: ").Append(Id).Append("\n");
+            sb.Append("  Name: ").Append(Name).Append("\n");
+            sb.Append("  Description: ").Append(Description).Append("\n");
+            sb.Append("  Metadata: ").Append(Metadata).Append("\n");
+            sb.Append("  AdditionalProperties: ").Append(AdditionalProperties).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
+        {
+            yield break;
+        }
+    }
+}
