@@ -2,6 +2,8 @@ using System;
 using RenvaVan.Client;
 using RenvaVan.Model;
 
+#nullable enable
+
 namespace RenvaVan.Api
 {
     /// <summary>

@@ -564,12 +564,12 @@ namespace RenvaVan.Api
         /// <param name="forest"> (optional)</param>
         /// <param name="directoryServerHint"> (optional)</param>
         /// <param name="propertiesToRetrieve"> (optional)</param>
-        /// <returns>IdentityDomainResponseModel</returns>
-        public RenvaVan.Model.IdentityDomainResponseModel IdentityGetDomain(string obrotroCustomerId, string obrotroInstanceId, string domain, string userAgent = default(string), string authorization = default(string), string obrotroTransactionId = default(string), string xAdminCredential = default(string), string accept = default(string), string obrotroLocale = default(string), string forest = default(string), string directoryServerHint = default(string), int? propertiesToRetrieve = default(int?))
+        /// <returns>ADDomainResponseModel</returns>
+        public RenvaVan.Model.ADDomainResponseModel IdentityGetDomain(string obrotroCustomerId, string obrotroInstanceId, string domain, string userAgent = default(string), string authorization = default(string), string obrotroTransactionId = default(string), string xAdminCredential = default(string), string accept = default(string), string obrotroLocale = default(string), string forest = default(string), string directoryServerHint = default(string), int? propertiesToRetrieve = default(int?))
         {
             // The status code and headers are dropped here, and only Data is returned; use the
             // WithHttpInfo variant when those are needed.
-            RenvaVan.Client.ApiResponse<RenvaVan.Model.IdentityDomainResponseModel> localVarResponse = IdentityGetDomainWithHttpInfo(obrotroCustomerId, obrotroInstanceId, domain, userAgent, authorization, obrotroTransactionId, xAdminCredential, accept, obrotroLocale, forest, directoryServerHint, propertiesToRetrieve);
+            RenvaVan.Client.ApiResponse<RenvaVan.Model.ADDomainResponseModel> localVarResponse = IdentityGetDomainWithHttpInfo(obrotroCustomerId, obrotroInstanceId, domain, userAgent, authorization, obrotroTransactionId, xAdminCredential, accept, obrotroLocale, forest, directoryServerHint, propertiesToRetrieve);
             return localVarResponse.Data;
         }
 
@@ -589,8 +589,8 @@ namespace RenvaVan.Api
         /// <param name="forest"> (optional)</param>
         /// <param name="directoryServerHint"> (optional)</param>
         /// <param name="propertiesToRetrieve"> (optional)</param>
-        /// <returns>ApiResponse of IdentityDomainResponseModel</returns>
-        public RenvaVan.Client.ApiResponse< RenvaVan.Model.IdentityDomainResponseModel > IdentityGetDomainWithHttpInfo(string obrotroCustomerId, string obrotroInstanceId, string domain, string userAgent = default(string), string authorization = default(string), string obrotroTransactionId = default(string), string xAdminCredential = default(string), string accept = default(string), string obrotroLocale = default(string), string forest = default(string), string directoryServerHint = default(string), int? propertiesToRetrieve = default(int?))
+        /// <returns>ApiResponse of ADDomainResponseModel</returns>
+        public RenvaVan.Client.ApiResponse< RenvaVan.Model.ADDomainResponseModel > IdentityGetDomainWithHttpInfo(string obrotroCustomerId, string obrotroInstanceId, string domain, string userAgent = default(string), string authorization = default(string), string obrotroTransactionId = default(string), string xAdminCredential = default(string), string accept = default(string), string obrotroLocale = default(string), string forest = default(string), string directoryServerHint = default(string), int? propertiesToRetrieve = default(int?))
         {
             // verify the required parameter 'obrotroCustomerId' is set
             if (obrotroCustomerId == null)
@@ -659,7 +659,7 @@ namespace RenvaVan.Api
             
 
             // make the HTTP request
-            RenvaVan.Client.ApiResponse<RenvaVan.Model.IdentityDomainResponseModel> localVarResponse = this.Client.Get<RenvaVan.Model.IdentityDomainResponseModel>("/Identity/Domains/{domain}", localVarRequestOptions, this.Configuration);
+            RenvaVan.Client.ApiResponse<RenvaVan.Model.ADDomainResponseModel> localVarResponse = this.Client.Get<RenvaVan.Model.ADDomainResponseModel>("/Identity/Domains/{domain}", localVarRequestOptions, this.Configuration);
             // When no ExceptionFactory is set, or when it returns null for this operation name,
             // the response is returned without an exception being thrown here.
             if (ExceptionFactory != null)
@@ -688,12 +688,12 @@ namespace RenvaVan.Api
         /// <param name="directoryServerHint"> (optional)</param>
         /// <param name="propertiesToRetrieve"> (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
-        /// <returns>Task of IdentityDomainResponseModel</returns>
-        public async System.Threading.Tasks.Task<RenvaVan.Model.IdentityDomainResponseModel> IdentityGetDomainAsync(string obrotroCustomerId, string obrotroInstanceId, string domain, string userAgent = default(string), string authorization = default(string), string obrotroTransactionId = default(string), string xAdminCredential = default(string), string accept = default(string), string obrotroLocale = default(string), string forest = default(string), string directoryServerHint = default(string), int? propertiesToRetrieve = default(int?), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        /// <returns>Task of ADDomainResponseModel</returns>
+        public async System.Threading.Tasks.Task<RenvaVan.Model.ADDomainResponseModel> IdentityGetDomainAsync(string obrotroCustomerId, string obrotroInstanceId, string domain, string userAgent = default(string), string authorization = default(string), string obrotroTransactionId = default(string), string xAdminCredential = default(string), string accept = default(string), string obrotroLocale = default(string), string forest = default(string), string directoryServerHint = default(string), int? propertiesToRetrieve = default(int?), System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
             // The await uses ConfigureAwait(false), and only the deserialized Data is returned,
             // not the status code or headers.
-            RenvaVan.Client.ApiResponse<RenvaVan.Model.IdentityDomainResponseModel> localVarResponse = await IdentityGetDomainWithHttpInfoAsync(obrotroCustomerId, obrotroInstanceId, domain, userAgent, authorization, obrotroTransactionId, xAdminCredential, accept, obrotroLocale, forest, directoryServerHint, propertiesToRetrieve, cancellationToken).ConfigureAwait(false);
+            RenvaVan.Client.ApiResponse<RenvaVan.Model.ADDomainResponseModel> localVarResponse = await IdentityGetDomainWithHttpInfoAsync(obrotroCustomerId, obrotroInstanceId, domain, userAgent, authorization, obrotroTransactionId, xAdminCredential, accept, obrotroLocale, forest, directoryServerHint, propertiesToRetrieve, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
         }
     }

@@ -30,8 +30,8 @@ namespace RenvaVan.Api
         /// <param name="forest">The fully qualified DNS name of the forest to which the user account to be returned belongs. (optional)</param>
         /// <param name="directoryServerHint">A DNS server name (preferably fully qualified) that is hosting the forest and domain being queried. (optional)</param>
         /// <param name="propertiesToRetrieve">Controls the set of optional properties that are included in the response (optional)</param>
-        /// <returns>ApiResponse of IdentityDomainResponseModel</returns>
-        public async System.Threading.Tasks.Task<ApiResponse<IdentityDomainResponseModel>> IdentityGetDomainWithHttpInfoAsync(string obrotroCustomerId, string obrotroInstanceId, string domain, string userAgent = default(string), string authorization = default(string), string obrotroTransactionId = default(string), string xAdminCredential = default(string), string accept = default(string), string obrotroLocale = default(string), string forest = default(string), string directoryServerHint = default(string), int? propertiesToRetrieve = default(int?), CancellationToken cancellationToken = default(CancellationToken))
+        /// <returns>ApiResponse of ADDomainResponseModel</returns>
+        public async System.Threading.Tasks.Task<ApiResponse<ADDomainResponseModel>> IdentityGetDomainWithHttpInfoAsync(string obrotroCustomerId, string obrotroInstanceId, string domain, string userAgent = default(string), string authorization = default(string), string obrotroTransactionId = default(string), string xAdminCredential = default(string), string accept = default(string), string obrotroLocale = default(string), string forest = default(string), string directoryServerHint = default(string), int? propertiesToRetrieve = default(int?), CancellationToken cancellationToken = default(CancellationToken))
         {
             // verify the required parameter 'obrotroCustomerId' is set
             if (obrotroCustomerId == null)
@@ -130,7 +130,7 @@ namespace RenvaVan.Api
             }
 
             // make the HTTP request
-            var response = await this.AsynchronousClient.GetAsync<IdentityDomainResponseModel>("/Identity/Domains/{domain}", requestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var response = await this.AsynchronousClient.GetAsync<ADDomainResponseModel>("/Identity/Domains/{domain}", requestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             // With no ExceptionFactory set, a failed response is returned to the caller as it is
             // and nothing is thrown here.

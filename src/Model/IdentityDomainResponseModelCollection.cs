@@ -31,8 +31,8 @@ namespace RenvaVan.Model
         /// </summary>
         /// <param name="items">A list of IdentityDomain objects (required).</param>
         /// <param name="continuationToken">A token used for paging continuation; only valid for the lifetime of the returned view after which it expires; clients should regenerate the token..</param>
-        /// <param name="totalItems">Indication of the total number of IdentityDomainResponseModel objects that can be set for the given request parameters. Can be negative if not requested. .</param>
-        public IdentityDomainResponseModelCollection(List<IdentityDomainResponseModel> items = default(List<IdentityDomainResponseModel>), string continuationToken = default(string), int? totalItems = default(int?))
+        /// <param name="totalItems">Indication of the total number of ADDomainResponseModel objects that can be set for the given request parameters. Can be negative if not requested. .</param>
+        public IdentityDomainResponseModelCollection(List<ADDomainResponseModel> items = default(List<ADDomainResponseModel>), string continuationToken = default(string), int? totalItems = default(int?))
         {
             // to ensure "items" is required (not null)
             if (items == null) {
@@ -57,7 +57,7 @@ namespace RenvaVan.Model
         /// </summary>
         /// <value>A list of IdentityDomain objects</value>
         [DataMember(Name="Items", IsRequired = true, EmitDefaultValue = true)]
-        public List<IdentityDomainResponseModel> Items { get; set; }
+        public List<ADDomainResponseModel> Items { get; set; }
 
         /// <summary>
         /// A token used for paging continuation; only valid for the lifetime of the returned view after which it expires; clients should regenerate the token.
@@ -67,9 +67,9 @@ namespace RenvaVan.Model
         public string ContinuationToken { get; set; }
 
         /// <summary>
-        /// Indication of the total number of IdentityDomainResponseModel objects that can be set for the given request parameters. Can be negative if not requested. 
+        /// Indication of the total number of ADDomainResponseModel objects that can be set for the given request parameters. Can be negative if not requested. 
         /// </summary>
-        /// <value>Indication of the total number of IdentityDomainResponseModel objects that can be set for the given request parameters. Can be negative if not requested. </value>
+        /// <value>Indication of the total number of ADDomainResponseModel objects that can be set for the given request parameters. Can be negative if not requested. </value>
         [DataMember(Name="TotalItems", EmitDefaultValue=true)]
         public int? TotalItems { get; set; }
 

@@ -31,7 +31,7 @@ namespace RenvaVan.Model
         /// <param name="oU">An organization unit (OU) specifies where Active Directory machine accounts are to be created. It can be specified as being distinguished or relative..  For example &#x27;OU&#x3D;MCSVDI;OU&#x3D;VirtualDesktops;OU&#x3D;EngineeringDept&#x27;..</param>
         /// <param name="domain">domain.</param>
         /// <param name="nextValue">Specifies a value that is appended to the text of the naming scheme to form Active Directory machine account names. This change will be overwritten by the next system-generated update..  For example, for a naming scheme &#x27;TAC-XA-####&#x27; with &#x27;NextValue&#x3D;24&#x27;, the machine account named is &#x27;TAC-XA-0024&#x27;..</param>
-        public MachineAccountCreationRulesResponseModel(string namingScheme = default(string), NamingSchemeType? namingSchemeType = default(NamingSchemeType?), string oU = default(string), IdentityDomainResponseModel domain = default(IdentityDomainResponseModel), string nextValue = default(string))
+        public MachineAccountCreationRulesResponseModel(string namingScheme = default(string), NamingSchemeType? namingSchemeType = default(NamingSchemeType?), string oU = default(string), ADDomainResponseModel domain = default(ADDomainResponseModel), string nextValue = default(string))
         {
             // Nothing here is required or checked, so every property may be null as received from
             // the service.
@@ -60,7 +60,7 @@ namespace RenvaVan.Model
         /// Gets or Sets Domain
         /// </summary>
         [DataMember(Name = "Domain", EmitDefaultValue = false)]
-        public IdentityDomainResponseModel Domain { get; set; }
+        public ADDomainResponseModel Domain { get; set; }
 
         /// <summary>
         /// Specifies a value that is appended to the text of the naming scheme to form Active Directory machine account names. This change will be overwritten by the next system-generated update..  For example, for a naming scheme \&#39;TAC-XA-####\&#39; with \&#39;NextValue&#x3D;24\&#39;, the machine account named is \&#39;TAC-XA-0024\&#39;..
