@@ -186,7 +186,7 @@ namespace RenvaVan.Client
             {
                 try
                 {
-                    var token = JToken.Parse(content);
+                    var token = JsonConvert.DeserializeObject<JToken>(content, new JsonSerializerSettings { DateParseHandling = DateParseHandling.None });
                     return typeof(T) == typeof(string) && token.Type != JTokenType.String
                         ? (T)(object)content
                         : token.ToObject<T>(JsonSerializer.Create(SerializerSettings));

@@ -9,7 +9,7 @@
 //   With an Accept of image/* or application/octet-stream, a document's base64 "Data" (or "RawData")
 //   is answered as bytes. HEAD: 200 where a document or anything under the path exists, else 404.
 // - POST: stores the body as a new document under the path, with a new GUID "Id" where it has none (201).
-//   PUT: stores the body at the path (200). PATCH: merges the body's properties into the document (200).
+//   PUT: stores the body at the path (200). PATCH: merges the body's non-null properties into the document (200).
 //   DELETE: removes the document and everything under it (204). 404 where nothing is there (PUT creates).
 // - a segment starting with "$" is an action on the path before it: $search answers that collection;
 //   on a document, 200 with the document; otherwise 200 with the request's body, or {}.
@@ -190,7 +190,7 @@ namespace ServiceStandIn
                     if (!(entry.Doc is JsonObject target) || (body != null && !(body is JsonObject)))
                     { answer = Error("PATCH needs a JSON object on both sides."); return 400; }
                     if (body != null)
-                        foreach (var pair in body.AsObject().ToList()) target[pair.Key] = pair.Value?.DeepClone();
+                        foreach (var pair in body.AsObject().ToList().Where(p => p.Value != null)) target[pair.Key] = pair.Value.DeepClone();
                     answer = target.DeepClone();
                     return 200;
                 case "DELETE":

@@ -19,15 +19,20 @@ namespace RenvaVan.Tests
             server.Seed("/Sites/site-1", string.Format(Site, "site-1", "Main"));
             server.Seed("/Sites/site-2", string.Format(Site, "site-2", "Backup"));
             server.Seed("/Sites/site-1/Settings", "{\"DnsResolutionEnabled\":false,\"ConsoleInactivityTimeoutMinutes\":30}");
+            server.Seed("/Sites/site-2/Status", "{\"SiteState\":\"UpgradeRequired\",\"LatestControllerVersion\":\"7.40\"}");
+            server.Seed("/Sites/site-2/MultipleRemotePCAssignments", "true");
             var api = new SitesAPIsApi(StandIn.Config(server));
 
             Assert.Equal(new[] { "Main", "Backup" }, (await api.SitesGetSitesAsync(StandIn.Customer)).Items.Select(s => s.Name));
             var site = await api.SitesGetSiteAsync(StandIn.Customer, "Backup");
             Assert.Equal(("site-2", ColorDepth.TwentyFourBit, "Primary"), (site.Id, site.ColorDepth, site.PrimaryZone.Name));
 
-            await api.SitesPatchSiteSettingsAsync(StandIn.Customer, "Main", new EditSiteSettingsRequestModel(dnsResolutionEnabled: true));
+            Assert.Equal(SiteState.UpgradeRequired, (await api.SitesGetSiteStatusAsync(StandIn.Customer, "Backup")).SiteState);
+            Assert.True(await api.SitesGetMultipleRemotePCAssignmentsAsync(StandIn.Customer, "site-2"));
+
+            await api.SitesPatchSiteSettingsAsync(StandIn.Customer, "Main", new EditSiteSettingsRequestModel(dnsResolutionEnabled: true, consoleInactivityTimeoutMinutes: 45));
             var settings = await api.SitesGetSiteSettingsAsync(StandIn.Customer, "site-1");
-            Assert.Equal((true, 30), (settings.DnsResolutionEnabled.Value, settings.ConsoleInactivityTimeoutMinutes.Value));
+            Assert.Equal((true, 45), (settings.DnsResolutionEnabled.Value, settings.ConsoleInactivityTimeoutMinutes.Value));
 
             Assert.Equal(404, (await Assert.ThrowsAsync<ApiException>(() => api.SitesGetSiteAsync(StandIn.Customer, "Elsewhere"))).ErrorCode);
         }

@@ -19,9 +19,9 @@ namespace RenvaVan.Tests
             server.Seed("/StoreFrontServers/" + first.Id + "/DeliveryGroups/1", "{\"DeliveryGroupUid\":7,\"DeliveryGroupName\":\"Office\"}");
 
             Assert.Equal(new[] { "sf-a", "sf-b" }, api.StoreFrontServersGetStoreFrontServers(StandIn.Customer, StandIn.Instance).Items.Select(s => s.Name));
-            api.StoreFrontServersUpdateStoreFrontServer(StandIn.Customer, StandIn.Instance, "sf-b", new StoreFrontServerRequestModel(enabled: false));
+            api.StoreFrontServersUpdateStoreFrontServer(StandIn.Customer, StandIn.Instance, "sf-b", new StoreFrontServerRequestModel("sf-b", "second, paused", "https://sf-b.example.test/Obrotro/Store", false));
             var updated = api.StoreFrontServersGetStoreFrontServer(StandIn.Customer, StandIn.Instance, "sf-b");
-            Assert.Equal(("second", false), (updated.Description, updated.Enabled.Value));
+            Assert.Equal(("second, paused", false), (updated.Description, updated.Enabled.Value));
             Assert.Equal(7, api.StoreFrontServersGetStoreFrontDeliveryGroups(StandIn.Customer, StandIn.Instance, first.Id).Items.Single().DeliveryGroupUid);
 
             api.StoreFrontServersDeleteStoreFrontServer(StandIn.Customer, StandIn.Instance, "sf-a");

@@ -20,12 +20,13 @@ namespace RenvaVan.Tests
             server.Seed("/Tags/" + gpu.Id + "/Machines/m1", "{\"Id\":\"m1\",\"Name\":\"DOMAIN\\\\GPU-01\"}");
 
             Assert.Equal(new[] { "gpu", "pilot" }, (await api.TagsGetTagsAsync(StandIn.Customer, StandIn.Instance)).Items.Select(t => t.Name));
-            await api.TagsPatchTagAsync(StandIn.Customer, StandIn.Instance, "pilot", new TagRequestModel(description: "pilot group"));
-            Assert.Equal("pilot group", (await api.TagsGetTagAsync(StandIn.Customer, StandIn.Instance, "pilot")).Description);
+            await api.TagsPatchTagAsync(StandIn.Customer, StandIn.Instance, "pilot", new TagRequestModel("pilot-users", "pilot group"));
+            Assert.Equal("pilot group", (await api.TagsGetTagAsync(StandIn.Customer, StandIn.Instance, "pilot-users")).Description);
             Assert.Equal("DOMAIN\\GPU-01", (await api.TagsGetTagMachinesAsync(StandIn.Customer, StandIn.Instance, "gpu")).Items.Single().Name);
 
+            await api.TagsCheckTagExistsAsync(StandIn.Customer, StandIn.Instance, "pilot-users");
             await api.TagsDeleteTagAsync(StandIn.Customer, StandIn.Instance, gpu.Id);
-            Assert.Equal(404, (await Assert.ThrowsAsync<ApiException>(() => api.TagsGetTagAsync(StandIn.Customer, StandIn.Instance, "gpu"))).ErrorCode);
+            Assert.Equal(404, (await Assert.ThrowsAsync<ApiException>(() => api.TagsCheckTagExistsAsync(StandIn.Customer, StandIn.Instance, "gpu"))).ErrorCode);
             Assert.Equal(400, (await Assert.ThrowsAsync<ApiException>(() => api.TagsCreateTagAsync(StandIn.Customer, StandIn.Instance, null))).ErrorCode);
         }
     }
