@@ -21,7 +21,6 @@ namespace RenvaVan.Client
     {
         private readonly string _baseUrl;
         private readonly HttpClient _httpClient;
-        private readonly HttpClientHandler _httpClientHandler;
         private readonly bool _disposeClient;
 
         /// <summary>
@@ -41,8 +40,7 @@ namespace RenvaVan.Client
         {
             if (string.IsNullOrEmpty(basePath)) throw new ArgumentException("basePath cannot be empty");
 
-            _httpClientHandler = new HttpClientHandler();
-            _httpClient = new HttpClient(_httpClientHandler, true);
+            _httpClient = new HttpClient(new HttpClientHandler(), true);
             _disposeClient = true;
             _baseUrl = basePath;
         }
@@ -59,7 +57,6 @@ namespace RenvaVan.Client
             if (client == null) throw new ArgumentNullException("client cannot be null");
             if (string.IsNullOrEmpty(basePath)) throw new ArgumentException("basePath cannot be empty");
 
-            _httpClientHandler = handler;
             _httpClient = client;
             _baseUrl = basePath;
         }

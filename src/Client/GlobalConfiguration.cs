@@ -10,6 +10,15 @@ namespace RenvaVan.Client
         private static IReadableConfiguration _globalConfiguration = new GlobalConfiguration();
 
         /// <summary>
+        /// Initializes a new instance of the <see cref="GlobalConfiguration" /> class, pointed at the
+        /// service's base address.
+        /// </summary>
+        public GlobalConfiguration()
+        {
+            BasePath = DefaultBasePath;
+        }
+
+        /// <summary>
         /// Gets or sets the default Configuration.
         /// </summary>
         /// <value>Configuration.</value>

@@ -4,6 +4,7 @@ using System.IO;
 using System.Net;
 using System.Threading;
 using System.Threading.Tasks;
+using RenvaVan.Api;
 using RenvaVan.Client;
 using Xunit;
 
@@ -115,6 +116,25 @@ namespace RenvaVan.Tests
             var unsent = unreachable.Get<object>("/Zones", new RequestOptions());
             Assert.Equal(0, (int)unsent.StatusCode);
             Assert.NotNull(unsent.ErrorText);
+        }
+
+        [Fact]
+        public async Task ApiClassSendsPathIdsAndKeyAndReadsTheModel()
+        {
+            using var listener = new RecordingListener { Answer = "{\"Id\":\"z1\",\"Name\":\"zone a\"}" };
+            var configuration = new Configuration { BasePath = listener.BaseUrl };
+            configuration.ApiKey["Authorization"] = "bearer=token";
+            configuration.ApiKeyPrefix["Authorization"] = "CwsAuth";
+            var api = new ZonesAPIsApi(configuration);
+
+            Assert.Equal("zone a", api.ZonesGetZone("customer", "instance", "zone a").Name);
+            Assert.Equal("/Zones/zone%20a", listener.Request.RawUrl);
+            Assert.Equal("customer", listener.Request.Headers["Obrotro-CustomerId"]);
+            Assert.Equal("instance", listener.Request.Headers["Obrotro-InstanceId"]);
+            Assert.Equal("CwsAuth bearer=token", listener.Request.Headers["Authorization"]);
+
+            Assert.Equal("z1", (await api.ZonesGetZoneAsync("customer", "instance", "z1")).Id);
+            Assert.Equal("/Zones/z1", listener.Request.RawUrl);
         }
     }
 }
