@@ -1,19 +1,34 @@
 // A stand-in for the Obrotro REST service, for the tests and the example program. It is NOT the real
 // service. It keeps JSON documents in memory by path (case-insensitive) and computes every answer from
-// what callers sent:
+// what callers sent and from its seed file (seed.json beside it: a JSON object of {"path": document}
+// pairs, holding what only the service makes). The rules:
 // - no Authorization header: 401; no Obrotro-CustomerId header: 400 (JSON body {"ErrorMessage": ...}).
-// - paths resolve segment by segment: a segment is a stored path, or the Id or Name of a document
-//   directly under the path so far (GET /Zones/zone-a finds /Zones/<guid> whose Name is "zone-a").
-//   A segment matching nothing under a collection that holds items (documents with an Id or Name) is 404.
+// - paths resolve segment by segment: a segment is a stored path, or the Id, Name or Uid of a document
+//   directly under the path so far (GET /Zones/zone-a finds /Zones/1 whose Name is "zone-a"). A segment
+//   matching nothing under a collection that holds items (or has a template) is 404.
+// - templates: a seed path with a "*" segment is a template, never listed or found. "<collection>/*" is
+//   the document that a POST (or a PUT that creates) under the collection starts from; a template at a
+//   path itself (e.g. /MachineCatalogs/*/UpgradeSchedule) makes a POST there store one document at that
+//   path. The request's members are merged over the template's, except members that are null or of
+//   another JSON kind (for arrays, of another kind of item) than the template's, which keep its value.
+//   New ids are the collection's next number as text; a template member "$id" gets the new id too.
 // - GET: the document, else {"Items": [documents directly under the path], "TotalItems": n}.
 //   With an Accept of image/* or application/octet-stream, a document's base64 "Data" (or "RawData")
 //   is answered as bytes. HEAD: 200 where a document or anything under the path exists, else 404.
-// - POST: stores the body as a new document under the path, with a new GUID "Id" where it has none (201).
-//   PUT: stores the body at the path (200). PATCH: merges the body's non-null properties into the document (200).
-//   DELETE: removes the document and everything under it (204). 404 where nothing is there (PUT creates).
-// - a segment starting with "$" is an action on the path before it: $search answers that collection;
-//   on a document, 200 with the document; otherwise 200 with the request's body, or {}.
-// Query strings are ignored. A seed file is a JSON object of {"path": document} pairs.
+// - POST to a path holding a document answers it. Else it stores the body as a new document under the
+//   path, with an "Id" where it has none (201); a body whose only non-null member is an array of objects
+//   (e.g. NewApplications) stores each of them and answers the collection; no body at .../{name} (adding
+//   a tag) stores {"Id", "Name": name} under .../ and answers that collection.
+// - PUT: stores the body at the path (200); an object with a Name, sent to a path holding no document,
+//   is stored under it by that Name. PATCH: merges the body's non-null members into the document (200);
+//   with no body and one query parameter, sets a bare-value document to that parameter's value.
+//   DELETE: removes the document and everything under it (204). 404 where nothing is there.
+// - a segment starting with "$" is an action on the path before it. A document stored at the action's
+//   path answers it, one with "*" segments standing for any (e.g. /Sites/*/$test); else $search answers
+//   that collection, an action on a document 200 with the document, otherwise 200 with the body or {}.
+//   POST /$batch runs each of its Items (Method, RelativeUrl, Headers, Body) through these rules and
+//   answers {"Items": [{"Reference", "Code", "Body"}]}.
+// Other query strings are ignored.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -34,6 +49,7 @@ namespace ServiceStandIn
         private readonly Dictionary<string, (JsonNode Doc, long Seq)> _docs = new Dictionary<string, (JsonNode, long)>(StringComparer.OrdinalIgnoreCase);
         private readonly object _lock = new object();
         private readonly HttpListener _listener = new HttpListener();
+        private readonly Dictionary<string, long> _lastIds = new Dictionary<string, long>(StringComparer.OrdinalIgnoreCase);
         private long _seq;
 
         public StandInServer(int port = 0, string seedFile = null)
@@ -102,7 +118,9 @@ namespace ServiceStandIn
             {
                 int status;
                 object answer;
-                lock (_lock) status = Answer(context.Request, out answer);
+                var request = context.Request;
+                string text = request.HasEntityBody ? new StreamReader(request.InputStream, Encoding.UTF8).ReadToEnd() : null;
+                lock (_lock) status = Answer(request.HttpMethod, request.RawUrl, name => request.Headers[name], request.AcceptTypes ?? new string[0], text, out answer);
                 response.StatusCode = status;
                 byte[] bytes = answer as byte[];
                 response.ContentType = bytes != null ? "application/octet-stream" : "application/json";
@@ -128,31 +146,33 @@ namespace ServiceStandIn
 
         private static JsonNode Error(string message) => new JsonObject { ["ErrorMessage"] = message };
 
-        private int Answer(HttpListenerRequest request, out object answer)
+        private int Answer(string method, string rawUrl, Func<string, string> header, string[] accepts, string text, out object answer)
         {
             answer = null;
-            if (string.IsNullOrEmpty(request.Headers["Authorization"])) { answer = Error("Missing Authorization header."); return 401; }
-            if (string.IsNullOrEmpty(request.Headers["Obrotro-CustomerId"])) { answer = Error("Missing Obrotro-CustomerId header."); return 400; }
+            if (string.IsNullOrEmpty(header("Authorization"))) { answer = Error("Missing Authorization header."); return 401; }
+            if (string.IsNullOrEmpty(header("Obrotro-CustomerId"))) { answer = Error("Missing Obrotro-CustomerId header."); return 400; }
 
-            string method = request.HttpMethod.ToUpperInvariant();
-            string[] segs = Segments(request.RawUrl);
+            method = method.ToUpperInvariant();
+            string[] segs = Segments(rawUrl);
+            string notFound = "Not found: " + Key(segs);
             JsonNode body = null;
-            if (request.HasEntityBody)
+            if (text != null && text.Trim().Length > 0)
             {
-                string text = new StreamReader(request.InputStream, Encoding.UTF8).ReadToEnd();
-                if (text.Trim().Length > 0)
-                {
-                    try { body = JsonNode.Parse(text, NodeOptions); }
-                    catch (JsonException) { answer = Error("The request body is not JSON."); return 400; }
-                }
+                try { body = JsonNode.Parse(text, NodeOptions); }
+                catch (JsonException) { answer = Error("The request body is not JSON."); return 400; }
             }
 
             int action = Array.FindIndex(segs, s => s.StartsWith("$"));
             if (action >= 0)
             {
                 string target = Resolve(segs.Take(action).ToArray(), true, out bool gone);
-                if (gone) { answer = Error("Not found: " + request.Url.AbsolutePath); return 404; }
-                if (segs[action].Equals("$search", StringComparison.OrdinalIgnoreCase)) answer = List(target);
+                if (gone) { answer = Error(notFound); return 404; }
+                string actionPath = target + Key(segs.Skip(action));
+                var stored = _docs.TryGetValue(actionPath, out var exact) ? exact.Doc
+                    : _docs.Where(d => Matches(d.Key, actionPath)).Select(d => d.Value.Doc).FirstOrDefault();
+                if (stored != null) answer = stored.DeepClone();
+                else if (segs[action].Equals("$batch", StringComparison.OrdinalIgnoreCase)) answer = Batch(body, header);
+                else if (segs[action].Equals("$search", StringComparison.OrdinalIgnoreCase)) answer = List(target);
                 else if (_docs.TryGetValue(target, out var found)) answer = found.Doc.DeepClone();
                 else answer = body ?? new JsonObject();
                 return 200;
@@ -161,32 +181,55 @@ namespace ServiceStandIn
             string path = Resolve(segs, method != "POST" && method != "PUT", out bool missing);
             bool exists = _docs.TryGetValue(path, out var entry);
             if (missing || (path.Length == 0 && method != "GET" && method != "HEAD"))
-            { answer = Error("Not found: " + request.Url.AbsolutePath); return 404; }
+            { answer = Error(notFound); return 404; }
             switch (method)
             {
                 case "GET":
                     if (!exists) { answer = List(path); return 200; }
-                    if (WantsBytes(request) && Bytes(entry.Doc) is byte[] data) { answer = data; return 200; }
+                    if (accepts.Any(a => a.StartsWith("image/") || a.StartsWith("application/octet-stream")) && Bytes(entry.Doc) is byte[] data)
+                    { answer = data; return 200; }
                     answer = entry.Doc.DeepClone();
                     return 200;
                 case "HEAD":
                     return exists || Under(path).Any() ? 200 : 404;
                 case "POST":
-                    var created = body ?? new JsonObject();
-                    if (created is JsonObject obj && obj["Id"] == null) obj["Id"] = Guid.NewGuid().ToString();
-                    string id = (created as JsonObject)?["Id"]?.ToString() ?? Guid.NewGuid().ToString();
-                    Store(path + "/" + id, created);
-                    answer = created.DeepClone();
+                    if (exists) { answer = entry.Doc.DeepClone(); return 200; }
+                    if (body == null && segs.Length > 1)
+                    {
+                        string parent = Parent(path);
+                        Create(parent, new JsonObject { ["Name"] = segs[segs.Length - 1] }, null);
+                        answer = List(parent);
+                        return 201;
+                    }
+                    var many = (body as JsonObject)?.Where(p => p.Value != null).ToList();
+                    if (many != null && many.Count == 1 && many[0].Value is JsonArray items && items.Count > 0 && items.All(i => i is JsonObject))
+                    {
+                        foreach (var item in items) Create(path, item, null);
+                        answer = List(path);
+                        return 201;
+                    }
+                    if (Template(path) != null) { answer = Create(Parent(path), body, Key(new[] { Last(path) })); return 201; }
+                    answer = Create(path, body ?? new JsonObject(), null);
                     return 201;
                 case "PUT":
+                    if (!exists && Field(body, "Name") is string name)
+                    { answer = Create(path, body, "/" + name); return 200; }
+                    if (!exists) { answer = Create(Parent(path), body ?? new JsonObject(), Key(new[] { Last(path) })); return 200; }
                     var replaced = body ?? new JsonObject();
-                    if (exists && replaced is JsonObject r && r["Id"] == null && entry.Doc is JsonObject old && old["Id"] != null)
+                    if (replaced is JsonObject r && r["Id"] == null && entry.Doc is JsonObject old && old["Id"] != null)
                         r["Id"] = old["Id"].DeepClone();
                     Store(path, replaced);
                     answer = replaced.DeepClone();
                     return 200;
                 case "PATCH":
                     if (!exists) break;
+                    var query = Query(rawUrl);
+                    if (body == null && query.Count == 1 && entry.Doc is JsonValue)
+                    {
+                        Store(path, Parse(query[0].Value));
+                        answer = _docs[path].Doc.DeepClone();
+                        return 200;
+                    }
                     if (!(entry.Doc is JsonObject target) || (body != null && !(body is JsonObject)))
                     { answer = Error("PATCH needs a JSON object on both sides."); return 400; }
                     if (body != null)
@@ -203,8 +246,54 @@ namespace ServiceStandIn
                     answer = Error("Method not allowed: " + method);
                     return 405;
             }
-            answer = Error("Not found: " + request.Url.AbsolutePath);
+            answer = Error(notFound);
             return 404;
+        }
+
+        // Stores a new document under a collection, merged over the collection's template. idKey is
+        // "/<id>" where the caller names the key; else the document's Id, or the next number, is used.
+        private JsonNode Create(string collection, JsonNode body, string idKey)
+        {
+            var doc = body;
+            string id = idKey?.Substring(1) ?? Field(body, "Id");
+            if (id == null)
+            {
+                long n = _lastIds.TryGetValue(collection, out var last) ? last : 0;
+                do n++; while (_docs.ContainsKey(collection + "/" + n) || Children(collection).Any(k => Field(_docs[k].Doc, "Id") == n.ToString()));
+                _lastIds[collection] = n;
+                id = n.ToString();
+            }
+            if (body is JsonObject sent && Template(collection + "/" + id) is JsonObject template)
+            {
+                doc = template.DeepClone();
+                foreach (var pair in sent.ToList().Where(p => p.Value != null))
+                    if (doc[pair.Key] == null || Kind(doc[pair.Key]) == Kind(pair.Value)) doc[pair.Key] = pair.Value.DeepClone();
+                foreach (var pair in doc.AsObject().ToList().Where(p => Field(doc, p.Key) == "$id")) doc[pair.Key] = id;
+            }
+            if (idKey == null && doc is JsonObject created && created["Id"] == null) created["Id"] = id;
+            Store(collection + "/" + id, doc);
+            return doc.DeepClone();
+        }
+
+        // Runs each item of a $batch body through the rules, with the batch request's headers under its own.
+        private JsonNode Batch(JsonNode body, Func<string, string> header)
+        {
+            var answers = new JsonArray();
+            foreach (var item in (body?["Items"] as JsonArray ?? new JsonArray()).OfType<JsonObject>())
+            {
+                var headers = (item["Headers"] as JsonArray ?? new JsonArray()).OfType<JsonObject>()
+                    .GroupBy(h => Field(h, "Name") ?? "", StringComparer.OrdinalIgnoreCase).ToDictionary(g => g.Key, g => Field(g.First(), "Value"), StringComparer.OrdinalIgnoreCase);
+                Func<string, string> itemHeader = name => headers.TryGetValue(name, out var value) ? value : header(name);
+                int code = Answer(Field(item, "Method") ?? "GET", Field(item, "RelativeUrl") ?? "/", itemHeader,
+                    (itemHeader("Accept") ?? "").Split(','), Field(item, "Body"), out object result);
+                answers.Add(new JsonObject
+                {
+                    ["Reference"] = Field(item, "Reference"),
+                    ["Code"] = code,
+                    ["Body"] = result is JsonNode node ? node.ToJsonString() : result is byte[] bytes ? Convert.ToBase64String(bytes) : null,
+                });
+            }
+            return new JsonObject { ["Items"] = answers };
         }
 
         // The path's segments, URL-decoded, without the query string or empty segments.
@@ -221,26 +310,61 @@ namespace ServiceStandIn
 
         private void Store(string key, JsonNode doc) => _docs[key] = (doc, ++_seq);
 
-        // The keys directly under a path ("" is the root), in the order they were stored.
+        private static string Last(string key) => key.Substring(key.LastIndexOf('/') + 1);
+
+        private static bool IsTemplate(string key) => key.Split('/').Contains("*");
+
+        // Whether a key with "*" segments stands for the given path.
+        private static bool Matches(string pattern, string path)
+        {
+            string[] p = pattern.Split('/'), k = path.Split('/');
+            return p.Length == k.Length && p.Zip(k, (a, b) => a == "*" || string.Equals(a, b, StringComparison.OrdinalIgnoreCase)).All(x => x);
+        }
+
+        // The template that a document created at the key starts from, or null.
+        private JsonNode Template(string key) =>
+            _docs.Where(d => IsTemplate(d.Key) && !d.Key.Contains("$") && Matches(d.Key, key)).Select(d => d.Value.Doc).FirstOrDefault();
+
+        // A node's JSON kind, true and false being one; an array's is that of its first item.
+        private static string Kind(JsonNode node) =>
+            node is JsonArray a ? "array of " + (a.Count > 0 ? Kind(a[0]) : "any") : node == null ? "null" : node.GetValueKind() == JsonValueKind.False ? JsonValueKind.True.ToString() : node.GetValueKind().ToString();
+
+        private static List<KeyValuePair<string, string>> Query(string rawUrl)
+        {
+            int q = rawUrl.IndexOf('?');
+            if (q < 0) return new List<KeyValuePair<string, string>>();
+            return rawUrl.Substring(q + 1).Split('&', StringSplitOptions.RemoveEmptyEntries)
+                .Select(p => p.Split('=', 2)).Select(p => new KeyValuePair<string, string>(Uri.UnescapeDataString(p[0]), p.Length > 1 ? Uri.UnescapeDataString(p[1]) : "")).ToList();
+        }
+
+        // A query value as a JSON value: true, a number or text.
+        private static JsonNode Parse(string value)
+        {
+            try { return JsonNode.Parse(value, NodeOptions) as JsonValue ?? JsonValue.Create(value); }
+            catch (JsonException) { return JsonValue.Create(value); }
+        }
+
+        // The keys directly under a path ("" is the root), in the order they were stored; templates aside.
         private IEnumerable<string> Children(string path) =>
-            _docs.Where(d => string.Equals(Parent(d.Key), path, StringComparison.OrdinalIgnoreCase))
+            _docs.Where(d => string.Equals(Parent(d.Key), path, StringComparison.OrdinalIgnoreCase) && !IsTemplate(d.Key))
                  .OrderBy(d => d.Value.Seq).Select(d => d.Key);
 
         // Every key below a path, at any depth.
         private IEnumerable<string> Under(string path) =>
-            _docs.Keys.Where(k => k.StartsWith(path + "/", StringComparison.OrdinalIgnoreCase));
+            _docs.Keys.Where(k => k.StartsWith(path + "/", StringComparison.OrdinalIgnoreCase) && !IsTemplate(k));
 
         private static string Field(JsonNode doc, string name) =>
             doc is JsonObject o && o[name] is JsonValue v ? v.ToString() : null;
 
-        private static bool IsItem(JsonNode doc) => Field(doc, "Id") != null || Field(doc, "Name") != null;
+        private static readonly string[] IdMembers = { "Id", "Name", "Uid" };
+
+        private static bool IsItem(JsonNode doc) => IdMembers.Any(m => Field(doc, m) != null);
 
         private static bool Names(JsonNode doc, string seg) =>
-            string.Equals(Field(doc, "Id"), seg, StringComparison.OrdinalIgnoreCase) ||
-            string.Equals(Field(doc, "Name"), seg, StringComparison.OrdinalIgnoreCase);
+            IdMembers.Any(m => string.Equals(Field(doc, m), seg, StringComparison.OrdinalIgnoreCase));
 
         // Resolves the segments to a stored key where they name documents. missing is set where a segment
-        // (the last one only when checkLast) matches nothing under a collection of items.
+        // (the last one only when checkLast) matches nothing under a collection of items or with a template.
         private string Resolve(string[] segs, bool checkLast, out bool missing)
         {
             string current = "";
@@ -253,7 +377,7 @@ namespace ServiceStandIn
                     string hit = Children(current).FirstOrDefault(k => Names(_docs[k].Doc, segs[i]));
                     if (hit != null) next = hit;
                     else if (current != "" && (checkLast || i < segs.Length - 1) && !Under(next).Any()
-                             && Children(current).Any(k => IsItem(_docs[k].Doc)))
+                             && (Children(current).Any(k => IsItem(_docs[k].Doc)) || Template(current + "/*") != null))
                         missing = true;
                 }
                 current = next;
@@ -266,9 +390,6 @@ namespace ServiceStandIn
             var items = new JsonArray(Children(path).Select(k => _docs[k].Doc.DeepClone()).ToArray());
             return new JsonObject { ["Items"] = items, ["TotalItems"] = items.Count };
         }
-
-        private static bool WantsBytes(HttpListenerRequest request) =>
-            (request.AcceptTypes ?? new string[0]).Any(a => a.StartsWith("image/") || a.StartsWith("application/octet-stream"));
 
         private static byte[] Bytes(JsonNode doc)
         {

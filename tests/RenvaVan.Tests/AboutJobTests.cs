@@ -10,8 +10,7 @@ namespace RenvaVan.Tests
         [Fact]
         public async Task ReadTheAboutData()
         {
-            using var server = StandIn.Start();
-            server.Seed("/About", "{\"OrchServiceVersion\":\"7.40\",\"ProductInternalVersion\":\"7.40.0.12\",\"ProductExternalVersion\":\"2507\"}");
+            using var server = StandIn.Start(seeded: true);
             var api = new AboutAPIsApi(StandIn.Config(server));
 
             var about = await api.AboutGetAboutAsync(StandIn.Customer, StandIn.Instance);

@@ -25,8 +25,9 @@ namespace RenvaVan.Tests
             var answer = await api.BatchDoBatchRequestAsync(StandIn.Customer, StandIn.Instance, batch);
 
             Assert.Equal(new[] { "zones", "tag" }, answer.Items.Select(i => i.Reference));
-            Assert.Equal("{\"Name\":\"Pilot\"}", answer.Items[1].Body);
-            Assert.Equal("Content-Type", answer.Items[1].Headers.Single().Name);
+            Assert.Equal((200, 201), (answer.Items[0].Code, answer.Items[1].Code));
+            Assert.Contains("\"Name\":\"Pilot\"", answer.Items[1].Body);
+            Assert.Equal("Pilot", new TagsAPIsApi(StandIn.Config(server)).TagsGetTags(StandIn.Customer, StandIn.Instance).Items.Single().Name);
             Assert.Contains("'batchRequestModel'", (await Assert.ThrowsAsync<ApiException>(() => api.BatchDoBatchRequestAsync(StandIn.Customer, StandIn.Instance, null))).Message);
         }
     }

@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using RenvaVan.Client;
 using ServiceStandIn;
 
@@ -12,7 +14,9 @@ namespace RenvaVan.Tests
         public const string Customer = "customer-1";
         public const string Instance = "instance-1";
 
-        public static StandInServer Start() => new StandInServer().Start();
+        /// <summary>Starts the stand-in, with its shipped seed file (stubs/ServiceStandIn/seed.json) where seeded.</summary>
+        public static StandInServer Start(bool seeded = false) =>
+            new StandInServer(0, seeded ? Path.Combine(AppContext.BaseDirectory, "seed.json") : null).Start();
 
         public static Configuration Config(StandInServer server)
         {
