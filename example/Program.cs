@@ -1,6 +1,6 @@
 // Example: manage zones with the RenvaVan library, as a caller does.
 // Start the stand-in service first (it is not the real service):
-//   dotnet run --project stubs/ServiceStandIn -- --port 5080
+//   dotnet run --project stubs/ServiceStandIn -- --port 5080 --seed stubs/ServiceStandIn/seed.json
 // then run this program, optionally with the stand-in's address:
 //   dotnet run --project example -- http://127.0.0.1:5080
 using System;

@@ -244,12 +244,12 @@ namespace RenvaVan.Api
         /// <param name="accept"> (optional)</param>
         /// <param name="obrotroLocale">The culture passed to influence the localization of the text. Defaults to &#x27;en-US&#x27; if invalid. (optional)</param>
         /// <param name="async"> (optional)</param>
-        /// <returns>ApplicationResponseModelCollection</returns>
-        public ApplicationResponseModelCollection ApplicationsAddApplicationTags(string obrotroCustomerId, string obrotroInstanceId, string nameOrId, string tagNameOrId, string userAgent = null, string authorization = null, string obrotroTransactionId = null, string accept = null, string obrotroLocale = null, bool? async = null)
+        /// <returns>TagResponseModelCollection</returns>
+        public TagResponseModelCollection ApplicationsAddApplicationTags(string obrotroCustomerId, string obrotroInstanceId, string nameOrId, string tagNameOrId, string userAgent = null, string authorization = null, string obrotroTransactionId = null, string accept = null, string obrotroLocale = null, bool? async = null)
         {
              // Only the response body is returned; status code and headers are dropped. Use the
              // WithHttpInfo variant when they are needed.
-             ApiResponse<ApplicationResponseModelCollection> localVarResponse = ApplicationsAddApplicationTagsWithHttpInfo(obrotroCustomerId, obrotroInstanceId, nameOrId, tagNameOrId, userAgent, authorization, obrotroTransactionId, accept, obrotroLocale, async);
+             ApiResponse<TagResponseModelCollection> localVarResponse = ApplicationsAddApplicationTagsWithHttpInfo(obrotroCustomerId, obrotroInstanceId, nameOrId, tagNameOrId, userAgent, authorization, obrotroTransactionId, accept, obrotroLocale, async);
              return localVarResponse.Data;
         }
 
@@ -267,8 +267,8 @@ namespace RenvaVan.Api
         /// <param name="accept"> (optional)</param>
         /// <param name="obrotroLocale">The culture passed to influence the localization of the text. Defaults to &#x27;en-US&#x27; if invalid. (optional)</param>
         /// <param name="async"> (optional)</param>
-        /// <returns>ApiResponse of ApplicationResponseModelCollection</returns>
-        public ApiResponse<ApplicationResponseModelCollection> ApplicationsAddApplicationTagsWithHttpInfo(string obrotroCustomerId, string obrotroInstanceId, string nameOrId, string tagNameOrId, string userAgent = null, string authorization = null, string obrotroTransactionId = null, string accept = null, string obrotroLocale = null, bool? async = null)
+        /// <returns>ApiResponse of TagResponseModelCollection</returns>
+        public ApiResponse<TagResponseModelCollection> ApplicationsAddApplicationTagsWithHttpInfo(string obrotroCustomerId, string obrotroInstanceId, string nameOrId, string tagNameOrId, string userAgent = null, string authorization = null, string obrotroTransactionId = null, string accept = null, string obrotroLocale = null, bool? async = null)
         {
             // verify the required parameter 'obrotroCustomerId' is set
             if (obrotroCustomerId == null)
@@ -345,7 +345,7 @@ namespace RenvaVan.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Post<ApplicationResponseModelCollection>("/Applications/{nameOrId}/Tags/{tagNameOrId}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Post<TagResponseModelCollection>("/Applications/{nameOrId}/Tags/{tagNameOrId}", localVarRequestOptions, this.Configuration);
             // The factory decides from the operation name and response whether to throw. A null
             // result means the response is handed back to the caller as it is.
             if (ExceptionFactory != null)
@@ -376,12 +376,12 @@ namespace RenvaVan.Api
         /// <param name="obrotroLocale">The culture passed to influence the localization of the text. Defaults to &#x27;en-US&#x27; if invalid. (optional)</param>
         /// <param name="async"> (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
-        /// <returns>Task of ApplicationResponseModelCollection</returns>
-        public async System.Threading.Tasks.Task<ApplicationResponseModelCollection> ApplicationsAddApplicationTagsAsync(string obrotroCustomerId, string obrotroInstanceId, string nameOrId, string tagNameOrId, string userAgent = null, string authorization = null, string obrotroTransactionId = null, string accept = null, string obrotroLocale = null, bool? async = null, System.Threading.CancellationToken cancellationToken = default)
+        /// <returns>Task of TagResponseModelCollection</returns>
+        public async System.Threading.Tasks.Task<TagResponseModelCollection> ApplicationsAddApplicationTagsAsync(string obrotroCustomerId, string obrotroInstanceId, string nameOrId, string tagNameOrId, string userAgent = null, string authorization = null, string obrotroTransactionId = null, string accept = null, string obrotroLocale = null, bool? async = null, System.Threading.CancellationToken cancellationToken = default)
         {
              // ConfigureAwait(false) avoids resuming on the caller's synchronization context,
              // which keeps blocking callers from deadlocking on this task.
-             ApiResponse<ApplicationResponseModelCollection> localVarResponse = await ApplicationsAddApplicationTagsWithHttpInfoAsync(obrotroCustomerId, obrotroInstanceId, nameOrId, tagNameOrId, userAgent, authorization, obrotroTransactionId, accept, obrotroLocale, async, cancellationToken).ConfigureAwait(false);
+             ApiResponse<TagResponseModelCollection> localVarResponse = await ApplicationsAddApplicationTagsWithHttpInfoAsync(obrotroCustomerId, obrotroInstanceId, nameOrId, tagNameOrId, userAgent, authorization, obrotroTransactionId, accept, obrotroLocale, async, cancellationToken).ConfigureAwait(false);
              return localVarResponse.Data;
 
         }
@@ -401,8 +401,8 @@ namespace RenvaVan.Api
         /// <param name="obrotroLocale">The culture passed to influence the localization of the text. Defaults to &#x27;en-US&#x27; if invalid. (optional)</param>
         /// <param name="async"> (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
-        /// <returns>Task of ApiResponse (ApplicationResponseModelCollection)</returns>
-        public async System.Threading.Tasks.Task<ApiResponse<ApplicationResponseModelCollection>> ApplicationsAddApplicationTagsWithHttpInfoAsync(string obrotroCustomerId, string obrotroInstanceId, string nameOrId, string tagNameOrId, string userAgent = null, string authorization = null, string obrotroTransactionId = null, string accept = null, string obrotroLocale = null, bool? async = null, System.Threading.CancellationToken cancellationToken = default)
+        /// <returns>Task of ApiResponse (TagResponseModelCollection)</returns>
+        public async System.Threading.Tasks.Task<ApiResponse<TagResponseModelCollection>> ApplicationsAddApplicationTagsWithHttpInfoAsync(string obrotroCustomerId, string obrotroInstanceId, string nameOrId, string tagNameOrId, string userAgent = null, string authorization = null, string obrotroTransactionId = null, string accept = null, string obrotroLocale = null, bool? async = null, System.Threading.CancellationToken cancellationToken = default)
         {
             // verify the required parameter 'obrotroCustomerId' is set
             if (obrotroCustomerId == null)
@@ -466,7 +466,7 @@ namespace RenvaVan.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PostAsync<ApplicationResponseModelCollection>("/Applications/{nameOrId}/Tags/{tagNameOrId}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PostAsync<TagResponseModelCollection>("/Applications/{nameOrId}/Tags/{tagNameOrId}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             // The async path uses the same factory check as the sync one, so both surface failures
             // the same way.

@@ -1,6 +1,6 @@
 // A stand-in for the Obrotro REST service, for the tests and the example program. It is NOT the real
-// service: it only keeps the JSON documents that callers send, in memory, and answers from them.
-// Usage: dotnet run --project stubs/ServiceStandIn -- --port 5080 [--seed file.json]
+// service: it keeps the JSON documents that callers send and its seed file holds, in memory, and answers from them.
+// Usage: dotnet run --project stubs/ServiceStandIn -- --port 5080 [--seed stubs/ServiceStandIn/seed.json]
 using System;
 using System.Threading;
 

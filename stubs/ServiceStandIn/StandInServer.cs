@@ -6,19 +6,22 @@
 // - paths resolve segment by segment: a segment is a stored path, or the Id, Name or Uid of a document
 //   directly under the path so far (GET /Zones/zone-a finds /Zones/1 whose Name is "zone-a"). A segment
 //   matching nothing under a collection that holds items (or has a template) is 404.
-// - templates: a seed path with a "*" segment is a template, never listed or found. "<collection>/*" is
-//   the document that a POST (or a PUT that creates) under the collection starts from; a template at a
-//   path itself (e.g. /MachineCatalogs/*/UpgradeSchedule) makes a POST there store one document at that
-//   path. The request's members are merged over the template's, except members that are null or of
-//   another JSON kind (for arrays, of another kind of item) than the template's, which keep its value.
-//   New ids are the collection's next number as text; a template member "$id" gets the new id too.
+// - templates: a seed path with a "*" segment is a template; templates and actions' answers are never
+//   listed. "<collection>/*" is the document that a POST (or a PUT that creates) under the collection
+//   starts from; a template at a path itself (e.g. /MachineCatalogs/*/UpgradeSchedule) makes a POST
+//   there store one document at that path. The request's members are merged over the template's, except members that are null or of
+//   another JSON kind (for lists, of another kind of item; an empty list holds objects) than the
+//   template's, which keep its value.
+//   New ids are the collection's next number as text; a template member "$id" gets the new id too,
+//   one "$<Member>" the request's <Member> (e.g. "BrowserName": "$Name", "Id": "$ExtensionName").
 // - GET: the document, else {"Items": [documents directly under the path], "TotalItems": n}.
 //   With an Accept of image/* or application/octet-stream, a document's base64 "Data" (or "RawData")
 //   is answered as bytes. HEAD: 200 where a document or anything under the path exists, else 404.
 // - POST to a path holding a document answers it. Else it stores the body as a new document under the
 //   path, with an "Id" where it has none (201); a body whose only non-null member is an array of objects
-//   (e.g. NewApplications) stores each of them and answers the collection; no body at .../{name} (adding
-//   a tag) stores {"Id", "Name": name} under .../ and answers that collection.
+//   (e.g. NewApplications) stores each of them and answers the collection; one whose only non-null
+//   member is an object with a Name (e.g. ConnectionDetails) stores that object; no body at .../{name}
+//   (adding a tag) stores {"Id", "Name": name} under .../ and answers that collection.
 // - PUT: stores the body at the path (200); an object with a Name, sent to a path holding no document,
 //   is stored under it by that Name. PATCH: merges the body's non-null members into the document (200);
 //   with no body and one query parameter, sets a bare-value document to that parameter's value.
@@ -169,7 +172,7 @@ namespace ServiceStandIn
                 if (gone) { answer = Error(notFound); return 404; }
                 string actionPath = target + Key(segs.Skip(action));
                 var stored = _docs.TryGetValue(actionPath, out var exact) ? exact.Doc
-                    : _docs.Where(d => Matches(d.Key, actionPath)).Select(d => d.Value.Doc).FirstOrDefault();
+                    : _docs.Where(d => d.Key.Contains("/$") && Matches(d.Key, actionPath)).Select(d => d.Value.Doc).FirstOrDefault();
                 if (stored != null) answer = stored.DeepClone();
                 else if (segs[action].Equals("$batch", StringComparison.OrdinalIgnoreCase)) answer = Batch(body, header);
                 else if (segs[action].Equals("$search", StringComparison.OrdinalIgnoreCase)) answer = List(target);
@@ -208,6 +211,7 @@ namespace ServiceStandIn
                         answer = List(path);
                         return 201;
                     }
+                    if (many != null && many.Count == 1 && many[0].Value is JsonObject inner && Field(inner, "Name") != null) body = inner;
                     if (Template(path) != null) { answer = Create(Parent(path), body, Key(new[] { Last(path) })); return 201; }
                     answer = Create(path, body ?? new JsonObject(), null);
                     return 201;
@@ -268,7 +272,11 @@ namespace ServiceStandIn
                 doc = template.DeepClone();
                 foreach (var pair in sent.ToList().Where(p => p.Value != null))
                     if (doc[pair.Key] == null || Kind(doc[pair.Key]) == Kind(pair.Value)) doc[pair.Key] = pair.Value.DeepClone();
-                foreach (var pair in doc.AsObject().ToList().Where(p => Field(doc, p.Key) == "$id")) doc[pair.Key] = id;
+                foreach (var pair in template.Where(p => Field(template, p.Key) is string v && v.StartsWith("$") && Field(doc, p.Key) == v).ToList())
+                {
+                    string member = Field(template, pair.Key).Substring(1);
+                    doc[pair.Key] = member == "id" ? id : sent[member]?.DeepClone();
+                }
             }
             if (idKey == null && doc is JsonObject created && created["Id"] == null) created["Id"] = id;
             Store(collection + "/" + id, doc);
@@ -312,7 +320,8 @@ namespace ServiceStandIn
 
         private static string Last(string key) => key.Substring(key.LastIndexOf('/') + 1);
 
-        private static bool IsTemplate(string key) => key.Split('/').Contains("*");
+        // Templates ("*" segments) and action answers ("$" segments) are never listed or found.
+        private static bool Aside(string key) => key.Split('/').Any(s => s == "*" || s.StartsWith("$"));
 
         // Whether a key with "*" segments stands for the given path.
         private static bool Matches(string pattern, string path)
@@ -323,11 +332,11 @@ namespace ServiceStandIn
 
         // The template that a document created at the key starts from, or null.
         private JsonNode Template(string key) =>
-            _docs.Where(d => IsTemplate(d.Key) && !d.Key.Contains("$") && Matches(d.Key, key)).Select(d => d.Value.Doc).FirstOrDefault();
+            _docs.Where(d => d.Key.Contains("/*") && !d.Key.Contains("/$") && Matches(d.Key, key)).Select(d => d.Value.Doc).FirstOrDefault();
 
-        // A node's JSON kind, true and false being one; an array's is that of its first item.
+        // A node's JSON kind, true and false being one; an array's is that of its first item (an empty one's, Object).
         private static string Kind(JsonNode node) =>
-            node is JsonArray a ? "array of " + (a.Count > 0 ? Kind(a[0]) : "any") : node == null ? "null" : node.GetValueKind() == JsonValueKind.False ? JsonValueKind.True.ToString() : node.GetValueKind().ToString();
+            node is JsonArray a ? "array of " + (a.Count > 0 ? Kind(a[0]) : JsonValueKind.Object.ToString()) : node == null ? "null" : node.GetValueKind() == JsonValueKind.False ? JsonValueKind.True.ToString() : node.GetValueKind().ToString();
 
         private static List<KeyValuePair<string, string>> Query(string rawUrl)
         {
@@ -346,12 +355,12 @@ namespace ServiceStandIn
 
         // The keys directly under a path ("" is the root), in the order they were stored; templates aside.
         private IEnumerable<string> Children(string path) =>
-            _docs.Where(d => string.Equals(Parent(d.Key), path, StringComparison.OrdinalIgnoreCase) && !IsTemplate(d.Key))
+            _docs.Where(d => string.Equals(Parent(d.Key), path, StringComparison.OrdinalIgnoreCase) && !Aside(d.Key))
                  .OrderBy(d => d.Value.Seq).Select(d => d.Key);
 
         // Every key below a path, at any depth.
         private IEnumerable<string> Under(string path) =>
-            _docs.Keys.Where(k => k.StartsWith(path + "/", StringComparison.OrdinalIgnoreCase) && !IsTemplate(k));
+            _docs.Keys.Where(k => k.StartsWith(path + "/", StringComparison.OrdinalIgnoreCase) && !Aside(k));
 
         private static string Field(JsonNode doc, string name) =>
             doc is JsonObject o && o[name] is JsonValue v ? v.ToString() : null;

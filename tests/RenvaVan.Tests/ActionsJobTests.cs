@@ -11,23 +11,26 @@ namespace RenvaVan.Tests
         [Fact]
         public void ListReadCancelAndDeleteActions()
         {
-            using var server = StandIn.Start();
-            server.Seed("/machineCatalogs/cat-1", "{\"Id\":\"cat-1\",\"Name\":\"Catalog One\"}");
-            server.Seed("/machineCatalogs/cat-1/actions/act-1", "{\"ActionId\":\"act-1\",\"ActionTargetName\":\"Catalog One\",\"State\":\"Running\",\"IsRunning\":true}");
-            server.Seed("/machineCatalogs/cat-1/actions/act-2", "{\"ActionId\":\"act-2\",\"ActionTargetName\":\"Catalog One\"}");
-            server.Seed("/machineCatalogActions/act-1", "{\"ActionId\":\"act-1\",\"ActionTargetName\":\"Catalog One\"}");
-            var api = new ActionsAPIsApi(StandIn.Config(server));
+            using var server = StandIn.Start(seeded: true);
+            var config = StandIn.Config(server);
+            var api = new ActionsAPIsApi(config);
+            const string c = StandIn.Customer, i = StandIn.Instance;
+            var catalogs = new MachineCatalogsAPIsApi(config);
+            catalogs.MachineCatalogsCreateMachineCatalog(c, i, new CreateMachineCatalogRequestModel(name: "catalog-1", provisioningType: ProvisioningType.MCS, sessionSupport: SessionSupport.MultiSession));
+            catalogs.MachineCatalogsCreateMachineCatalog(c, i, new CreateMachineCatalogRequestModel(name: "catalog-2", provisioningType: ProvisioningType.Manual, sessionSupport: SessionSupport.SingleSession));
 
-            Assert.Equal(new[] { "act-1", "act-2" }, api.ActionsGetAction(StandIn.Customer, StandIn.Instance, "Catalog One").Items.Select(a => a.ActionId));
-            Assert.Equal("act-1", api.ActionsGetActions(StandIn.Customer, StandIn.Instance).Items.Single().ActionId);
-            var running = api.ActionsGetActionById(StandIn.Customer, StandIn.Instance, "cat-1", "act-1");
-            Assert.True(running.IsRunning);
-            Assert.Equal(ActionState.Running, running.State);
+            Assert.Equal(new[] { "act-1", "act-2" }, api.ActionsGetActions(c, i).Items.Select(a => a.ActionId));
+            Assert.Equal(new[] { "act-1", "act-2" }, api.ActionsGetAction(c, i, "catalog-1").Items.Select(a => a.ActionId));
+            var running = api.ActionsGetActionById(c, i, "catalog-1", "act-1");
+            Assert.Equal((true, ActionState.Running, "catalog-1"), (running.IsRunning, running.State, running.ActionTargetName));
+            Assert.Empty(api.ActionsGetAction(c, i, "catalog-2").Items);
 
-            api.ActionsCancelAction(StandIn.Customer, StandIn.Instance, "cat-1", "act-1");
-            api.ActionsDeleteAction(StandIn.Customer, StandIn.Instance, "cat-1");
-            Assert.Empty(api.ActionsGetAction(StandIn.Customer, StandIn.Instance, "cat-1").Items);
-            Assert.Equal(404, Assert.Throws<ApiException>(() => api.ActionsGetAction(StandIn.Customer, StandIn.Instance, "no-such-catalog")).ErrorCode);
+            api.ActionsCancelAction(c, i, "catalog-1", "act-1");
+            api.ActionsDeleteAction(c, i, "catalog-1");
+            Assert.Empty(api.ActionsGetAction(c, i, "1").Items);
+            api.ActionsDeleteActions(c, i);
+            Assert.Empty(api.ActionsGetActions(c, i).Items);
+            Assert.Equal(404, Assert.Throws<ApiException>(() => api.ActionsGetAction(c, i, "no-such-catalog")).ErrorCode);
         }
     }
 }

@@ -10,29 +10,29 @@ namespace RenvaVan.Tests
     public class AppLibPackageDiscoveryJobTests
     {
         [Fact]
-        public async Task ProfilesAndDiscoverySessions()
+        public async Task ProfilesThroughTheirLifeAndDiscoverySessions()
         {
-            using var server = StandIn.Start();
-            server.Seed("/AppLibPackageDiscovery/Profiles/1", "{\"Uid\":1,\"Name\":\"Nightly\",\"DesktopGroupUid\":3,\"Path\":\"\\\\\\\\share\\\\apps\",\"DiscoverAppV\":true}");
-            server.Seed("/AppLibPackageDiscovery/Profiles/2", "{\"Uid\":2,\"Name\":\"Weekly\",\"DesktopGroupUid\":4}");
+            using var server = StandIn.Start(seeded: true);
             var api = new AppLibPackageDiscoveryAPIsApi(StandIn.Config(server));
+            const string c = StandIn.Customer, i = StandIn.Instance;
 
-            var created = api.AppLibPackageDiscoveryCreateAppLibPackageDiscoveryProfile(StandIn.Customer, StandIn.Instance, new AppLibPackageDiscoveryProfileRequestModel(name: "Monthly", desktopGroupUid: 5, discoverMsix: true));
-            Assert.Equal("Monthly", created.Name);
-            Assert.True(created.DiscoverMsix);
-            Assert.Equal(new[] { "Nightly", "Weekly", "Monthly" }, api.AppLibPackageDiscoveryGetAppLibPackageDiscoveryProfiles(StandIn.Customer, StandIn.Instance).Items.Select(p => p.Name));
-            var nightly = await api.AppLibPackageDiscoveryGetAppLibPackageDiscoveryProfileAsync(StandIn.Customer, StandIn.Instance, 1);
-            Assert.Equal(3, nightly.DesktopGroupUid);
-            Assert.Equal(@"\\share\apps", nightly.Path);
+            var nightly = api.AppLibPackageDiscoveryCreateAppLibPackageDiscoveryProfile(c, i, new AppLibPackageDiscoveryProfileRequestModel(name: "nightly", desktopGroupUid: 1, path: @"\\fs-1.corp.local\packages", discoverAppV: true));
+            var weekly = await api.AppLibPackageDiscoveryCreateAppLibPackageDiscoveryProfileAsync(c, i, new AppLibPackageDiscoveryProfileRequestModel(name: "weekly", desktopGroupUid: 2, discoverMsix: true));
+            Assert.Equal(("nightly", true, "weekly", true), (nightly.Name, nightly.DiscoverAppV, weekly.Name, weekly.DiscoverMsix));
 
-            api.AppLibPackageDiscoveryUpdateAppLibPackageDiscoveryProfile(StandIn.Customer, StandIn.Instance, 2, new EditAppLibPackageDiscoveryProfileRequestModel(name: "Fortnightly"));
-            Assert.Equal("Fortnightly", api.AppLibPackageDiscoveryGetAppLibPackageDiscoveryProfile(StandIn.Customer, StandIn.Instance, 2).Name);
-            await api.AppLibPackageDiscoveryRemoveAppLibPackageDiscoveryProfileAsync(StandIn.Customer, StandIn.Instance, 2);
-            Assert.Equal(404, Assert.Throws<ApiException>(() => api.AppLibPackageDiscoveryGetAppLibPackageDiscoveryProfile(StandIn.Customer, StandIn.Instance, 2)).ErrorCode);
+            Assert.Equal(new[] { "nightly", "weekly" }, api.AppLibPackageDiscoveryGetAppLibPackageDiscoveryProfiles(c, i).Items.Select(p => p.Name));
+            Assert.Equal(@"\\fs-1.corp.local\packages", (await api.AppLibPackageDiscoveryGetAppLibPackageDiscoveryProfileAsync(c, i, nightly.Uid.Value)).Path);
+            api.AppLibPackageDiscoveryUpdateAppLibPackageDiscoveryProfile(c, i, weekly.Uid.Value, new EditAppLibPackageDiscoveryProfileRequestModel(name: "fortnightly"));
+            Assert.Equal("fortnightly", api.AppLibPackageDiscoveryGetAppLibPackageDiscoveryProfile(c, i, weekly.Uid.Value).Name);
+            Assert.Equal("Completed", api.AppLibPackageDiscoveryGetAppLibPackageDiscoveryLatestSessionByProfileId(c, i, nightly.Uid.Value).StatusMessage);
 
-            var session = api.AppLibPackageDiscoveryCreateAppLibPackageDiscovery(StandIn.Customer, StandIn.Instance, new AppLibPackageDiscoveryRequestModel(discoveryProfileUid: 1, desktopGroupUid: 3, path: @"\\share\apps"));
-            Assert.Equal(1, api.AppLibPackageDiscoveryGetAppLibPackageDiscovery(StandIn.Customer, StandIn.Instance, session.Id).DiscoveryProfileUid);
-            Assert.Single(api.AppLibPackageDiscoveryGetAppLibPackageDiscoverySessions(StandIn.Customer, StandIn.Instance).Items);
+            var session = api.AppLibPackageDiscoveryCreateAppLibPackageDiscovery(c, i, new AppLibPackageDiscoveryRequestModel(discoveryProfileUid: nightly.Uid, desktopGroupUid: 1, path: @"\\fs-1.corp.local\packages"));
+            Assert.Equal(nightly.Uid, (await api.AppLibPackageDiscoveryGetAppLibPackageDiscoveryAsync(c, i, session.Id)).DiscoveryProfileUid);
+            Assert.Equal(new[] { "1", "2", session.Id }, api.AppLibPackageDiscoveryGetAppLibPackageDiscoverySessions(c, i).Items.Select(s => s.Id));
+
+            await api.AppLibPackageDiscoveryRemoveAppLibPackageDiscoveryProfileAsync(c, i, weekly.Uid.Value);
+            Assert.Equal(404, Assert.Throws<ApiException>(() => api.AppLibPackageDiscoveryGetAppLibPackageDiscoveryProfile(c, i, weekly.Uid.Value)).ErrorCode);
+            Assert.Equal(400, Assert.Throws<ApiException>(() => api.AppLibPackageDiscoveryGetAppLibPackageDiscovery(c, i, null)).ErrorCode);
         }
     }
 }

@@ -12,7 +12,7 @@ namespace RenvaVan.Tests
         [Fact]
         public async Task CreateListReadUpdateAndDeleteIsolationGroups()
         {
-            using var server = StandIn.Start();
+            using var server = StandIn.Start(seeded: true);
             var api = new AppVIsolationGroupsAPIsApi(StandIn.Config(server));
 
             await api.AppVIsolationGroupsCreateAppVIsolationGroupAsync(StandIn.Customer, StandIn.Instance, new CreateAppVIsolationGroupRequestModel(name: "Office", description: "office suite",

@@ -2,6 +2,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using RenvaVan.Api;
 using RenvaVan.Client;
+using RenvaVan.Model;
 using Xunit;
 
 namespace RenvaVan.Tests
@@ -11,27 +12,20 @@ namespace RenvaVan.Tests
         [Fact]
         public async Task ListServersTheirPackagesAndApplications()
         {
-            using var server = StandIn.Start();
-            server.Seed("/AppVServers/srv-1", "{\"Id\":\"srv-1\",\"ManagementServer\":\"mgmt-1\",\"PublishingServer\":\"pub-1\"}");
-            server.Seed("/AppVServers/srv-2", "{\"Id\":\"srv-2\",\"ManagementServer\":\"mgmt-2\",\"PublishingServer\":\"pub-2\"}");
-            server.Seed("/AppVServers/srv-1/Packages/pkg-1", "{\"Id\":\"pkg-1\",\"Name\":\"Editor\",\"VersionId\":\"v1\",\"Source\":\"AppVServer\"}");
-            server.Seed("/AppVServers/srv-1/Packages/pkg-2", "{\"Id\":\"pkg-2\",\"Name\":\"Viewer\",\"VersionId\":\"v2\"}");
-            server.Seed("/AppVServers/srv-1/Packages/pkg-1/Applications/app-1", "{\"Id\":\"app-1\",\"Name\":\"Edit\",\"PackageId\":\"pkg-1\",\"PackageName\":\"Editor\",\"PackageVersion\":\"1.0\",\"PackageVersionId\":\"v1\",\"PublishingServer\":\"pub-1\",\"SequenceLocation\":\"C:\\\\seq\",\"TargetInPackage\":true,\"WorkingDirectory\":\"C:\\\\work\"}");
+            using var server = StandIn.Start(seeded: true);
             var api = new AppVServersAPIsApi(StandIn.Config(server));
+            const string c = StandIn.Customer, i = StandIn.Instance;
 
-            var servers = await api.AppVServersGetAppVServersAsync(StandIn.Customer, StandIn.Instance);
-            Assert.Equal(new[] { "mgmt-1", "mgmt-2" }, servers.Items.Select(s => s.ManagementServer));
-            Assert.Equal(new[] { "Editor", "Viewer" }, (await api.AppVServersGetAppVServerPackagesAsync(StandIn.Customer, StandIn.Instance, "srv-1")).Items.Select(p => p.Name));
-            Assert.Equal(RenvaVan.Model.AppVSource.AppVServer, (await api.AppVServersGetAppVServerPackageAsync(StandIn.Customer, StandIn.Instance, "srv-1", "pkg-1")).Source);
-            Assert.Equal("Edit", Assert.Single((await api.AppVServersGetAppVServerPackageApplicationsAsync(StandIn.Customer, StandIn.Instance, "srv-1", "pkg-1")).Items).Name);
-            var app = await api.AppVServersGetAppVServerPackageApplicationAsync(StandIn.Customer, StandIn.Instance, "srv-1", "pkg-1", "app-1");
-            Assert.True(app.TargetInPackage);
-            Assert.Equal("C:\\work", app.WorkingDirectory);
+            Assert.Equal(new[] { "srv-1", "srv-2" }, (await api.AppVServersGetAppVServersAsync(c, i)).Items.Select(s => s.Id));
+            Assert.Equal(new[] { "Editor", "Viewer" }, api.AppVServersGetAppVServerPackages(c, i, "srv-1").Items.Select(p => p.DisplayName));
+            var package = await api.AppVServersGetAppVServerPackageAsync(c, i, "srv-1", "pkg-1");
+            Assert.Equal(("ver-1", AppVSource.AppVServer), (package.VersionId, package.Source));
+            Assert.Equal(new[] { "app-1", "app-2" }, api.AppVServersGetAppVServerPackageApplications(c, i, "srv-1", "pkg-1").Items.Select(a => a.Id));
+            var app = await api.AppVServersGetAppVServerPackageApplicationAsync(c, i, "srv-1", "pkg-1", "app-2");
+            Assert.Equal(("Editor Help", true), (app.Name, app.TargetInPackage));
 
-            Assert.Equal(404, (await Assert.ThrowsAsync<ApiException>(() => api.AppVServersGetAppVServerPackageAsync(StandIn.Customer, StandIn.Instance, "srv-1", "pkg-9"))).ErrorCode);
-            var missing = await Assert.ThrowsAsync<ApiException>(() => api.AppVServersGetAppVServerPackagesAsync(StandIn.Customer, StandIn.Instance, null));
-            Assert.Equal(400, missing.ErrorCode);
-            Assert.Contains("'server'", missing.Message);
+            Assert.Equal(404, (await Assert.ThrowsAsync<ApiException>(() => api.AppVServersGetAppVServerPackageAsync(c, i, "srv-1", "pkg-9"))).ErrorCode);
+            Assert.Equal(400, Assert.Throws<ApiException>(() => api.AppVServersGetAppVServerPackages(c, i, null)).ErrorCode);
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using RenvaVan.Api;
 using RenvaVan.Client;
@@ -9,14 +10,14 @@ namespace RenvaVan.Tests
     public class ApplicationGroupsJobTests
     {
         [Fact]
-        public void CreateSearchUpdateTagAndDeleteGroups()
+        public void CreateSearchUpdateTagFillAndDeleteGroups()
         {
-            using var server = StandIn.Start();
+            using var server = StandIn.Start(seeded: true);
             IApplicationGroupsAPIsApiSync api = new ApplicationGroupsAPIsApi(StandIn.Config(server));
 
             var finance = api.ApplicationGroupsCreateApplicationGroup(StandIn.Customer, StandIn.Instance, new CreateApplicationGroupRequestModel(name: "Finance", description: "ledgers", enabled: true));
             api.ApplicationGroupsCreateApplicationGroup(StandIn.Customer, StandIn.Instance, new CreateApplicationGroupRequestModel(name: "Design", enabled: false));
-            server.Seed("/ApplicationGroups/" + finance.Id + "/Tags/t-1", "{\"Id\":\"t-1\",\"Name\":\"Audited\"}");
+            api.ApplicationGroupsTestApplicationGroupExists(StandIn.Customer, StandIn.Instance, new ApplicationGroupNameCheckRequestModel("Audit"));
 
             Assert.Equal(new[] { "Finance", "Design" }, api.ApplicationGroupsGetApplicationGroups(StandIn.Customer, StandIn.Instance).Items.Select(g => g.Name));
             Assert.Equal(2, api.ApplicationGroupsDoApplicationGroupSearch(StandIn.Customer, StandIn.Instance, new ApplicationGroupSearchRequestModel("e")).Items.Count);
@@ -26,9 +27,17 @@ namespace RenvaVan.Tests
             var design = api.ApplicationGroupsGetApplicationGroup(StandIn.Customer, StandIn.Instance, "Design");
             Assert.Equal(("drawings", (bool?)true), (design.Description, design.Enabled));
 
-            Assert.Equal("Audited", Assert.Single(api.ApplicationGroupsGetApplicationGroupTags(StandIn.Customer, StandIn.Instance, "Finance").Items).Name);
+            api.ApplicationGroupsAddApplicationGroupTag(StandIn.Customer, StandIn.Instance, "Finance", "Audited");
+            api.ApplicationGroupsAddApplicationGroupTag(StandIn.Customer, StandIn.Instance, "Finance", "Quarterly");
+            Assert.Equal(new[] { "Audited", "Quarterly" }, api.ApplicationGroupsGetApplicationGroupTags(StandIn.Customer, StandIn.Instance, "Finance").Items.Select(t => t.Name));
             api.ApplicationGroupsRemoveApplicationGroupTag(StandIn.Customer, StandIn.Instance, finance.Id, "Audited");
-            Assert.Empty(api.ApplicationGroupsGetApplicationGroupTags(StandIn.Customer, StandIn.Instance, "Finance").Items);
+            Assert.Equal("Quarterly", Assert.Single(api.ApplicationGroupsGetApplicationGroupTags(StandIn.Customer, StandIn.Instance, "Finance").Items).Name);
+
+            var apps = new List<CreateApplicationRequestModel> { new CreateApplicationRequestModel(name: "Ledger"), new CreateApplicationRequestModel(name: "Payroll") };
+            api.ApplicationGroupsAddApplications(StandIn.Customer, StandIn.Instance, "Finance", new ApplicationGroupAddApplicationsRequestModel(newApplications: apps));
+            api.ApplicationGroupsRemoveApplication(StandIn.Customer, StandIn.Instance, "Finance", "Ledger");
+            Assert.Equal("Payroll", Assert.Single(api.ApplicationGroupsGetApplicationGroupApplications(StandIn.Customer, StandIn.Instance, "Finance").Items).BrowserName);
+            Assert.Empty(api.ApplicationGroupsGetApplicationGroupDeliveryGroups(StandIn.Customer, StandIn.Instance, "Finance").Items);
 
             api.ApplicationGroupsDeleteApplicationGroup(StandIn.Customer, StandIn.Instance, "Finance");
             Assert.Equal(404, Assert.Throws<ApiException>(() => api.ApplicationGroupsGetApplicationGroup(StandIn.Customer, StandIn.Instance, "Finance")).ErrorCode);

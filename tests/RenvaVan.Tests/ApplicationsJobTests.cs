@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using RenvaVan.Api;
@@ -9,28 +10,37 @@ namespace RenvaVan.Tests
 {
     public class ApplicationsJobTests
     {
-        private const string App = "\"BrowserName\":\"{0}\",\"CpuPriorityLevel\":\"Normal\",\"HomeZoneMode\":\"Prefer\",\"HomeZone\":null,\"IncludedUserFilterEnabled\":false";
-
         [Fact]
-        public async Task ListSearchPatchDuplicateTagAndDeleteApplications()
+        public async Task AddSearchPatchDuplicateTagAndDeleteApplications()
         {
-            using var server = StandIn.Start();
-            server.Seed("/Applications/a-1", "{\"Id\":\"a-1\",\"Name\":\"Notepad\",\"Enabled\":true," + string.Format(App, "Notepad") + "}");
-            server.Seed("/Applications/a-2", "{\"Id\":\"a-2\",\"Name\":\"Paint\",\"Enabled\":true," + string.Format(App, "Paint") + "}");
-            server.Seed("/Applications/a-1/Tags/t-1", "{\"Id\":\"t-1\",\"Name\":\"Editors\"}");
-            server.Seed("/Applications/a-1/FileTypes/.txt", "{\"ExtensionName\":\".txt\",\"HandlerName\":\"txtfile\",\"Enabled\":true,\"IsImported\":false}");
+            using var server = StandIn.Start(seeded: true);
             var api = new ApplicationsAPIsApi(StandIn.Config(server));
+
+            var apps = new List<CreateApplicationRequestModel> { new CreateApplicationRequestModel(name: "Notepad", enabled: true), new CreateApplicationRequestModel(name: "Paint", enabled: true) };
+            await api.ApplicationsAddApplicationsAsync(StandIn.Customer, StandIn.Instance, new AddApplicationsRequestModel(newApplications: apps));
 
             Assert.Equal(new[] { "Notepad", "Paint" }, (await api.ApplicationsGetApplicationsAsync(StandIn.Customer, StandIn.Instance)).Items.Select(a => a.Name));
             Assert.Equal(2, (await api.ApplicationsDoApplicationSearchAsync(StandIn.Customer, StandIn.Instance, new ApplicationSearchRequestModel("a"))).Items.Count);
             await api.ApplicationsCheckApplicationExistsAsync(StandIn.Customer, StandIn.Instance, "Paint");
-            Assert.Equal("txtfile", (await api.ApplicationsGetApplicationFtaAsync(StandIn.Customer, StandIn.Instance, "Notepad", ".txt")).HandlerName);
-            Assert.Equal("Editors", Assert.Single((await api.ApplicationsGetApplicationTagsAsync(StandIn.Customer, StandIn.Instance, "a-1")).Items).Name);
 
-            await api.ApplicationsPatchApplicationAsync(StandIn.Customer, StandIn.Instance, "a-2", new EditApplicationRequestModel(name: "Paint 3D", enabled: false, cpuPriorityLevel: CpuPriorityLevel.High));
+            await api.ApplicationsPatchApplicationAsync(StandIn.Customer, StandIn.Instance, "Paint", new EditApplicationRequestModel(name: "Paint 3D", enabled: false, cpuPriorityLevel: CpuPriorityLevel.High));
             var paint = await api.ApplicationsGetApplicationAsync(StandIn.Customer, StandIn.Instance, "Paint 3D");
-            Assert.Equal(("a-2", "Paint", false, CpuPriorityLevel.High), (paint.Id, paint.BrowserName, paint.Enabled, paint.CpuPriorityLevel));
+            Assert.Equal(("Paint", false, CpuPriorityLevel.High), (paint.BrowserName, paint.Enabled, paint.CpuPriorityLevel));
             Assert.Equal("Notepad", api.ApplicationsDuplicateApplication(StandIn.Customer, StandIn.Instance, "Notepad", new DuplicateApplicationRequestModel(name: "Notepad 2")).BrowserName);
+
+            api.ApplicationsAddApplicationTags(StandIn.Customer, StandIn.Instance, "Notepad", "Editors");
+            Assert.Equal(new[] { "Editors", "Text" }, (await api.ApplicationsAddApplicationTagsAsync(StandIn.Customer, StandIn.Instance, "Notepad", "Text")).Items.Select(t => t.Name));
+            await api.ApplicationsRemoveApplicationTagsAsync(StandIn.Customer, StandIn.Instance, "Notepad", "Editors");
+            Assert.Equal("Text", Assert.Single((await api.ApplicationsGetApplicationTagsAsync(StandIn.Customer, StandIn.Instance, "Notepad")).Items).Name);
+
+            await api.ApplicationsEnableApplicationFtaAsync(StandIn.Customer, StandIn.Instance, "Notepad", new FtaRequestModel(extensionName: ".txt", handlerName: "txtfile"));
+            await api.ApplicationsEnableApplicationFtaAsync(StandIn.Customer, StandIn.Instance, "Notepad", new FtaRequestModel(extensionName: ".log", handlerName: "logfile"));
+            Assert.Equal(new[] { ".txt", ".log" }, (await api.ApplicationsGetApplicationFtasAsync(StandIn.Customer, StandIn.Instance, "Notepad")).Items.Select(f => f.ExtensionName));
+            var txt = await api.ApplicationsGetApplicationFtaAsync(StandIn.Customer, StandIn.Instance, "Notepad", ".txt");
+            Assert.Equal(("txtfile", true, false), (txt.HandlerName, txt.Enabled, txt.IsImported));
+            await api.ApplicationsDisableApplicationFtaAsync(StandIn.Customer, StandIn.Instance, "Notepad", ".log");
+            Assert.Equal(404, (await Assert.ThrowsAsync<ApiException>(() => api.ApplicationsGetApplicationFtaAsync(StandIn.Customer, StandIn.Instance, "Notepad", ".log"))).ErrorCode);
+            Assert.Empty((await api.ApplicationsGetApplicationSessionsAsync(StandIn.Customer, StandIn.Instance, "Notepad")).Items);
 
             await api.ApplicationsDeleteApplicationAsync(StandIn.Customer, StandIn.Instance, "Notepad");
             Assert.Equal(404, (await Assert.ThrowsAsync<ApiException>(() => api.ApplicationsGetApplicationAsync(StandIn.Customer, StandIn.Instance, "Notepad"))).ErrorCode);

@@ -9,32 +9,34 @@ namespace RenvaVan.Tests
 {
     public class ConfigLogJobTests
     {
+        private const string C = StandIn.Customer, I = StandIn.Instance;
+
         [Fact]
-        public void ReadSearchLabelOperationsAndSetTheLogSite()
+        public void ReadSearchLabelExportAndDeleteTheLog()
         {
-            using var server = StandIn.Start();
-            server.Seed("/ConfigLog/Operations/op-1", "{\"Id\":\"op-1\",\"Text\":\"Create zone\",\"User\":\"admin\",\"IsSuccessful\":true}");
-            server.Seed("/ConfigLog/Operations/op-2", "{\"Id\":\"op-2\",\"Text\":\"Delete zone\",\"User\":\"ops\",\"IsSuccessful\":false}");
-            server.Seed("/ConfigLog/Operations/op-1/LowLevelOperations/ll-1", "{\"Id\":\"ll-1\",\"HighLevelOperationId\":\"op-1\",\"Text\":\"New-Zone\"}");
-            server.Seed("/ConfigLog/LoggingSite", "{\"Enabled\":true,\"Mandatory\":false}");
-            server.Seed("/ConfigLog/GetFirstLogDate", "\"2026-01-02T03:04:05Z\"");
+            using var server = StandIn.Start(seeded: true);
             var api = new ConfigLogAPIsApi(StandIn.Config(server));
 
-            Assert.Equal(new[] { "admin", "ops" }, api.ConfigLogGetOperations(StandIn.Customer, StandIn.Instance, text: "zone", days: 7).Items.Select(o => o.User));
-            Assert.Equal(2, api.ConfigLogDoConfigLogSearch(StandIn.Customer, StandIn.Instance, new LogOperationSearchRequestModel(basicSearchString: "zone")).Items.Count);
-            Assert.Equal("New-Zone", Assert.Single(api.ConfigLogGetLowLevelOperations(StandIn.Customer, StandIn.Instance, "op-1").Items).Text);
-            Assert.Equal("2026-01-02T03:04:05Z", api.ConfigLogGetFirstLogDate(StandIn.Customer, StandIn.Instance));
+            Assert.Equal(new[] { "op-1", "op-2" }, api.ConfigLogGetOperations(C, I, text: "zone", days: 7).Items.Select(o => o.Id));
+            Assert.Equal(2, api.ConfigLogDoConfigLogSearch(C, I, new LogOperationSearchRequestModel(basicSearchString: "zone")).Items.Count);
+            Assert.Equal(new[] { "New-Zone", "Set-ZoneMetadata" }, api.ConfigLogGetLowLevelOperations(C, I, "op-1").Items.Select(o => o.Text));
+            Assert.Equal("2026-01-02T03:04:05Z", api.ConfigLogGetFirstLogDate(C, I));
 
-            api.ConfigLogPatchOperation(StandIn.Customer, StandIn.Instance, "op-2", new EditOperationRequestModel(new List<string> { "audit" }));
-            var op = api.ConfigLogGetOperation(StandIn.Customer, StandIn.Instance, "op-2");
-            Assert.Equal(("Delete zone", "audit"), (op.Text, op.Labels.Single()));
+            Assert.Equal(new[] { "audit", "upgrade" }, api.ConfigLogFetchExistingOperationLabels(C, I));
+            api.ConfigLogPatchOperation(C, I, "op-2", new EditOperationRequestModel(new List<string> { "upgrade" }));
+            var op = api.ConfigLogGetOperation(C, I, "op-2");
+            Assert.Equal(("Delete zone zone-2", "upgrade"), (op.Text, op.Labels.Single()));
 
-            Assert.Equal(true, api.ConfigLogGetLogSite(StandIn.Customer, StandIn.Instance).Enabled);
-            var site = api.ConfigLogSetLogSite(StandIn.Customer, StandIn.Instance, new LogSiteRequestModel(enabled: false, mandatory: true));
+            Assert.Equal(true, api.ConfigLogGetLogSite(C, I).Enabled);
+            var site = api.ConfigLogSetLogSite(C, I, new LogSiteRequestModel(enabled: false, mandatory: true));
             Assert.Equal((false, true), (site.Enabled, site.Mandatory));
+            Assert.Equal(false, api.ConfigLogGetLogSite(C, I).Enabled);
 
-            Assert.Equal(404, Assert.Throws<ApiException>(() => api.ConfigLogGetOperation(StandIn.Customer, StandIn.Instance, "op-9")).ErrorCode);
-            Assert.Contains("'logSiteRequestModel'", Assert.Throws<ApiException>(() => api.ConfigLogSetLogSite(StandIn.Customer, StandIn.Instance, null)).Message);
+            Assert.StartsWith("Id,Text", api.ConfigLogExportReportData(C, I, new CustomReportInfoRequestModel(CustomReportDateRangeType.All, outputFormat: CustomReportFormatType.Csv)).CsvReport);
+            api.ConfigLogDeleteLogs(C, I);
+
+            Assert.Equal(404, Assert.Throws<ApiException>(() => api.ConfigLogGetOperation(C, I, "op-9")).ErrorCode);
+            Assert.Contains("'logSiteRequestModel'", Assert.Throws<ApiException>(() => api.ConfigLogSetLogSite(C, I, null)).Message);
         }
     }
 }

@@ -9,31 +9,40 @@ namespace RenvaVan.Tests
 {
     public class DeliveryGroupsJobTests
     {
-        private const string Group = "\"Delivering\":\"DesktopsAndApps\",\"DeliveryType\":\"DesktopsAndApps\",\"MinimumFunctionalLevel\":\"Unknown\",\"SessionSupport\":\"MultiSession\",\"SharingKind\":\"Shared\",\"ApplicationGroupCompatibility\":\"Unknown\",\"ApplicationCompatibility\":\"Unknown\",\"DesktopCompatibility\":\"Unknown\",\"MachineType\":\"Virtual\",\"DesktopsAvailable\":0,\"DesktopsDisconnected\":0,\"DesktopsFaulted\":0,\"DesktopsUnregistered\":0,\"Enabled\":true,\"HasBeenPromoted\":false,\"InMaintenanceMode\":false,\"IsBroken\":false,\"IsRemotePC\":false,\"RequireUserHomeZone\":false,\"Scopes\":[],\"SessionCount\":0,\"TotalApplications\":0,\"TotalDesktops\":0,\"DesktopsInUse\":0,\"DesktopsNeverRegistered\":0,\"DesktopsPreparing\":0,\"MachinesInMaintenanceMode\":0,\"MachineOperatingSystems\":[],\"OffMachines\":0,\"RegisteredMachines\":0,\"SecureIcaRequired\":false,\"TotalApplicationGroups\":0,\"TotalMachines\":0";
-
         [Fact]
-        public async Task ListSearchPatchScheduleTagAndDeleteGroups()
+        public async Task CreateListSearchReadPatchAndDeleteGroups()
         {
-            using var server = StandIn.Start();
-            server.Seed("/DeliveryGroups/dg-1", "{\"Id\":\"dg-1\",\"Name\":\"Office\"," + Group + "}");
-            server.Seed("/DeliveryGroups/dg-2", "{\"Id\":\"dg-2\",\"Name\":\"Labs\"," + Group + "}");
-            server.Seed("/DeliveryGroups/dg-1/RebootSchedules/rs-1", "{\"Id\":\"rs-1\",\"Name\":\"Weekly\",\"Frequency\":\"Weekly\",\"RebootDurationMinutes\":60}");
-            server.Seed("/DeliveryGroups/dg-2/Tags/t-1", "{\"Id\":\"t-1\",\"Name\":\"Pilot\"}");
+            using var server = StandIn.Start(seeded: true);
             var api = new DeliveryGroupsAPIsApi(StandIn.Config(server));
+            const string c = StandIn.Customer, i = StandIn.Instance;
 
-            Assert.Equal(new[] { "Office", "Labs" }, (await api.DeliveryGroupsGetDeliveryGroupsAsync(StandIn.Customer, StandIn.Instance)).Items.Select(g => g.Name));
-            Assert.Equal(2, api.DeliveryGroupsDoDeliveryGroupSearch(StandIn.Customer, StandIn.Instance, new DeliveryGroupSearchRequestModel(basicSearchString: "o")).Items.Count);
-            Assert.Equal(60, Assert.Single(api.DeliveryGroupsGetDeliveryGroupRebootSchedules(StandIn.Customer, StandIn.Instance, "Office").Items).RebootDurationMinutes);
-            api.DeliveryGroupsCheckRebootScheduleNameExists(StandIn.Customer, StandIn.Instance, "dg-1", "Weekly");
-            Assert.Equal("Pilot", Assert.Single((await api.DeliveryGroupsGetDeliveryGroupTagsAsync(StandIn.Customer, StandIn.Instance, "Labs")).Items).Name);
+            var office = api.DeliveryGroupsCreateDeliveryGroup(c, i, new CreateDeliveryGroupRequestModel(name: "office", description: "front desk"));
+            await api.DeliveryGroupsCreateDeliveryGroupAsync(c, i, new CreateDeliveryGroupRequestModel(name: "labs", isRemotePC: true, sessionSupport: SessionSupport.SingleSession));
+            Assert.Equal(("1", "front desk", false, true), (office.Id, office.Description, office.IsRemotePC, office.Enabled));
+            Assert.Equal(new[] { "office", "labs" }, (await api.DeliveryGroupsGetDeliveryGroupsAsync(c, i)).Items.Select(g => g.Name));
+            Assert.Equal(2, api.DeliveryGroupsDoDeliveryGroupSearch(c, i, new DeliveryGroupSearchRequestModel(basicSearchString: "o")).Items.Count);
+            var labs = api.DeliveryGroupsGetDeliveryGroup(c, i, "labs");
+            Assert.Equal(("2", true, SessionSupport.SingleSession), (labs.Id, labs.IsRemotePC, labs.SessionSupport));
 
-            await api.DeliveryGroupsPatchDeliveryGroupAsync(StandIn.Customer, StandIn.Instance, "Labs", new EditDeliveryGroupRequestModel(description: "test lab", inMaintenanceMode: true));
-            var labs = api.DeliveryGroupsGetDeliveryGroup(StandIn.Customer, StandIn.Instance, "Labs");
-            Assert.Equal(("dg-2", "test lab", true, true), (labs.Id, labs.Description, labs.InMaintenanceMode, labs.Enabled));
+            await api.DeliveryGroupsPatchDeliveryGroupAsync(c, i, "labs", new EditDeliveryGroupRequestModel(description: "test lab", inMaintenanceMode: true));
+            labs = api.DeliveryGroupsGetDeliveryGroup(c, i, "2");
+            Assert.Equal(("test lab", true, true), (labs.Description, labs.InMaintenanceMode, labs.Enabled));
 
-            await api.DeliveryGroupsDeleteDeliveryGroupAsync(StandIn.Customer, StandIn.Instance, "Office");
-            Assert.Equal(404, (await Assert.ThrowsAsync<ApiException>(() => api.DeliveryGroupsGetDeliveryGroupAsync(StandIn.Customer, StandIn.Instance, "Office"))).ErrorCode);
-            Assert.Contains("'nameOrId'", Assert.Throws<ApiException>(() => api.DeliveryGroupsGetDeliveryGroupRebootSchedules(StandIn.Customer, StandIn.Instance, null)).Message);
+            await api.DeliveryGroupsCreateDeliveryGroupRebootScheduleAsync(c, i, "office", new RebootScheduleRequestModel(name: "weekly", frequency: RebootScheduleFrequency.Weekly, rebootDurationMinutes: 60));
+            await api.DeliveryGroupsCreateDeliveryGroupRebootScheduleAsync(c, i, "office", new RebootScheduleRequestModel(name: "daily", frequency: RebootScheduleFrequency.Daily));
+            Assert.Equal(new[] { "weekly", "daily" }, api.DeliveryGroupsGetDeliveryGroupRebootSchedules(c, i, "office").Items.Select(s => s.Name));
+            Assert.Equal(60, api.DeliveryGroupsGetDeliveryGroupRebootSchedule(c, i, "office", "weekly").RebootDurationMinutes);
+            await api.DeliveryGroupsCreateDeliveryGroupPowerTimeSchemeAsync(c, i, "office", new PowerTimeSchemeRequestModel(name: "weekdays", daysOfWeek: new() { TimeSchemeDays.Weekdays }));
+            Assert.Equal(new[] { TimeSchemeDays.Weekdays }, api.DeliveryGroupsGetDeliveryGroupPowerTimeScheme(c, i, "office", "weekdays").DaysOfWeek);
+            var policy = await api.DeliveryGroupsCreateDeliveryGroupAdvancedAccessPolicyAsync(c, i, "office", new AdvancedAccessPolicyRequestModel(name: "direct", allowRdpAccess: true));
+            Assert.Equal(("direct", false), (api.DeliveryGroupsGetDeliveryGroupAdvancedAccessPolicy(c, i, "office", policy.Id).Name, policy.Enabled));
+            await api.DeliveryGroupsAddDeliveryGroupTagsAsync(c, i, "labs", "pilot");
+            Assert.Equal("pilot", Assert.Single((await api.DeliveryGroupsGetDeliveryGroupTagsAsync(c, i, "labs")).Items).Name);
+            Assert.Equal(5, api.DeliveryGroupsTestDeliveryGroup(c, i, "labs").NumPassed);
+
+            await api.DeliveryGroupsDeleteDeliveryGroupAsync(c, i, "office");
+            Assert.Equal(404, (await Assert.ThrowsAsync<ApiException>(() => api.DeliveryGroupsGetDeliveryGroupAsync(c, i, "office"))).ErrorCode);
+            Assert.Contains("'nameOrId'", Assert.Throws<ApiException>(() => api.DeliveryGroupsGetDeliveryGroupRebootSchedules(c, i, null)).Message);
         }
     }
 }

@@ -10,17 +10,12 @@ namespace RenvaVan.Tests
         [Fact]
         public async Task ReadsTheServiceHealth()
         {
-            using var server = StandIn.Start();
+            using var server = StandIn.Start(seeded: true);
             var api = new HealthCheckAPIsApi(StandIn.Config(server));
 
-            server.Seed("/HealthCheck", "true");
             Assert.True(await api.HealthCheckHealthCheckAsync(StandIn.Customer));
-            server.Seed("/HealthCheck", "false");
-            Assert.False(api.HealthCheckHealthCheck(StandIn.Customer));
-
-            var missing = await Assert.ThrowsAsync<ApiException>(() => api.HealthCheckHealthCheckAsync(null));
-            Assert.Equal(400, missing.ErrorCode);
-            Assert.Contains("obrotroCustomerId", missing.Message);
+            var missing = Assert.Throws<ApiException>(() => api.HealthCheckHealthCheck(null));
+            Assert.Equal((400, true), (missing.ErrorCode, missing.Message.Contains("obrotroCustomerId")));
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using RenvaVan.Api;
@@ -10,27 +11,32 @@ namespace RenvaVan.Tests
     public class HypervisorsJobTests
     {
         [Fact]
-        public async Task ListPatchAndDeleteConnectionsAndPools()
+        public async Task CreateListPatchTestAndDeleteConnectionsAndPools()
         {
-            using var server = StandIn.Start();
-            server.Seed("/hypervisors/h-1", "{\"Id\":\"h-1\",\"Name\":\"hv-a\",\"ConnectionType\":\"XenServer\"}");
-            server.Seed("/hypervisors/h-2", "{\"Id\":\"h-2\",\"Name\":\"hv-b\",\"ConnectionType\":\"VCenter\"}");
-            server.Seed("/hypervisors/h-1/resourcePools/p-1", "{\"Id\":\"p-1\",\"Name\":\"pool-a\",\"ConnectionType\":\"XenServer\",\"HypervisorConnection\":{\"Id\":\"h-1\"},\"DefaultNetwork\":{\"Name\":\"lan\"},\"VMTaggingEnabled\":true,"
-                + "\"VirtualPrivateCloud\":null,\"AvailabilityZone\":null,\"Networks\":[],\"Region\":null,\"VirtualNetwork\":null,\"Subnets\":[],\"Project\":null,\"Storage\":[],\"TemporaryStorage\":[]}");
-            server.Seed("/hypervisors/h-1/jobs/j-1", "{\"Id\":\"j-1\",\"Status\":\"Complete\"}");
+            using var server = StandIn.Start(seeded: true);
             var api = new HypervisorsAPIsApi(StandIn.Config(server));
 
+            var first = await api.HypervisorsCreateHypervisorAsync(StandIn.Customer, StandIn.Instance, new CreateHypervisorRequestModel(new HypervisorConnectionDetailRequestModel(name: "hv-a", connectionType: HypervisorConnectionType.Custom, addresses: new List<string> { "https://hv-a.corp.local" })));
+            api.HypervisorsCreateHypervisor(StandIn.Customer, StandIn.Instance, new CreateHypervisorRequestModel(new HypervisorConnectionDetailRequestModel(name: "hv-b", connectionType: HypervisorConnectionType.WakeOnLAN)));
+            Assert.Equal(("hv-a", "https://hv-a.corp.local"), (first.Name, first.Addresses.Single()));
             var connections = (await api.HypervisorsGetHypervisorsAsync(StandIn.Customer, StandIn.Instance)).Items;
-            Assert.Equal(new HypervisorConnectionType?[] { HypervisorConnectionType.XenServer, HypervisorConnectionType.VCenter }, connections.Select(h => h.ConnectionType));
-            api.HypervisorsPatchHypervisor(StandIn.Customer, StandIn.Instance, "hv-b", new EditHypervisorConnectionRequestModel(name: "hv-c", inMaintenanceMode: true));
-            Assert.Equal(new[] { "hv-a", "hv-c" }, api.HypervisorsGetHypervisors(StandIn.Customer, StandIn.Instance).Items.Select(h => h.Name));
+            Assert.Equal(new[] { ("hv-a", HypervisorConnectionType.Custom), ("hv-b", HypervisorConnectionType.WakeOnLAN) }, connections.Select(h => (h.Name, h.ConnectionType.Value)));
 
-            var pool = (await api.HypervisorsGetHypervisorResourcePoolsAsync(StandIn.Customer, StandIn.Instance, "hv-a")).Items.Single();
-            Assert.Equal("lan", pool.DefaultNetwork.Name);
-            Assert.Equal(JobStatus.Complete, api.HypervisorsGetHypervisorJobs(StandIn.Customer, StandIn.Instance, "hv-a").Items.Single().Status);
+            var pool = api.HypervisorsCreateResourcePool(StandIn.Customer, StandIn.Instance, "hv-a", new CreateHypervisorResourcePoolRequestModel(name: "pool-a", connectionType: HypervisorConnectionType.Custom, networks: new List<string> { "network-1" }));
+            await api.HypervisorsCreateResourcePoolAsync(StandIn.Customer, StandIn.Instance, first.Id, new CreateHypervisorResourcePoolRequestModel(name: "pool-b", connectionType: HypervisorConnectionType.Custom, networks: new List<string> { "network-1" }));
+            Assert.Equal(("pool-a", "network-1"), (pool.Name, pool.Networks.Single().Name));
+            Assert.Equal(new[] { "pool-a", "pool-b" }, api.HypervisorsGetHypervisorResourcePools(StandIn.Customer, StandIn.Instance, "hv-a").Items.Select(p => p.Name));
+            api.HypervisorsPatchHypervisorResourcePool(StandIn.Customer, StandIn.Instance, "hv-a", "pool-b", new EditHypervisorResourcePoolRequestModel(HypervisorConnectionType.Custom, name: "pool-c"));
+            Assert.Equal("network-1", api.HypervisorsGetHypervisorResourcePool(StandIn.Customer, StandIn.Instance, "hv-a", "pool-c").DefaultNetwork.Name);
+
+            Assert.Equal(5, api.HypervisorsTestHypervisor(StandIn.Customer, StandIn.Instance, "hv-a").NumPassed);
+            Assert.Equal(1, (await api.HypervisorsTestHypervisorResourcePoolAsync(StandIn.Customer, StandIn.Instance, "hv-a", "pool-a")).NumWarnings);
+            Assert.Empty(api.HypervisorsGetHypervisorJobs(StandIn.Customer, StandIn.Instance, "hv-a").Items);
+
+            api.HypervisorsPatchHypervisor(StandIn.Customer, StandIn.Instance, "hv-b", new EditHypervisorConnectionRequestModel(name: "hv-c", inMaintenanceMode: true, connectionType: HypervisorConnectionType.WakeOnLAN));
+            Assert.True(api.HypervisorsGetHypervisor(StandIn.Customer, StandIn.Instance, "hv-c").InMaintenanceMode);
             api.HypervisorsDeleteHypervisorResourcePool(StandIn.Customer, StandIn.Instance, "hv-a", "pool-a");
-            Assert.Empty(api.HypervisorsGetHypervisorResourcePools(StandIn.Customer, StandIn.Instance, "hv-a").Items);
-
+            Assert.Equal(new[] { "pool-c" }, api.HypervisorsGetHypervisorResourcePools(StandIn.Customer, StandIn.Instance, "hv-a").Items.Select(p => p.Name));
             api.HypervisorsDeleteHypervisor(StandIn.Customer, StandIn.Instance, "hv-c");
             Assert.Equal(404, Assert.Throws<ApiException>(() => api.HypervisorsGetHypervisor(StandIn.Customer, StandIn.Instance, "hv-c")).ErrorCode);
             Assert.Contains("editHypervisorConnectionRequestModel", Assert.Throws<ApiException>(() => api.HypervisorsPatchHypervisor(StandIn.Customer, StandIn.Instance, "hv-a", null)).Message);

@@ -10,24 +10,35 @@ namespace RenvaVan.Tests
     public class MachineCatalogsJobTests
     {
         [Fact]
-        public async Task ListSearchReadAndDeleteCatalogs()
+        public async Task CreateListSearchReadTagTestScheduleAndDeleteCatalogs()
         {
-            using var server = StandIn.Start();
+            using var server = StandIn.Start(seeded: true);
             var api = new MachineCatalogsAPIsApi(StandIn.Config(server));
+            const string c = StandIn.Customer, i = StandIn.Instance;
 
-            server.Seed("/MachineCatalogs/c-1", "{\"Id\":\"c-1\",\"Name\":\"cat-a\",\"AllocationType\":\"Session\",\"Description\":\"pooled\",\"DeliveryGroups\":[]}");
-            server.Seed("/MachineCatalogs/c-2", "{\"Id\":\"c-2\",\"Name\":\"cat-b\",\"AllocationType\":\"Permanent\",\"DeliveryGroups\":[]}");
-            server.Seed("/MachineCatalogs/c-1/Machines/m-1", "{\"Id\":\"m-1\",\"Name\":\"CORP\\\\vda-1\"}");
+            var pooled = api.MachineCatalogsCreateMachineCatalog(c, i, new CreateMachineCatalogRequestModel(name: "cat-a", description: "pooled", allocationType: AllocationType.Session, provisioningType: ProvisioningType.MCS, sessionSupport: SessionSupport.MultiSession));
+            await api.MachineCatalogsCreateMachineCatalogAsync(c, i, new CreateMachineCatalogRequestModel(name: "cat-b", allocationType: AllocationType.Permanent, provisioningType: ProvisioningType.Manual, sessionSupport: SessionSupport.SingleSession));
+            Assert.Equal(("1", "pooled", false), (pooled.Id, pooled.Description, pooled.IsRemotePC));
+            Assert.Empty(pooled.DeliveryGroups);
+            Assert.Equal(new[] { "cat-a", "cat-b" }, api.MachineCatalogsGetMachineCatalogs(c, i).Items.Select(m => m.Name));
+            var found = await api.MachineCatalogsDoMachineCatalogSearchAsync(c, i, new CatalogSearchRequestModel(basicSearchString: "cat"));
+            Assert.Equal(AllocationType.Permanent, found.Items.Single(m => m.Name == "cat-b").AllocationType);
+            Assert.Equal(ProvisioningType.MCS, api.MachineCatalogsGetMachineCatalog(c, i, "cat-a").ProvisioningType);
 
-            Assert.Equal(new[] { "cat-a", "cat-b" }, api.MachineCatalogsGetMachineCatalogs(StandIn.Customer, StandIn.Instance).Items.Select(c => c.Name));
-            var found = await api.MachineCatalogsDoMachineCatalogSearchAsync(StandIn.Customer, StandIn.Instance, new CatalogSearchRequestModel(basicSearchString: "cat"));
-            Assert.Equal(AllocationType.Permanent, found.Items.Single(c => c.Name == "cat-b").AllocationType);
-            Assert.Equal("pooled", api.MachineCatalogsGetMachineCatalog(StandIn.Customer, StandIn.Instance, "cat-a").Description);
+            api.MachineCatalogsAddMachineCatalogTags(c, i, "cat-a", "pilot");
+            await api.MachineCatalogsAddMachineCatalogTagsAsync(c, i, "1", "gold");
+            Assert.Equal(new[] { "pilot", "gold" }, api.MachineCatalogsGetMachineCatalogTags(c, i, "cat-a").Items.Select(t => t.Name));
+            api.MachineCatalogsAddMachineCatalogMachineAccount(c, i, "cat-b", new MachineAccountRequestModel(aDAccountName: "CORP\\vda-7$"));
+            Assert.Equal("CORP\\vda-7$", api.MachineCatalogsGetMachineCatalogMachineAccounts(c, i, "cat-b").Items.Single().ADAccountName);
+            Assert.Equal(4, api.MachineCatalogsTestMachineCatalog(c, i, "cat-b").NumPassed);
 
-            Assert.Equal("CORP\\vda-1", api.MachineCatalogsGetMachineCatalogMachines(StandIn.Customer, StandIn.Instance, "cat-a").Items.Single().Name);
-            api.MachineCatalogsDeleteMachineCatalog(StandIn.Customer, StandIn.Instance, "cat-b");
-            Assert.Equal(404, (await Assert.ThrowsAsync<ApiException>(() => api.MachineCatalogsGetMachineCatalogAsync(StandIn.Customer, StandIn.Instance, "cat-b"))).ErrorCode);
-            Assert.Contains("createMachineCatalogRequestModel", Assert.Throws<ApiException>(() => api.MachineCatalogsCreateMachineCatalog(StandIn.Customer, StandIn.Instance, null)).Message);
+            api.MachineCatalogsCreateMachineCatalogUpgradeSchedule(c, i, "cat-a", new CreateUpgradeScheduleRequestModel(durationInHours: 4));
+            var updated = api.MachineCatalogsUpdateMachineCatalogUpgradeScheduleWithHttpInfo(c, i, "cat-a", new UpdateUpgradeScheduleRequestModel(durationInHours: 6, concurrencyLevel: 2));
+            Assert.Contains("\"DurationInHours\":6", updated.RawContent);
+
+            api.MachineCatalogsDeleteMachineCatalog(c, i, "cat-b");
+            Assert.Equal(404, (await Assert.ThrowsAsync<ApiException>(() => api.MachineCatalogsGetMachineCatalogAsync(c, i, "cat-b"))).ErrorCode);
+            Assert.Contains("createMachineCatalogRequestModel", Assert.Throws<ApiException>(() => api.MachineCatalogsCreateMachineCatalog(c, i, null)).Message);
         }
     }
 }

@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Threading.Tasks;
-using Newtonsoft.Json.Linq;
 using RenvaVan.Api;
 using RenvaVan.Client;
 using RenvaVan.Model;
@@ -10,27 +9,26 @@ namespace RenvaVan.Tests
 {
     public class MeJobTests
     {
+        private const string C = StandIn.Customer;
+
         [Fact]
         public async Task ReadsTheCallerAndManagesPreferences()
         {
-            using var server = StandIn.Start();
-            server.Seed("/me", "{\"IsAuthenticated\":true,\"UserName\":\"ada\",\"ExternalUserId\":\"u-1\"}");
-            server.Seed("/me/Preferences/theme", "{\"Name\":\"theme\",\"Value\":\"dark\"}");
-            server.Seed("/me/Preferences/lang", "{\"Name\":\"lang\",\"Value\":\"en\"}");
+            using var server = StandIn.Start(seeded: true);
             var api = new MeAPIsApi(StandIn.Config(server));
 
-            var me = await api.MeGetMeAsync(StandIn.Customer);
-            Assert.True(me.IsAuthenticated);
-            Assert.Equal("ada", me.UserName);
-            Assert.Equal(new[] { "theme", "lang" }, (await api.MeGetMyPreferencesAsync(StandIn.Customer)).Items.Select(p => p.Name));
-            Assert.Equal("dark", (await api.MeGetMyPreferenceAsync(StandIn.Customer, "theme")).Value);
+            var me = await api.MeGetMeAsync(C);
+            Assert.Equal((true, "admin-1"), (me.IsAuthenticated, me.UserName));
 
-            await api.MeDeleteMyPreferenceAsync(StandIn.Customer, "lang");
-            Assert.Equal(404, (await Assert.ThrowsAsync<ApiException>(() => api.MeGetMyPreferenceAsync(StandIn.Customer, "lang"))).ErrorCode);
+            api.MeSetMyPreference(C, new SetPreferenceModel(name: "theme", value: "dark"));
+            await api.MeSetMyPreferenceAsync(C, new SetPreferenceModel(name: "lang", value: "en"));
+            Assert.Equal(new[] { "theme", "lang" }, api.MeGetMyPreferences(C).Items.Select(p => p.Name));
+            Assert.Equal("dark", api.MeGetMyPreference(C, "theme").Value);
 
-            var sent = (JObject)api.MeSetMyPreferenceWithHttpInfo(StandIn.Customer, new SetPreferenceModel(name: "font", value: "mono")).Data;
-            Assert.Equal("mono", (string)sent["Value"]);
-            Assert.Contains("setPreferenceModel", Assert.Throws<ApiException>(() => api.MeSetMyPreference(StandIn.Customer, null)).Message);
+            api.MeDeleteMyPreference(C, "lang");
+            Assert.Equal("theme", api.MeGetMyPreferences(C).Items.Single().Name);
+            Assert.Equal(404, Assert.Throws<ApiException>(() => api.MeGetMyPreference(C, "lang")).ErrorCode);
+            Assert.Contains("'setPreferenceModel'", Assert.Throws<ApiException>(() => api.MeSetMyPreference(C, null)).Message);
         }
     }
 }

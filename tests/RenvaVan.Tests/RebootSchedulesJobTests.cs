@@ -11,17 +11,15 @@ namespace RenvaVan.Tests
         [Fact]
         public void ListRebootSchedules()
         {
-            using var server = StandIn.Start();
-            server.Seed("/RebootSchedules/r1", "{\"Id\":\"r1\",\"Name\":\"nightly\",\"Frequency\":\"Daily\",\"StartTime\":\"02:00\",\"Enabled\":true}");
-            server.Seed("/RebootSchedules/r2", "{\"Id\":\"r2\",\"Name\":\"weekend\",\"Frequency\":\"Weekly\",\"DaysInWeek\":[\"Saturday\",\"Sunday\"],\"Enabled\":false}");
+            using var server = StandIn.Start(seeded: true);
             var api = new RebootSchedulesAPIsApi(StandIn.Config(server));
 
             var schedules = api.RebootSchedulesGetRebootSchedules(StandIn.Customer, StandIn.Instance);
 
-            Assert.Equal(2, schedules.TotalItems);
-            var nightly = schedules.Items.Single(s => s.Name == "nightly");
+            Assert.Equal(new[] { "nightly", "weekend" }, schedules.Items.Select(s => s.Name));
+            var nightly = schedules.Items.Single(s => s.Id == "rs-1");
             Assert.Equal((RebootScheduleFrequency.Daily, "02:00", true), (nightly.Frequency.Value, nightly.StartTime, nightly.Enabled.Value));
-            Assert.Equal(new[] { RebootScheduleDays.Saturday, RebootScheduleDays.Sunday }, schedules.Items.Single(s => s.Id == "r2").DaysInWeek);
+            Assert.Equal(new[] { RebootScheduleDays.Saturday, RebootScheduleDays.Sunday }, schedules.Items.Single(s => s.Name == "weekend").DaysInWeek);
             Assert.Contains("obrotroInstanceId", Assert.Throws<ApiException>(() => api.RebootSchedulesGetRebootSchedules(StandIn.Customer, null)).Message);
         }
     }

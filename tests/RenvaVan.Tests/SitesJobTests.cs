@@ -9,32 +9,37 @@ namespace RenvaVan.Tests
 {
     public class SitesJobTests
     {
-        private const string Site = "{{\"Id\":\"{0}\",\"Name\":\"{1}\",\"OrchestationApiVersion\":3,\"PrimaryZone\":{{\"Id\":\"z1\",\"Name\":\"Primary\"}}," +
-            "\"ProductCode\":\"XDT\",\"ProductEdition\":\"PLT\",\"ProductVersion\":\"7.40\",\"SiteServices\":[],\"EnabledFeatures\":[],\"ColorDepth\":\"TwentyFourBit\",\"DefaultDesktopIconId\":\"1\"}}";
+        private const string C = StandIn.Customer;
 
         [Fact]
-        public async Task ListAndReadSitesAndChangeTheirSettings()
+        public async Task ListReadTestAndChangeSites()
         {
-            using var server = StandIn.Start();
-            server.Seed("/Sites/site-1", string.Format(Site, "site-1", "Main"));
-            server.Seed("/Sites/site-2", string.Format(Site, "site-2", "Backup"));
-            server.Seed("/Sites/site-1/Settings", "{\"DnsResolutionEnabled\":false,\"ConsoleInactivityTimeoutMinutes\":30}");
-            server.Seed("/Sites/site-2/Status", "{\"SiteState\":\"UpgradeRequired\",\"LatestControllerVersion\":\"7.40\"}");
-            server.Seed("/Sites/site-2/MultipleRemotePCAssignments", "true");
+            using var server = StandIn.Start(seeded: true);
             var api = new SitesAPIsApi(StandIn.Config(server));
 
-            Assert.Equal(new[] { "Main", "Backup" }, (await api.SitesGetSitesAsync(StandIn.Customer)).Items.Select(s => s.Name));
-            var site = await api.SitesGetSiteAsync(StandIn.Customer, "Backup");
-            Assert.Equal(("site-2", ColorDepth.TwentyFourBit, "Primary"), (site.Id, site.ColorDepth, site.PrimaryZone.Name));
+            Assert.Equal(new[] { "site-1", "site-2" }, (await api.SitesGetSitesAsync(C)).Items.Select(s => s.Name));
+            var site = api.SitesGetSite(C, "site-2");
+            Assert.Equal(("s2", ColorDepth.SixteenBit, "zone-2"), (site.Id, site.ColorDepth, site.PrimaryZone.Name));
+            Assert.Equal(SiteState.UpgradeRequired, api.SitesGetSiteStatus(C, "s2").SiteState);
 
-            Assert.Equal(SiteState.UpgradeRequired, (await api.SitesGetSiteStatusAsync(StandIn.Customer, "Backup")).SiteState);
-            Assert.True(await api.SitesGetMultipleRemotePCAssignmentsAsync(StandIn.Customer, "site-2"));
+            api.SitesPatchSiteSettings(C, "site-1", new EditSiteSettingsRequestModel(dnsResolutionEnabled: true, consoleInactivityTimeoutMinutes: 45));
+            var settings = api.SitesGetSiteSettings(C, "s1");
+            Assert.Equal((true, 45, true), (settings.DnsResolutionEnabled, settings.ConsoleInactivityTimeoutMinutes, settings.WebUiPolicySetEnabled));
 
-            await api.SitesPatchSiteSettingsAsync(StandIn.Customer, "Main", new EditSiteSettingsRequestModel(dnsResolutionEnabled: true, consoleInactivityTimeoutMinutes: 45));
-            var settings = await api.SitesGetSiteSettingsAsync(StandIn.Customer, "site-1");
-            Assert.Equal((true, 45), (settings.DnsResolutionEnabled.Value, settings.ConsoleInactivityTimeoutMinutes.Value));
+            var test = api.SitesTestSite(C, "site-2");
+            Assert.Equal(("site-2", 10, 2), (test.Site.Name, test.NumPassed, test.NumFailures));
+            Assert.Equal(TestStatus.Failed, api.SitesGetSiteTestReport(C, "site-2").TestStatus);
+            Assert.Equal("No misconfiguration found.", api.SitesGetSiteMisconfigurationReport(C, "site-1"));
 
-            Assert.Equal(404, (await Assert.ThrowsAsync<ApiException>(() => api.SitesGetSiteAsync(StandIn.Customer, "Elsewhere"))).ErrorCode);
+            Assert.True(api.SitesCheckObjectNameExists(C, StandIn.Instance, ObjectType.MachineCatalog, "catalog-1"));
+            Assert.False(api.SitesCheckObjectNameExists(C, StandIn.Instance, ObjectType.MachineCatalog, "catalog-9"));
+
+            Assert.True(api.SitesGetMultipleRemotePCAssignments(C, "site-1"));
+            api.SitesPatchMultipleRemotePCAssignments(C, "site-1", false);
+            Assert.False(api.SitesGetMultipleRemotePCAssignments(C, "site-1"));
+
+            Assert.Equal(404, (await Assert.ThrowsAsync<ApiException>(() => api.SitesGetSiteAsync(C, "site-9"))).ErrorCode);
+            Assert.Contains("'nameOrPath'", Assert.Throws<ApiException>(() => api.SitesCheckObjectNameExists(C, StandIn.Instance, ObjectType.Machine, null)).Message);
         }
     }
 }

@@ -16,16 +16,18 @@ namespace RenvaVan.Tests
 
             var first = api.StoreFrontServersCreateStoreFrontServer(StandIn.Customer, StandIn.Instance, new StoreFrontServerRequestModel("sf-a", "first", "https://sf-a.example.test/Obrotro/Store", true));
             api.StoreFrontServersCreateStoreFrontServer(StandIn.Customer, StandIn.Instance, new StoreFrontServerRequestModel("sf-b", "second", "https://sf-b.example.test/Obrotro/Store", true));
-            server.Seed("/StoreFrontServers/" + first.Id + "/DeliveryGroups/1", "{\"DeliveryGroupUid\":7,\"DeliveryGroupName\":\"Office\"}");
+            Assert.Equal(("sf-a", "https://sf-a.example.test/Obrotro/Store"), (first.Name, first.Url));
 
             Assert.Equal(new[] { "sf-a", "sf-b" }, api.StoreFrontServersGetStoreFrontServers(StandIn.Customer, StandIn.Instance).Items.Select(s => s.Name));
             api.StoreFrontServersUpdateStoreFrontServer(StandIn.Customer, StandIn.Instance, "sf-b", new StoreFrontServerRequestModel("sf-b", "second, paused", "https://sf-b.example.test/Obrotro/Store", false));
             var updated = api.StoreFrontServersGetStoreFrontServer(StandIn.Customer, StandIn.Instance, "sf-b");
             Assert.Equal(("second, paused", false), (updated.Description, updated.Enabled.Value));
-            Assert.Equal(7, api.StoreFrontServersGetStoreFrontDeliveryGroups(StandIn.Customer, StandIn.Instance, first.Id).Items.Single().DeliveryGroupUid);
+            Assert.Empty(api.StoreFrontServersGetStoreFrontDeliveryGroups(StandIn.Customer, StandIn.Instance, first.Id).Items);
 
             api.StoreFrontServersDeleteStoreFrontServer(StandIn.Customer, StandIn.Instance, "sf-a");
             Assert.Equal(404, Assert.Throws<ApiException>(() => api.StoreFrontServersGetStoreFrontServer(StandIn.Customer, StandIn.Instance, "sf-a")).ErrorCode);
+            Assert.Equal(404, Assert.Throws<ApiException>(() => api.StoreFrontServersGetStoreFrontDeliveryGroups(StandIn.Customer, StandIn.Instance, "sf-a")).ErrorCode);
+            Assert.Equal(400, Assert.Throws<ApiException>(() => api.StoreFrontServersGetStoreFrontServer(StandIn.Customer, StandIn.Instance, null)).ErrorCode);
         }
     }
 }

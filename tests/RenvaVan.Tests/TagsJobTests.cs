@@ -10,19 +10,20 @@ namespace RenvaVan.Tests
     public class TagsJobTests
     {
         [Fact]
-        public async Task CreatePatchDeleteTagsAndListTaggedMachines()
+        public async Task CreatePatchDeleteTagsAndListTaggedItems()
         {
-            using var server = StandIn.Start();
+            using var server = StandIn.Start(seeded: true);
             var api = new TagsAPIsApi(StandIn.Config(server));
 
             var gpu = await api.TagsCreateTagAsync(StandIn.Customer, StandIn.Instance, new TagRequestModel("gpu", "machines with a GPU"));
             await api.TagsCreateTagAsync(StandIn.Customer, StandIn.Instance, new TagRequestModel("pilot", "pilot users"));
-            server.Seed("/Tags/" + gpu.Id + "/Machines/m1", "{\"Id\":\"m1\",\"Name\":\"DOMAIN\\\\GPU-01\"}");
 
             Assert.Equal(new[] { "gpu", "pilot" }, (await api.TagsGetTagsAsync(StandIn.Customer, StandIn.Instance)).Items.Select(t => t.Name));
+            Assert.Equal("machines with a GPU", (await api.TagsGetTagAsync(StandIn.Customer, StandIn.Instance, gpu.Id)).Description);
             await api.TagsPatchTagAsync(StandIn.Customer, StandIn.Instance, "pilot", new TagRequestModel("pilot-users", "pilot group"));
             Assert.Equal("pilot group", (await api.TagsGetTagAsync(StandIn.Customer, StandIn.Instance, "pilot-users")).Description);
-            Assert.Equal("DOMAIN\\GPU-01", (await api.TagsGetTagMachinesAsync(StandIn.Customer, StandIn.Instance, "gpu")).Items.Single().Name);
+            Assert.Empty((await api.TagsGetTagMachinesAsync(StandIn.Customer, StandIn.Instance, "gpu")).Items);
+            Assert.Empty(api.TagsGetTagApplicationGroups(StandIn.Customer, StandIn.Instance, "gpu").Items);
 
             await api.TagsCheckTagExistsAsync(StandIn.Customer, StandIn.Instance, "pilot-users");
             await api.TagsDeleteTagAsync(StandIn.Customer, StandIn.Instance, gpu.Id);

@@ -11,16 +11,14 @@ namespace RenvaVan.Tests
         [Fact]
         public async Task ListTimeZones()
         {
-            using var server = StandIn.Start();
-            server.Seed("/TimeZones/All/utc", "{\"Id\":\"UTC\",\"Name\":\"Coordinated Universal Time\"}");
-            server.Seed("/TimeZones/All/cet", "{\"Id\":\"W. Europe Standard Time\",\"Name\":\"Amsterdam, Berlin, Rome\"}");
+            using var server = StandIn.Start(seeded: true);
             var api = new TimeZonesAPIsApi(StandIn.Config(server));
 
             var zones = await api.TimeZonesGetTimeZonesAsync(StandIn.Customer, StandIn.Instance);
 
-            Assert.Equal(new[] { "UTC", "W. Europe Standard Time" }, zones.Items.Select(z => z.Id));
-            Assert.Equal("Coordinated Universal Time", zones.Items[0].Name);
-            var missing = await Assert.ThrowsAsync<ApiException>(() => api.TimeZonesGetTimeZonesAsync(null, StandIn.Instance));
+            Assert.Equal(new[] { "UTC", "UTC+01", "UTC-05" }, zones.Items.Select(z => z.Id));
+            Assert.Equal("(UTC) Coordinated Universal Time", zones.Items[0].Name);
+            var missing = Assert.Throws<ApiException>(() => api.TimeZonesGetTimeZones(null, StandIn.Instance));
             Assert.Equal((400, true), (missing.ErrorCode, missing.Message.Contains("obrotroCustomerId")));
         }
     }
