@@ -212,13 +212,13 @@ namespace ServiceStandIn
                         return 201;
                     }
                     if (many != null && many.Count == 1 && many[0].Value is JsonObject inner && Field(inner, "Name") != null) body = inner;
-                    if (Template(path) != null) { answer = Create(Parent(path), body, Key(new[] { Last(path) })); return 201; }
+                    if (Template(path) != null) { answer = Create(Parent(path), body, Last(path)); return 201; }
                     answer = Create(path, body ?? new JsonObject(), null);
                     return 201;
                 case "PUT":
                     if (!exists && Field(body, "Name") is string name)
-                    { answer = Create(path, body, "/" + name); return 200; }
-                    if (!exists) { answer = Create(Parent(path), body ?? new JsonObject(), Key(new[] { Last(path) })); return 200; }
+                    { answer = Create(path, body, name); return 200; }
+                    if (!exists) { answer = Create(Parent(path), body ?? new JsonObject(), Last(path)); return 200; }
                     var replaced = body ?? new JsonObject();
                     if (replaced is JsonObject r && r["Id"] == null && entry.Doc is JsonObject old && old["Id"] != null)
                         r["Id"] = old["Id"].DeepClone();
@@ -254,12 +254,12 @@ namespace ServiceStandIn
             return 404;
         }
 
-        // Stores a new document under a collection, merged over the collection's template. idKey is
-        // "/<id>" where the caller names the key; else the document's Id, or the next number, is used.
-        private JsonNode Create(string collection, JsonNode body, string idKey)
+        // Stores a new document under a collection, merged over the collection's template, at the key's
+        // given last segment; else at the document's Id, or the next number, which it gets as its Id.
+        private JsonNode Create(string collection, JsonNode body, string givenId)
         {
             var doc = body;
-            string id = idKey?.Substring(1) ?? Field(body, "Id");
+            string id = givenId ?? Field(body, "Id");
             if (id == null)
             {
                 long n = _lastIds.TryGetValue(collection, out var last) ? last : 0;
@@ -278,7 +278,7 @@ namespace ServiceStandIn
                     doc[pair.Key] = member == "id" ? id : sent[member]?.DeepClone();
                 }
             }
-            if (idKey == null && doc is JsonObject created && created["Id"] == null) created["Id"] = id;
+            if (givenId == null && doc is JsonObject created && created["Id"] == null) created["Id"] = id;
             Store(collection + "/" + id, doc);
             return doc.DeepClone();
         }
