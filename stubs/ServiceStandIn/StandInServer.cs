@@ -5,16 +5,23 @@
 // - no Authorization header: 401; no Obrotro-CustomerId header: 400 (JSON body {"ErrorMessage": ...}).
 // - paths resolve segment by segment: a segment is a stored path, or the Id, Name or Uid of a document
 //   directly under the path so far (GET /Zones/zone-a finds /Zones/1 whose Name is "zone-a"). A segment
-//   matching nothing under a collection that holds items (or has a template) is 404.
-// - templates: a seed path with a "*" segment is a template; templates and actions' answers are never
-//   listed. "<collection>/*" is the document that a POST (or a PUT that creates) under the collection
-//   starts from; a template at a path itself (e.g. /MachineCatalogs/*/UpgradeSchedule) makes a POST
-//   there store one document at that path. The request's members are merged over the template's, except members that are null or of
-//   another JSON kind (for lists, of another kind of item; an empty list holds objects) than the
-//   template's, which keep its value.
+//   matching nothing under a collection that holds items (documents with an Id, Name, Uid or other
+//   "...Id" member) or has a template is 404.
+// - templates: a seed path with a "*" segment is a template; templates, actions' answers and documents
+//   holding "Items" (answers such as /Applications/StartMenuApplications) are never listed.
+//   "<collection>/*" is the document that a POST (or a PUT that creates) under the collection starts
+//   from; a template at a path itself (e.g. /MachineCatalogs/*/UpgradeSchedule) makes a POST there
+//   store one document at that path. The request's members are merged over the template's, except
+//   members that are null or of another JSON kind (for lists, of another kind of item; an empty list
+//   holds objects) than the template's, which keep its value; a text sent where the template holds an object with a Name (a
+//   ref such as "AdminFolder": {"Id": null, "Name": null}) becomes that Name. A template that is the
+//   text "$parent" (e.g. /DeliveryGroups/*/Machines) makes a POST there answer the document the path
+//   is under and store nothing.
 //   New ids are the collection's next number as text; a template member "$id" gets the new id too,
 //   one "$<Member>" the request's <Member> (e.g. "BrowserName": "$Name", "Id": "$ExtensionName").
-// - GET: the document, else {"Items": [documents directly under the path], "TotalItems": n}.
+// - GET: the document, else {"Items": [documents directly under the path], "TotalItems": n}. At a path
+//   with no document and no template, a single query parameter whose value names a document under the
+//   path answers that document (GET /gpo/settingFullDetail?settingName=X finds .../settingFullDetail/X).
 //   With an Accept of image/* or application/octet-stream, a document's base64 "Data" (or "RawData")
 //   is answered as bytes. HEAD: 200 where a document or anything under the path exists, else 404.
 // - POST to a path holding a document answers it. Else it stores the body as a new document under the
@@ -22,13 +29,18 @@
 //   (e.g. NewApplications) stores each of them and answers the collection; one whose only non-null
 //   member is an object with a Name (e.g. ConnectionDetails) stores that object; no body at .../{name}
 //   (adding a tag) stores {"Id", "Name": name} under .../ and answers that collection.
-// - PUT: stores the body at the path (200); an object with a Name, sent to a path holding no document,
-//   is stored under it by that Name. PATCH: merges the body's non-null members into the document (200);
+// - PUT: a body whose only non-null member is a list of texts, sent to a path holding no document, sets
+//   the documents under that path (200, answering them): each text becomes the document it names in
+//   the collection named by the path's last segment (PUT /Applications/1/Tags {"Tags": ["red"]} takes
+//   /Tags/red), else a new {"Id", "Name": text}. Otherwise PUT stores the body at the path (200); an
+//   object with a Name, sent to a path holding no document, is stored under it by that Name. PATCH: merges the body's non-null members into the document (200);
 //   with no body and one query parameter, sets a bare-value document to that parameter's value.
 //   DELETE: removes the document and everything under it (204). 404 where nothing is there.
 // - a segment starting with "$" is an action on the path before it. A document stored at the action's
 //   path answers it, one with "*" segments standing for any (e.g. /Sites/*/$test); else $search answers
-//   that collection, an action on a document 200 with the document, otherwise 200 with the body or {}.
+//   that collection, $duplicate stores a copy of the document, the body's members merged over it, as a
+//   new item of its collection and answers the copy; another action on a document answers the document,
+//   otherwise 200 with the body or {}.
 //   POST /$batch runs each of its Items (Method, RelativeUrl, Headers, Body) through these rules and
 //   answers {"Items": [{"Reference", "Code", "Body"}]}.
 // Other query strings are ignored.
@@ -176,6 +188,13 @@ namespace ServiceStandIn
                 if (stored != null) answer = stored.DeepClone();
                 else if (segs[action].Equals("$batch", StringComparison.OrdinalIgnoreCase)) answer = Batch(body, header);
                 else if (segs[action].Equals("$search", StringComparison.OrdinalIgnoreCase)) answer = List(target);
+                else if (segs[action].Equals("$duplicate", StringComparison.OrdinalIgnoreCase) && _docs.TryGetValue(target, out var original))
+                {
+                    var copy = original.Doc.DeepClone().AsObject();
+                    copy.Remove("Id");
+                    foreach (var pair in (body as JsonObject ?? new JsonObject()).Where(p => p.Value != null)) copy[pair.Key] = pair.Value.DeepClone();
+                    answer = Create(Parent(target), copy, null);
+                }
                 else if (_docs.TryGetValue(target, out var found)) answer = found.Doc.DeepClone();
                 else answer = body ?? new JsonObject();
                 return 200;
@@ -188,6 +207,9 @@ namespace ServiceStandIn
             switch (method)
             {
                 case "GET":
+                    var named = Query(rawUrl);
+                    if (!exists && named.Count == 1 && Template(path + "/*") == null && Resolve(Segments(path + "/" + named[0].Value), true, out bool none) is string hit && !none && _docs.ContainsKey(hit))
+                    { answer = _docs[hit].Doc.DeepClone(); return 200; }
                     if (!exists) { answer = List(path); return 200; }
                     if (accepts.Any(a => a.StartsWith("image/") || a.StartsWith("application/octet-stream")) && Bytes(entry.Doc) is byte[] data)
                     { answer = data; return 200; }
@@ -197,6 +219,7 @@ namespace ServiceStandIn
                     return exists || Under(path).Any() ? 200 : 404;
                 case "POST":
                     if (exists) { answer = entry.Doc.DeepClone(); return 200; }
+                    if (Template(path) is JsonValue marker && marker.ToString() == "$parent" && _docs.TryGetValue(Parent(path), out var owner)) { answer = owner.Doc.DeepClone(); return 200; }
                     if (body == null && segs.Length > 1)
                     {
                         string parent = Parent(path);
@@ -216,6 +239,19 @@ namespace ServiceStandIn
                     answer = Create(path, body ?? new JsonObject(), null);
                     return 201;
                 case "PUT":
+                    var refs = (body as JsonObject)?.Where(p => p.Value != null).ToList();
+                    if (!exists && refs?.Count == 1 && refs[0].Value is JsonArray names && names.All(n => Kind(n) == JsonValueKind.String.ToString()))
+                    {
+                        foreach (var key in Children(path).ToList()) _docs.Remove(key);
+                        foreach (string n in names.Select(item => item.ToString()))
+                        {
+                            string known = Children("/" + Last(path)).FirstOrDefault(k => Last(k).Equals(n, StringComparison.OrdinalIgnoreCase) || Names(_docs[k].Doc, n));
+                            if (known != null) Store(path + "/" + Last(known), _docs[known].Doc.DeepClone());
+                            else Create(path, new JsonObject { ["Name"] = n }, null);
+                        }
+                        answer = List(path);
+                        return 200;
+                    }
                     if (!exists && Field(body, "Name") is string name)
                     { answer = Create(path, body, name); return 200; }
                     if (!exists) { answer = Create(Parent(path), body ?? new JsonObject(), Last(path)); return 200; }
@@ -271,7 +307,8 @@ namespace ServiceStandIn
             {
                 doc = template.DeepClone();
                 foreach (var pair in sent.ToList().Where(p => p.Value != null))
-                    if (doc[pair.Key] == null || Kind(doc[pair.Key]) == Kind(pair.Value)) doc[pair.Key] = pair.Value.DeepClone();
+                    if (doc[pair.Key] is JsonObject named && named.ContainsKey("Name") && Kind(pair.Value) == JsonValueKind.String.ToString()) named["Name"] = pair.Value.DeepClone();
+                    else if (doc[pair.Key] == null || Kind(doc[pair.Key]) == Kind(pair.Value)) doc[pair.Key] = pair.Value.DeepClone();
                 foreach (var pair in template.Where(p => Field(template, p.Key) is string v && v.StartsWith("$") && Field(doc, p.Key) == v).ToList())
                 {
                     string member = Field(template, pair.Key).Substring(1);
@@ -355,7 +392,7 @@ namespace ServiceStandIn
 
         // The keys directly under a path ("" is the root), in the order they were stored; templates aside.
         private IEnumerable<string> Children(string path) =>
-            _docs.Where(d => string.Equals(Parent(d.Key), path, StringComparison.OrdinalIgnoreCase) && !Aside(d.Key))
+            _docs.Where(d => string.Equals(Parent(d.Key), path, StringComparison.OrdinalIgnoreCase) && !Aside(d.Key) && !(d.Value.Doc is JsonObject o && o.ContainsKey("Items")))
                  .OrderBy(d => d.Value.Seq).Select(d => d.Key);
 
         // Every key below a path, at any depth.
@@ -367,7 +404,8 @@ namespace ServiceStandIn
 
         private static readonly string[] IdMembers = { "Id", "Name", "Uid" };
 
-        private static bool IsItem(JsonNode doc) => IdMembers.Any(m => Field(doc, m) != null);
+        private static bool IsItem(JsonNode doc) =>
+            doc is JsonObject o && o.Any(p => p.Value is JsonValue && (IdMembers.Contains(p.Key) || p.Key.EndsWith("Id")));
 
         private static bool Names(JsonNode doc, string seg) =>
             IdMembers.Any(m => string.Equals(Field(doc, m), seg, StringComparison.OrdinalIgnoreCase));
