@@ -208,7 +208,7 @@ namespace ServiceStandIn
             {
                 case "GET":
                     var named = Query(rawUrl);
-                    if (!exists && named.Count == 1 && Template(path + "/*") == null && Resolve(Segments(path + "/" + named[0].Value), true, out bool none) is string hit && !none && _docs.ContainsKey(hit))
+                    if (!exists && named.Count == 1 && Template(path + "/*") == null && Find(path, named[0].Value) is string hit)
                     { answer = _docs[hit].Doc.DeepClone(); return 200; }
                     if (!exists) { answer = List(path); return 200; }
                     if (accepts.Any(a => a.StartsWith("image/") || a.StartsWith("application/octet-stream")) && Bytes(entry.Doc) is byte[] data)
@@ -245,7 +245,7 @@ namespace ServiceStandIn
                         foreach (var key in Children(path).ToList()) _docs.Remove(key);
                         foreach (string n in names.Select(item => item.ToString()))
                         {
-                            string known = Children("/" + Last(path)).FirstOrDefault(k => Last(k).Equals(n, StringComparison.OrdinalIgnoreCase) || Names(_docs[k].Doc, n));
+                            string known = Find("/" + Last(path), n);
                             if (known != null) Store(path + "/" + Last(known), _docs[known].Doc.DeepClone());
                             else Create(path, new JsonObject { ["Name"] = n }, null);
                         }
@@ -418,19 +418,18 @@ namespace ServiceStandIn
             missing = false;
             for (int i = 0; i < segs.Length; i++)
             {
-                string next = current + "/" + segs[i];
-                if (!_docs.ContainsKey(next))
-                {
-                    string hit = Children(current).FirstOrDefault(k => Names(_docs[k].Doc, segs[i]));
-                    if (hit != null) next = hit;
-                    else if (current != "" && (checkLast || i < segs.Length - 1) && !Under(next).Any()
-                             && (Children(current).Any(k => IsItem(_docs[k].Doc)) || Template(current + "/*") != null))
-                        missing = true;
-                }
+                string next = Find(current, segs[i]) ?? current + "/" + segs[i];
+                if (!_docs.ContainsKey(next) && current != "" && (checkLast || i < segs.Length - 1) && !Under(next).Any()
+                    && (Children(current).Any(k => IsItem(_docs[k].Doc)) || Template(current + "/*") != null))
+                    missing = true;
                 current = next;
             }
             return current;
         }
+
+        // The key of the document that a name stands for in a collection: a stored key, or the Id, Name or Uid of one under it.
+        private string Find(string collection, string name) =>
+            _docs.ContainsKey(collection + "/" + name) ? collection + "/" + name : Children(collection).FirstOrDefault(k => Names(_docs[k].Doc, name));
 
         private JsonNode List(string path)
         {
