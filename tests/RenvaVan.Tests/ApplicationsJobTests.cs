@@ -26,12 +26,17 @@ namespace RenvaVan.Tests
             await api.ApplicationsPatchApplicationAsync(StandIn.Customer, StandIn.Instance, "Paint", new EditApplicationRequestModel(name: "Paint 3D", enabled: false, cpuPriorityLevel: CpuPriorityLevel.High));
             var paint = await api.ApplicationsGetApplicationAsync(StandIn.Customer, StandIn.Instance, "Paint 3D");
             Assert.Equal(("Paint", false, CpuPriorityLevel.High), (paint.BrowserName, paint.Enabled, paint.CpuPriorityLevel));
-            Assert.Equal("Notepad", api.ApplicationsDuplicateApplication(StandIn.Customer, StandIn.Instance, "Notepad", new DuplicateApplicationRequestModel(name: "Notepad 2")).BrowserName);
+            var copy = api.ApplicationsDuplicateApplication(StandIn.Customer, StandIn.Instance, "Notepad", new DuplicateApplicationRequestModel(name: "Notepad 2"));
+            Assert.Equal(("Notepad 2", "3", "Notepad"), (copy.Name, copy.Id, copy.BrowserName));
+            Assert.Equal(new[] { "Notepad", "Paint 3D", "Notepad 2" }, (await api.ApplicationsGetApplicationsAsync(StandIn.Customer, StandIn.Instance)).Items.Select(a => a.Name));
+            Assert.Equal(new[] { "Editor", "Calculator" }, (await api.ApplicationsSearchStartMenuApplicationsAsync(StandIn.Customer, StandIn.Instance, new SearchStartMenuApplicationsRequestModel(new List<string> { "CORP\\vda-1" }))).Items.Select(a => a.DisplayName));
 
             api.ApplicationsAddApplicationTags(StandIn.Customer, StandIn.Instance, "Notepad", "Editors");
             Assert.Equal(new[] { "Editors", "Text" }, (await api.ApplicationsAddApplicationTagsAsync(StandIn.Customer, StandIn.Instance, "Notepad", "Text")).Items.Select(t => t.Name));
             await api.ApplicationsRemoveApplicationTagsAsync(StandIn.Customer, StandIn.Instance, "Notepad", "Editors");
             Assert.Equal("Text", Assert.Single((await api.ApplicationsGetApplicationTagsAsync(StandIn.Customer, StandIn.Instance, "Notepad")).Items).Name);
+            await api.ApplicationsSetApplicationTagsAsync(StandIn.Customer, StandIn.Instance, "Notepad", new TagsRequestModel(new List<string> { "Editors", "Office" }));
+            Assert.Equal(new[] { "Editors", "Office" }, (await api.ApplicationsGetApplicationTagsAsync(StandIn.Customer, StandIn.Instance, "Notepad")).Items.Select(t => t.Name));
 
             await api.ApplicationsEnableApplicationFtaAsync(StandIn.Customer, StandIn.Instance, "Notepad", new FtaRequestModel(extensionName: ".txt", handlerName: "txtfile"));
             await api.ApplicationsEnableApplicationFtaAsync(StandIn.Customer, StandIn.Instance, "Notepad", new FtaRequestModel(extensionName: ".log", handlerName: "logfile"));

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using RenvaVan.Api;
@@ -24,6 +25,11 @@ namespace RenvaVan.Tests
             Assert.Equal("pilot group", (await api.TagsGetTagAsync(StandIn.Customer, StandIn.Instance, "pilot-users")).Description);
             Assert.Empty((await api.TagsGetTagMachinesAsync(StandIn.Customer, StandIn.Instance, "gpu")).Items);
             Assert.Empty(api.TagsGetTagApplicationGroups(StandIn.Customer, StandIn.Instance, "gpu").Items);
+            var apps = new ApplicationsAPIsApi(StandIn.Config(server));
+            await apps.ApplicationsAddApplicationsAsync(StandIn.Customer, StandIn.Instance, new AddApplicationsRequestModel(newApplications: new List<CreateApplicationRequestModel> { new CreateApplicationRequestModel(name: "Notepad"), new CreateApplicationRequestModel(name: "Paint") }));
+            var ids = (await apps.ApplicationsGetApplicationsAsync(StandIn.Customer, StandIn.Instance)).Items.Select(a => a.Id).ToList();
+            await api.TagsSetTagApplicationsAsync(StandIn.Customer, StandIn.Instance, "gpu", new RefsRequestModel(ids));
+            Assert.Equal(new[] { "Notepad", "Paint" }, (await api.TagsGetTagApplicationsAsync(StandIn.Customer, StandIn.Instance, "gpu")).Items.Select(a => a.Name));
 
             await api.TagsCheckTagExistsAsync(StandIn.Customer, StandIn.Instance, "pilot-users");
             await api.TagsDeleteTagAsync(StandIn.Customer, StandIn.Instance, gpu.Id);
