@@ -16,7 +16,7 @@ namespace RenvaVan.Tests
             var api = new DeliveryGroupsAPIsApi(StandIn.Config(server));
             const string c = StandIn.Customer, i = StandIn.Instance;
 
-            var office = api.DeliveryGroupsCreateDeliveryGroup(c, i, new CreateDeliveryGroupRequestModel(name: "office", description: "front desk"));
+            var office = api.DeliveryGroupsCreateDeliveryGroup(c, i, new CreateDeliveryGroupRequestModel(name: "office", description: "front desk", adminFolder: "Desks", restrictAutoscaleTag: "pilot"));
             await api.DeliveryGroupsCreateDeliveryGroupAsync(c, i, new CreateDeliveryGroupRequestModel(name: "labs", isRemotePC: true, sessionSupport: SessionSupport.SingleSession));
             Assert.Equal(("1", "front desk", false, true), (office.Id, office.Description, office.IsRemotePC, office.Enabled));
             Assert.Equal(new[] { "office", "labs" }, (await api.DeliveryGroupsGetDeliveryGroupsAsync(c, i)).Items.Select(g => g.Name));
@@ -39,6 +39,14 @@ namespace RenvaVan.Tests
             await api.DeliveryGroupsAddDeliveryGroupTagsAsync(c, i, "labs", "pilot");
             Assert.Equal("pilot", Assert.Single((await api.DeliveryGroupsGetDeliveryGroupTagsAsync(c, i, "labs")).Items).Name);
             Assert.Equal(5, api.DeliveryGroupsTestDeliveryGroup(c, i, "labs").NumPassed);
+            await api.DeliveryGroupsSetDeliveryGroupTagsAsync(c, i, "labs", new TagsRequestModel(new() { "red", "blue" }));
+            Assert.Equal(new[] { "red", "blue" }, (await api.DeliveryGroupsGetDeliveryGroupTagsAsync(c, i, "labs")).Items.Select(t => t.Name));
+            office = api.DeliveryGroupsGetDeliveryGroup(c, i, "office");
+            Assert.Equal(("Desks", "pilot"), (office.AdminFolder.Name, office.RestrictAutoscaleTag.Name));
+            Assert.Equal("office", api.DeliveryGroupsDoAddMachines(c, i, "office", new DeliveryGroupAddMachinesRequestModel("catalog-1", 1)).Name);
+            Assert.Equal("office", (await api.DeliveryGroupsAddDeliveryGroupMachineCatalogAsync(c, i, "office", new PriorityRefRequestModel(name: "catalog-1", priority: 1))).Name);
+            Assert.Empty(api.DeliveryGroupsGetDeliveryGroupMachines(c, i, "office").Items);
+            Assert.Equal(new[] { ".txt", ".pdf" }, api.DeliveryGroupsGetDeliveryGroupFtas(c, i, new DeliveryGroupsFtaRequestModel(new() { "office" })).Items.Select(f => f.ExtensionName));
 
             await api.DeliveryGroupsDeleteDeliveryGroupAsync(c, i, "office");
             Assert.Equal(404, (await Assert.ThrowsAsync<ApiException>(() => api.DeliveryGroupsGetDeliveryGroupAsync(c, i, "office"))).ErrorCode);

@@ -47,6 +47,8 @@ namespace RenvaVan.Tests
             Assert.Equal(f2.FilterGuid, api.GpoReadGpoFilters(C, I, p1.PolicyGuid).Items.Single().FilterGuid);
 
             Assert.Equal(new[] { "ClipboardRedirection", "AudioRedirection" }, (await api.GpoGetSettingDefinitionsAsync(C, I)).Items.Select(d => d.SettingName));
+            var detail = api.GpoGetSettingFullDetail(C, I, "ClipboardRedirection");
+            Assert.Equal(("ClipboardRedirection", "Allowed", true), (detail.SettingName, detail.DefaultValue, detail.IsUserSetting));
             Assert.True(api.GpoRankGpoPolicies(C, I, set1.PolicySetGuid, new List<string> { p2.PolicyGuid, p1.PolicyGuid }));
             Assert.Equal(new[] { "Allowed", "Prohibited" }, api.GpoComparePolicies(C, I, true, new List<string> { p1.PolicyGuid, p2.PolicyGuid }).Settings.Select(s => s.SettingValue));
             var simulation = api.GpoRunSimulation(C, I, set1.PolicySetGuid, new SimulationRequestContract(userSid: "S-1-5-21-1", clientIpAddress: "10.0.0.7"));
