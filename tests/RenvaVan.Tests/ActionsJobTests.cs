@@ -23,6 +23,7 @@ namespace RenvaVan.Tests
             Assert.Equal(new[] { "act-1", "act-2" }, api.ActionsGetAction(c, i, "catalog-1").Items.Select(a => a.ActionId));
             var running = api.ActionsGetActionById(c, i, "catalog-1", "act-1");
             Assert.Equal((true, ActionState.Running, "catalog-1"), (running.IsRunning, running.State, running.ActionTargetName));
+            Assert.Equal(404, Assert.Throws<ApiException>(() => api.ActionsGetActionById(c, i, "1", "act-9")).ErrorCode);
             Assert.Empty(api.ActionsGetAction(c, i, "catalog-2").Items);
 
             api.ActionsCancelAction(c, i, "catalog-1", "act-1");

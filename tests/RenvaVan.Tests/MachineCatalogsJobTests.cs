@@ -16,19 +16,32 @@ namespace RenvaVan.Tests
             var api = new MachineCatalogsAPIsApi(StandIn.Config(server));
             const string c = StandIn.Customer, i = StandIn.Instance;
 
-            var pooled = api.MachineCatalogsCreateMachineCatalog(c, i, new CreateMachineCatalogRequestModel(name: "cat-a", description: "pooled", allocationType: AllocationType.Session, provisioningType: ProvisioningType.MCS, sessionSupport: SessionSupport.MultiSession));
+            var pooled = api.MachineCatalogsCreateMachineCatalog(c, i, new CreateMachineCatalogRequestModel(name: "cat-a", description: "pooled", allocationType: AllocationType.Session, provisioningType: ProvisioningType.MCS, sessionSupport: SessionSupport.MultiSession, zone: "zone-a", adminFolder: "Sales"));
             await api.MachineCatalogsCreateMachineCatalogAsync(c, i, new CreateMachineCatalogRequestModel(name: "cat-b", allocationType: AllocationType.Permanent, provisioningType: ProvisioningType.Manual, sessionSupport: SessionSupport.SingleSession));
             Assert.Equal(("1", "pooled", false), (pooled.Id, pooled.Description, pooled.IsRemotePC));
             Assert.Empty(pooled.DeliveryGroups);
             Assert.Equal(new[] { "cat-a", "cat-b" }, api.MachineCatalogsGetMachineCatalogs(c, i).Items.Select(m => m.Name));
             var found = await api.MachineCatalogsDoMachineCatalogSearchAsync(c, i, new CatalogSearchRequestModel(basicSearchString: "cat"));
             Assert.Equal(AllocationType.Permanent, found.Items.Single(m => m.Name == "cat-b").AllocationType);
-            Assert.Equal(ProvisioningType.MCS, api.MachineCatalogsGetMachineCatalog(c, i, "cat-a").ProvisioningType);
+            var read = api.MachineCatalogsGetMachineCatalog(c, i, "cat-a");
+            Assert.Equal((ProvisioningType.MCS, "zone-a", "Sales"), (read.ProvisioningType, read.Zone.Name, read.AdminFolder.Name));
 
             api.MachineCatalogsAddMachineCatalogTags(c, i, "cat-a", "pilot");
             await api.MachineCatalogsAddMachineCatalogTagsAsync(c, i, "1", "gold");
             Assert.Equal(new[] { "pilot", "gold" }, api.MachineCatalogsGetMachineCatalogTags(c, i, "cat-a").Items.Select(t => t.Name));
+            new TagsAPIsApi(StandIn.Config(server)).TagsCreateTag(c, i, new TagRequestModel("red", "red machines"));
+            api.MachineCatalogsSetMachineCatalogTags(c, i, "cat-a", new TagsRequestModel(new() { "red", "green" }));
+            var tags = api.MachineCatalogsGetMachineCatalogTags(c, i, "cat-a").Items;
+            Assert.Equal(new[] { "red", "green" }, tags.Select(t => t.Name));
+            Assert.Equal("red machines", tags[0].Description);
+            api.MachineCatalogsAddMachineCatalogMachine(c, i, "cat-a", new AddMachineToMachineCatalogDetailRequestModel(machineName: "CORP\\vda-11"));
+            api.MachineCatalogsAddMachineCatalogMachine(c, i, "cat-a", new AddMachineToMachineCatalogDetailRequestModel(machineName: "CORP\\vda-12"));
+            Assert.Equal(new[] { "CORP\\vda-11", "CORP\\vda-12" }, api.MachineCatalogsGetMachineCatalogMachines(c, i, "cat-a").Items.Select(m => m.Name));
+            api.MachineCatalogsRemoveMachineCatalogMachine(c, i, "cat-a", "CORP\\vda-11");
+            Assert.Equal("CORP\\vda-12", api.MachineCatalogsGetMachineCatalogMachines(c, i, "cat-a").Items.Single().Name);
             api.MachineCatalogsAddMachineCatalogMachineAccount(c, i, "cat-b", new MachineAccountRequestModel(aDAccountName: "CORP\\vda-7$"));
+            api.MachineCatalogsAddMachineCatalogMachineAccount(c, i, "cat-b", new MachineAccountRequestModel(aDAccountName: "CORP\\acct-22$"));
+            api.MachineCatalogsRemoveMachineCatalogMachineAccount(c, i, "cat-b", "CORP\\acct-22$");
             Assert.Equal("CORP\\vda-7$", api.MachineCatalogsGetMachineCatalogMachineAccounts(c, i, "cat-b").Items.Single().ADAccountName);
             Assert.Equal(4, api.MachineCatalogsTestMachineCatalog(c, i, "cat-b").NumPassed);
 
