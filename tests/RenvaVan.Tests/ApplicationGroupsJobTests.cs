@@ -33,10 +33,11 @@ namespace RenvaVan.Tests
             api.ApplicationGroupsRemoveApplicationGroupTag(StandIn.Customer, StandIn.Instance, finance.Id, "Audited");
             Assert.Equal("Quarterly", Assert.Single(api.ApplicationGroupsGetApplicationGroupTags(StandIn.Customer, StandIn.Instance, "Finance").Items).Name);
 
-            var apps = new List<CreateApplicationRequestModel> { new CreateApplicationRequestModel(name: "Ledger"), new CreateApplicationRequestModel(name: "Payroll") };
+            var apps = new List<CreateApplicationRequestModel> { new CreateApplicationRequestModel(name: "Ledger"), new CreateApplicationRequestModel(name: "Payroll", applicationFolder: "Finance", homeZone: "zone-a") };
             api.ApplicationGroupsAddApplications(StandIn.Customer, StandIn.Instance, "Finance", new ApplicationGroupAddApplicationsRequestModel(newApplications: apps));
             api.ApplicationGroupsRemoveApplication(StandIn.Customer, StandIn.Instance, "Finance", "Ledger");
             Assert.Equal("Payroll", Assert.Single(api.ApplicationGroupsGetApplicationGroupApplications(StandIn.Customer, StandIn.Instance, "Finance").Items).BrowserName);
+            Assert.Equal(("Finance", "zone-a"), api.ApplicationGroupsGetApplicationGroupApplications(StandIn.Customer, StandIn.Instance, "Finance").Items.Select(a => (a.ApplicationFolder.Name, a.HomeZone.Name)).Single());
             Assert.Empty(api.ApplicationGroupsGetApplicationGroupDeliveryGroups(StandIn.Customer, StandIn.Instance, "Finance").Items);
 
             api.ApplicationGroupsDeleteApplicationGroup(StandIn.Customer, StandIn.Instance, "Finance");

@@ -16,9 +16,9 @@ namespace RenvaVan.Tests
             using var server = StandIn.Start(seeded: true);
             var api = new HypervisorsAPIsApi(StandIn.Config(server));
 
-            var first = await api.HypervisorsCreateHypervisorAsync(StandIn.Customer, StandIn.Instance, new CreateHypervisorRequestModel(new HypervisorConnectionDetailRequestModel(name: "hv-a", connectionType: HypervisorConnectionType.Custom, addresses: new List<string> { "https://hv-a.corp.local" })));
+            var first = await api.HypervisorsCreateHypervisorAsync(StandIn.Customer, StandIn.Instance, new CreateHypervisorRequestModel(new HypervisorConnectionDetailRequestModel(name: "hv-a", connectionType: HypervisorConnectionType.Custom, addresses: new List<string> { "https://hv-a.corp.local" }, zone: "zone-a")));
             api.HypervisorsCreateHypervisor(StandIn.Customer, StandIn.Instance, new CreateHypervisorRequestModel(new HypervisorConnectionDetailRequestModel(name: "hv-b", connectionType: HypervisorConnectionType.WakeOnLAN)));
-            Assert.Equal(("hv-a", "https://hv-a.corp.local"), (first.Name, first.Addresses.Single()));
+            Assert.Equal(("hv-a", "https://hv-a.corp.local", "zone-a"), (first.Name, first.Addresses.Single(), first.Zone.Name));
             var connections = (await api.HypervisorsGetHypervisorsAsync(StandIn.Customer, StandIn.Instance)).Items;
             Assert.Equal(new[] { ("hv-a", HypervisorConnectionType.Custom), ("hv-b", HypervisorConnectionType.WakeOnLAN) }, connections.Select(h => (h.Name, h.ConnectionType.Value)));
 
@@ -32,6 +32,8 @@ namespace RenvaVan.Tests
             Assert.Equal(5, api.HypervisorsTestHypervisor(StandIn.Customer, StandIn.Instance, "hv-a").NumPassed);
             Assert.Equal(1, (await api.HypervisorsTestHypervisorResourcePoolAsync(StandIn.Customer, StandIn.Instance, "hv-a", "pool-a")).NumWarnings);
             Assert.Empty(api.HypervisorsGetHypervisorJobs(StandIn.Customer, StandIn.Instance, "hv-a").Items);
+            Assert.Equal(new[] { "hv-1", "hv-2" }, api.HypervisorsValidateVmPath(StandIn.Customer, StandIn.Instance, new HypervisorVmValidationRequestModel(new List<string> { "/vms/vm-1", "/vms/vm-2" })).Items.Select(v => v.HypervisorConnection.Name));
+            Assert.Equal("Primary", api.HypervisorsGetHypervisorWithoutConnection(StandIn.Customer, StandIn.Instance, new HypervisorConnectionDetailRequestModel(name: "hv-probe", connectionType: HypervisorConnectionType.Custom)).Zone.Name);
 
             api.HypervisorsPatchHypervisor(StandIn.Customer, StandIn.Instance, "hv-b", new EditHypervisorConnectionRequestModel(name: "hv-c", inMaintenanceMode: true, connectionType: HypervisorConnectionType.WakeOnLAN));
             Assert.True(api.HypervisorsGetHypervisor(StandIn.Customer, StandIn.Instance, "hv-c").InMaintenanceMode);
