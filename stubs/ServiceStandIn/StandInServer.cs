@@ -13,10 +13,11 @@
 //   from; a template at a path itself (e.g. /MachineCatalogs/*/UpgradeSchedule) makes a POST there
 //   store one document at that path. The request's members are merged over the template's, except
 //   members that are null or of another JSON kind (for lists, of another kind of item; an empty list
-//   holds objects) than the template's, which keep its value; a text sent where the template holds an object with a Name (a
-//   ref such as "AdminFolder": {"Id": null, "Name": null}) becomes that Name. A template that is the
-//   text "$parent" (e.g. /DeliveryGroups/*/Machines) makes a POST there answer the document the path
-//   is under and store nothing.
+//   holds objects) than the template's, which keep its value; a text sent where the template holds an
+//   object with a Name (a ref such as "AdminFolder": {"Id": null, "Name": null}) becomes that Name,
+//   and a list of texts sent where it holds a list of objects (e.g. "Scopes": []) a list of
+//   {"Name": text}. A template that is the text "$parent" (e.g. /DeliveryGroups/*/Machines) makes a
+//   POST there answer the document the path is under and store nothing.
 //   New ids are the collection's next number as text; a template member "$id" gets the new id too,
 //   one "$<Member>" the request's <Member> (e.g. "BrowserName": "$Name", "Id": "$ExtensionName").
 // - GET: the document, else {"Items": [documents directly under the path], "TotalItems": n}. At a path
@@ -308,6 +309,8 @@ namespace ServiceStandIn
                 doc = template.DeepClone();
                 foreach (var pair in sent.ToList().Where(p => p.Value != null))
                     if (doc[pair.Key] is JsonObject named && named.ContainsKey("Name") && Kind(pair.Value) == JsonValueKind.String.ToString()) named["Name"] = pair.Value.DeepClone();
+                    else if (doc[pair.Key] is JsonArray && Kind(doc[pair.Key]) == Kind(new JsonArray()) && Kind(pair.Value) == "array of " + JsonValueKind.String)
+                        doc[pair.Key] = new JsonArray(pair.Value.AsArray().Select(text => (JsonNode)new JsonObject { ["Name"] = text.DeepClone() }).ToArray());
                     else if (doc[pair.Key] == null || Kind(doc[pair.Key]) == Kind(pair.Value)) doc[pair.Key] = pair.Value.DeepClone();
                 foreach (var pair in template.Where(p => Field(template, p.Key) is string v && v.StartsWith("$") && Field(doc, p.Key) == v).ToList())
                 {

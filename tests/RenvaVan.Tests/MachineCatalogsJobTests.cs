@@ -16,7 +16,7 @@ namespace RenvaVan.Tests
             var api = new MachineCatalogsAPIsApi(StandIn.Config(server));
             const string c = StandIn.Customer, i = StandIn.Instance;
 
-            var pooled = api.MachineCatalogsCreateMachineCatalog(c, i, new CreateMachineCatalogRequestModel(name: "cat-a", description: "pooled", allocationType: AllocationType.Session, provisioningType: ProvisioningType.MCS, sessionSupport: SessionSupport.MultiSession, zone: "zone-a", adminFolder: "Sales"));
+            var pooled = api.MachineCatalogsCreateMachineCatalog(c, i, new CreateMachineCatalogRequestModel(name: "cat-a", description: "pooled", allocationType: AllocationType.Session, provisioningType: ProvisioningType.MCS, sessionSupport: SessionSupport.MultiSession, zone: "zone-a", adminFolder: "Sales", scopes: new() { "scope-a" }));
             await api.MachineCatalogsCreateMachineCatalogAsync(c, i, new CreateMachineCatalogRequestModel(name: "cat-b", allocationType: AllocationType.Permanent, provisioningType: ProvisioningType.Manual, sessionSupport: SessionSupport.SingleSession));
             Assert.Equal(("1", "pooled", false), (pooled.Id, pooled.Description, pooled.IsRemotePC));
             Assert.Empty(pooled.DeliveryGroups);
@@ -24,7 +24,7 @@ namespace RenvaVan.Tests
             var found = await api.MachineCatalogsDoMachineCatalogSearchAsync(c, i, new CatalogSearchRequestModel(basicSearchString: "cat"));
             Assert.Equal(AllocationType.Permanent, found.Items.Single(m => m.Name == "cat-b").AllocationType);
             var read = api.MachineCatalogsGetMachineCatalog(c, i, "cat-a");
-            Assert.Equal((ProvisioningType.MCS, "zone-a", "Sales"), (read.ProvisioningType, read.Zone.Name, read.AdminFolder.Name));
+            Assert.Equal((ProvisioningType.MCS, "zone-a", "Sales", "scope-a"), (read.ProvisioningType, read.Zone.Name, read.AdminFolder.Name, read.Scopes.Single().Name));
 
             api.MachineCatalogsAddMachineCatalogTags(c, i, "cat-a", "pilot");
             await api.MachineCatalogsAddMachineCatalogTagsAsync(c, i, "1", "gold");
