@@ -309,7 +309,7 @@ namespace ServiceStandIn
                 doc = template.DeepClone();
                 foreach (var pair in sent.ToList().Where(p => p.Value != null))
                     if (doc[pair.Key] is JsonObject named && named.ContainsKey("Name") && Kind(pair.Value) == JsonValueKind.String.ToString()) named["Name"] = pair.Value.DeepClone();
-                    else if (doc[pair.Key] is JsonArray && Kind(doc[pair.Key]) == Kind(new JsonArray()) && Kind(pair.Value) == "array of " + JsonValueKind.String)
+                    else if (doc[pair.Key] is JsonArray && Kind(doc[pair.Key]) == "array of " + JsonValueKind.Object && Kind(pair.Value) == "array of " + JsonValueKind.String)
                         doc[pair.Key] = new JsonArray(pair.Value.AsArray().Select(text => (JsonNode)new JsonObject { ["Name"] = text.DeepClone() }).ToArray());
                     else if (doc[pair.Key] == null || Kind(doc[pair.Key]) == Kind(pair.Value)) doc[pair.Key] = pair.Value.DeepClone();
                 foreach (var pair in template.Where(p => Field(template, p.Key) is string v && v.StartsWith("$") && Field(doc, p.Key) == v).ToList())
