@@ -193,7 +193,7 @@ namespace ServiceStandIn
                 {
                     var copy = original.Doc.DeepClone().AsObject();
                     copy.Remove("Id");
-                    foreach (var pair in (body as JsonObject ?? new JsonObject()).Where(p => p.Value != null)) copy[pair.Key] = pair.Value.DeepClone();
+                    Merge(copy, body as JsonObject);
                     answer = Create(Parent(target), copy, null);
                 }
                 else if (_docs.TryGetValue(target, out var found)) answer = found.Doc.DeepClone();
@@ -273,8 +273,7 @@ namespace ServiceStandIn
                     }
                     if (!(entry.Doc is JsonObject target) || (body != null && !(body is JsonObject)))
                     { answer = Error("PATCH needs a JSON object on both sides."); return 400; }
-                    if (body != null)
-                        foreach (var pair in body.AsObject().ToList().Where(p => p.Value != null)) target[pair.Key] = pair.Value.DeepClone();
+                    Merge(target, body as JsonObject);
                     answer = target.DeepClone();
                     return 200;
                 case "DELETE":
@@ -321,6 +320,13 @@ namespace ServiceStandIn
             if (givenId == null && doc is JsonObject created && created["Id"] == null) created["Id"] = id;
             Store(collection + "/" + id, doc);
             return doc.DeepClone();
+        }
+
+        // Copies the body's non-null members over the document's.
+        private static void Merge(JsonObject doc, JsonObject body)
+        {
+            foreach (var pair in body?.ToList().Where(p => p.Value != null) ?? Enumerable.Empty<KeyValuePair<string, JsonNode>>())
+                doc[pair.Key] = pair.Value.DeepClone();
         }
 
         // Runs each item of a $batch body through the rules, with the batch request's headers under its own.
