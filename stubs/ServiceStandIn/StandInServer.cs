@@ -11,7 +11,8 @@
 //   holding "Items" (answers such as /Applications/StartMenuApplications) are never listed.
 //   "<collection>/*" is the document that a POST (or a PUT that creates) under the collection starts
 //   from; a template at a path itself (e.g. /MachineCatalogs/*/UpgradeSchedule) makes a POST there
-//   store one document at that path. The request's members are merged over the template's, except
+//   store one document at that path. The request's members are merged over the template's, into the
+//   template's objects too (a catalog's ProvisioningScheme), except
 //   members that are null or of another JSON kind (for lists, of another kind of item; an empty list
 //   holds objects) than the template's, which keep its value; a text sent where the template holds an
 //   object with a Name (a ref such as "AdminFolder": {"Id": null, "Name": null}) becomes that Name,
@@ -20,14 +21,18 @@
 //   POST there answer the document the path is under and store nothing.
 //   New ids are the collection's next number as text; a template member "$id" gets the new id too,
 //   one "$<Member>" the request's <Member> (e.g. "BrowserName": "$Name", "Id": "$ExtensionName").
-// - GET: the document, else {"Items": [documents directly under the path], "TotalItems": n}. At a path
-//   with no document and no template, a single query parameter whose value names a document under the
-//   path answers that document (GET /gpo/settingFullDetail?settingName=X finds .../settingFullDetail/X).
+// - GET: the document, else {"Items": [documents directly under the path], "TotalItems": n}, where a
+//   query parameter named like a member of a listed document keeps those whose member holds its value
+//   (GET /MachineCatalogs/1/actions?actionId=act-2). Where the template under the path is the text
+//   "$named", one query parameter answers the document its value names instead (GET
+//   /gpo/settingFullDetail?settingName=X finds .../settingFullDetail/X).
 //   With an Accept of image/* or application/octet-stream, a document's base64 "Data" (or "RawData")
 //   is answered as bytes. HEAD: 200 where a document or anything under the path exists, else 404.
 // - POST to a path holding a document answers it. Else it stores the body as a new document under the
 //   path, with an "Id" where it has none (201); a body whose only non-null member is an array of objects
-//   (e.g. NewApplications) stores each of them and answers the collection; one whose only non-null
+//   (e.g. NewApplications) stores each of them and answers the collection, one whose only non-null
+//   member is a list of texts adds the documents they name as PUT below sets them, keeping those there
+//   (POST /ApplicationGroups/1/Applications {"ExistingApplications": ["Paint"]}); one whose only non-null
 //   member is an object with a Name (e.g. ConnectionDetails) stores that object; no body at .../{name}
 //   (adding a tag) stores {"Id", "Name": name} under .../ and answers that collection.
 // - PUT: a body whose only non-null member is a list of texts, sent to a path holding no document, sets
@@ -44,7 +49,7 @@
 //   otherwise 200 with the body or {}.
 //   POST /$batch runs each of its Items (Method, RelativeUrl, Headers, Body) through these rules and
 //   answers {"Items": [{"Reference", "Code", "Body"}]}.
-// Other query strings are ignored.
+// Other query parameters are ignored.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -209,9 +214,9 @@ namespace ServiceStandIn
             {
                 case "GET":
                     var named = Query(rawUrl);
-                    if (!exists && named.Count == 1 && Template(path + "/*") == null && Find(path, named[0].Value) is string hit)
+                    if (!exists && named.Count == 1 && Template(path + "/*") is JsonValue one && one.ToString() == "$named" && Find(path, named[0].Value) is string hit)
                     { answer = _docs[hit].Doc.DeepClone(); return 200; }
-                    if (!exists) { answer = List(path); return 200; }
+                    if (!exists) { answer = List(path, named); return 200; }
                     if (accepts.Any(a => a.StartsWith("image/") || a.StartsWith("application/octet-stream")) && Bytes(entry.Doc) is byte[] data)
                     { answer = data; return 200; }
                     answer = entry.Doc.DeepClone();
@@ -229,6 +234,8 @@ namespace ServiceStandIn
                         return 201;
                     }
                     var many = (body as JsonObject)?.Where(p => p.Value != null).ToList();
+                    if (many?.Count == 1 && Texts(many[0].Value) is List<string> added)
+                    { answer = SetItems(path, added, false); return 201; }
                     if (many != null && many.Count == 1 && many[0].Value is JsonArray items && items.Count > 0 && items.All(i => i is JsonObject))
                     {
                         foreach (var item in items) Create(path, item, null);
@@ -241,18 +248,8 @@ namespace ServiceStandIn
                     return 201;
                 case "PUT":
                     var refs = (body as JsonObject)?.Where(p => p.Value != null).ToList();
-                    if (!exists && refs?.Count == 1 && refs[0].Value is JsonArray names && names.All(n => Kind(n) == JsonValueKind.String.ToString()))
-                    {
-                        foreach (var key in Children(path).ToList()) _docs.Remove(key);
-                        foreach (string n in names.Select(item => item.ToString()))
-                        {
-                            string known = Find("/" + Last(path), n);
-                            if (known != null) Store(path + "/" + Last(known), _docs[known].Doc.DeepClone());
-                            else Create(path, new JsonObject { ["Name"] = n }, null);
-                        }
-                        answer = List(path);
-                        return 200;
-                    }
+                    if (!exists && refs?.Count == 1 && Texts(refs[0].Value) is List<string> names)
+                    { answer = SetItems(path, names, true); return 200; }
                     if (!exists && Field(body, "Name") is string name)
                     { answer = Create(path, body, name); return 200; }
                     if (!exists) { answer = Create(Parent(path), body ?? new JsonObject(), Last(path)); return 200; }
@@ -306,11 +303,7 @@ namespace ServiceStandIn
             if (body is JsonObject sent && Template(collection + "/" + id) is JsonObject template)
             {
                 doc = template.DeepClone();
-                foreach (var pair in sent.ToList().Where(p => p.Value != null))
-                    if (doc[pair.Key] is JsonObject named && named.ContainsKey("Name") && Kind(pair.Value) == JsonValueKind.String.ToString()) named["Name"] = pair.Value.DeepClone();
-                    else if (doc[pair.Key] is JsonArray && Kind(doc[pair.Key]) == "array of " + JsonValueKind.Object && Kind(pair.Value) == "array of " + JsonValueKind.String)
-                        doc[pair.Key] = new JsonArray(pair.Value.AsArray().Select(text => (JsonNode)new JsonObject { ["Name"] = text.DeepClone() }).ToArray());
-                    else if (doc[pair.Key] == null || Kind(doc[pair.Key]) == Kind(pair.Value)) doc[pair.Key] = pair.Value.DeepClone();
+                Fill(doc.AsObject(), sent);
                 foreach (var pair in template.Where(p => Field(template, p.Key) is string v && v.StartsWith("$") && Field(doc, p.Key) == v).ToList())
                 {
                     string member = Field(template, pair.Key).Substring(1);
@@ -320,6 +313,35 @@ namespace ServiceStandIn
             if (givenId == null && doc is JsonObject created && created["Id"] == null) created["Id"] = id;
             Store(collection + "/" + id, doc);
             return doc.DeepClone();
+        }
+
+        // Takes the sent members into a template's copy by the template rules, into its objects too.
+        private static void Fill(JsonObject doc, JsonObject sent)
+        {
+            foreach (var pair in sent.ToList().Where(p => p.Value != null))
+                if (doc[pair.Key] is JsonObject named && named.ContainsKey("Name") && Kind(pair.Value) == JsonValueKind.String.ToString()) named["Name"] = pair.Value.DeepClone();
+                else if (doc[pair.Key] is JsonObject inner && pair.Value is JsonObject innerSent) Fill(inner, innerSent);
+                else if (doc[pair.Key] is JsonArray && Kind(doc[pair.Key]) == "array of " + JsonValueKind.Object && Kind(pair.Value) == "array of " + JsonValueKind.String)
+                    doc[pair.Key] = new JsonArray(pair.Value.AsArray().Select(text => (JsonNode)new JsonObject { ["Name"] = text.DeepClone() }).ToArray());
+                else if (doc[pair.Key] == null || Kind(doc[pair.Key]) == Kind(pair.Value)) doc[pair.Key] = pair.Value.DeepClone();
+        }
+
+        // The texts of a list that holds only texts, else null.
+        private static List<string> Texts(JsonNode node) =>
+            node is JsonArray list && list.All(n => Kind(n) == JsonValueKind.String.ToString()) ? list.Select(n => n.ToString()).ToList() : null;
+
+        // Puts under a path, after the ones there unless they are replaced, the documents that the names
+        // stand for in the collection named by the path's last segment, else new {"Id", "Name"}s; answers them.
+        private JsonNode SetItems(string path, List<string> names, bool replace)
+        {
+            if (replace) foreach (var key in Children(path).ToList()) _docs.Remove(key);
+            foreach (string n in names)
+            {
+                string known = Find("/" + Last(path), n);
+                if (known != null) Store(path + "/" + Last(known), _docs[known].Doc.DeepClone());
+                else Create(path, new JsonObject { ["Name"] = n }, null);
+            }
+            return List(path);
         }
 
         // Copies the body's non-null members over the document's.
@@ -440,9 +462,14 @@ namespace ServiceStandIn
         private string Find(string collection, string name) =>
             _docs.ContainsKey(collection + "/" + name) ? collection + "/" + name : Children(collection).FirstOrDefault(k => Names(_docs[k].Doc, name));
 
-        private JsonNode List(string path)
+        // The documents under a path; a query parameter named like a member of one of them keeps those whose member holds its value.
+        private JsonNode List(string path, List<KeyValuePair<string, string>> query = null)
         {
-            var items = new JsonArray(Children(path).Select(k => _docs[k].Doc.DeepClone()).ToArray());
+            var docs = Children(path).Select(k => _docs[k].Doc).ToList();
+            foreach (var filter in query ?? new List<KeyValuePair<string, string>>())
+                if (docs.Any(d => d is JsonObject o && o.ContainsKey(filter.Key)))
+                    docs = docs.Where(d => Field(d, filter.Key)?.Contains(filter.Value, StringComparison.OrdinalIgnoreCase) == true).ToList();
+            var items = new JsonArray(docs.Select(d => d.DeepClone()).ToArray());
             return new JsonObject { ["Items"] = items, ["TotalItems"] = items.Count };
         }
 
