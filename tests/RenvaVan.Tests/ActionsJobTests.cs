@@ -21,6 +21,8 @@ namespace RenvaVan.Tests
 
             Assert.Equal(new[] { "act-1", "act-2" }, api.ActionsGetActions(c, i).Items.Select(a => a.ActionId));
             Assert.Equal(new[] { "act-1", "act-2" }, api.ActionsGetAction(c, i, "catalog-1").Items.Select(a => a.ActionId));
+            Assert.Equal(new[] { "act-2" }, api.ActionsGetAction(c, i, "catalog-1", actionId: "act-2").Items.Select(a => a.ActionId));
+            Assert.Empty(api.ActionsGetAction(c, i, "catalog-1", actionId: "act-9").Items);
             var running = api.ActionsGetActionById(c, i, "catalog-1", "act-1");
             Assert.Equal((true, ActionState.Running, "catalog-1"), (running.IsRunning, running.State, running.ActionTargetName));
             Assert.Equal(404, Assert.Throws<ApiException>(() => api.ActionsGetActionById(c, i, "1", "act-9")).ErrorCode);
