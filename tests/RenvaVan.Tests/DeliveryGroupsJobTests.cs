@@ -47,6 +47,12 @@ namespace RenvaVan.Tests
             Assert.Equal("office", (await api.DeliveryGroupsAddDeliveryGroupMachineCatalogAsync(c, i, "office", new PriorityRefRequestModel(name: "catalog-1", priority: 1))).Name);
             Assert.Empty(api.DeliveryGroupsGetDeliveryGroupMachines(c, i, "office").Items);
             Assert.Equal(new[] { ".txt", ".pdf" }, api.DeliveryGroupsGetDeliveryGroupFtas(c, i, new DeliveryGroupsFtaRequestModel(new() { "office" })).Items.Select(f => f.ExtensionName));
+            await new ApplicationsAPIsApi(StandIn.Config(server)).ApplicationsAddApplicationsAsync(c, i, new AddApplicationsRequestModel(newApplications: new() { new CreateApplicationRequestModel(name: "Paint", description: "drawing", installedAppProperties: new CreateInstalledAppRequestModel(commandLineExecutable: "paint.exe")) }));
+            api.DeliveryGroupsDoAddApplications(c, i, "labs", new DeliveryGroupAddApplicationsRequestModel(existingApplications: new() { "Paint" }));
+            await api.DeliveryGroupsDoAddApplicationsAsync(c, i, "labs", new DeliveryGroupAddApplicationsRequestModel(newApplications: new() { new CreateApplicationRequestModel(name: "Viewer") }));
+            var groupApps = api.DeliveryGroupsGetDeliveryGroupApplications(c, i, "labs").Items;
+            Assert.Equal(new[] { ("Paint", "drawing", "paint.exe"), ("Viewer", null, null) }, groupApps.Select(a => (a.Name, a.Description, a.InstalledAppProperties?.CommandLineExecutable)));
+            Assert.Equal("Viewer", groupApps[1].BrowserName);
 
             await api.DeliveryGroupsDeleteDeliveryGroupAsync(c, i, "office");
             Assert.Equal(404, (await Assert.ThrowsAsync<ApiException>(() => api.DeliveryGroupsGetDeliveryGroupAsync(c, i, "office"))).ErrorCode);
