@@ -38,6 +38,11 @@ namespace RenvaVan.Tests
             api.ApplicationGroupsRemoveApplication(StandIn.Customer, StandIn.Instance, "Finance", "Ledger");
             Assert.Equal("Payroll", Assert.Single(api.ApplicationGroupsGetApplicationGroupApplications(StandIn.Customer, StandIn.Instance, "Finance").Items).BrowserName);
             Assert.Equal(("Finance", "zone-a"), api.ApplicationGroupsGetApplicationGroupApplications(StandIn.Customer, StandIn.Instance, "Finance").Items.Select(a => (a.ApplicationFolder.Name, a.HomeZone.Name)).Single());
+            new ApplicationsAPIsApi(StandIn.Config(server)).ApplicationsAddApplications(StandIn.Customer, StandIn.Instance, new AddApplicationsRequestModel(newApplications: new List<CreateApplicationRequestModel> { new CreateApplicationRequestModel(name: "Paint", description: "drawing tool", installedAppProperties: new CreateInstalledAppRequestModel(commandLineExecutable: "C:\\Apps\\paint.exe")) }));
+            api.ApplicationGroupsAddApplications(StandIn.Customer, StandIn.Instance, "Finance", new ApplicationGroupAddApplicationsRequestModel(existingApplications: new List<string> { "Paint" }));
+            var groupApps = api.ApplicationGroupsGetApplicationGroupApplications(StandIn.Customer, StandIn.Instance, "Finance").Items;
+            Assert.Equal(new[] { "Payroll", "Paint" }, groupApps.Select(a => a.Name));
+            Assert.Equal(("drawing tool", "C:\\Apps\\paint.exe"), (groupApps[1].Description, groupApps[1].InstalledAppProperties.CommandLineExecutable));
             Assert.Empty(api.ApplicationGroupsGetApplicationGroupDeliveryGroups(StandIn.Customer, StandIn.Instance, "Finance").Items);
 
             api.ApplicationGroupsDeleteApplicationGroup(StandIn.Customer, StandIn.Instance, "Finance");
