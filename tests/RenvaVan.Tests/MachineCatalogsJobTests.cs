@@ -16,15 +16,18 @@ namespace RenvaVan.Tests
             var api = new MachineCatalogsAPIsApi(StandIn.Config(server));
             const string c = StandIn.Customer, i = StandIn.Instance;
 
-            var pooled = api.MachineCatalogsCreateMachineCatalog(c, i, new CreateMachineCatalogRequestModel(name: "cat-a", description: "pooled", allocationType: AllocationType.Session, provisioningType: ProvisioningType.MCS, sessionSupport: SessionSupport.MultiSession, zone: "zone-a", adminFolder: "Sales", scopes: new() { "scope-a" }));
+            var scheme = new CreateMachineCatalogProvisioningSchemeRequestModel(resourcePool: "pool-east", masterImagePath: @"XDHyp:\HostingUnits\pool-east\base.vm", cpuCount: 2, memoryMB: 4096, numTotalMachines: 2, machineAccountCreationRules: new MachineAccountCreationRulesRequestModel(namingScheme: "mcs-##", namingSchemeType: NamingSchemeType.Numeric, domain: "corp.local"));
+            var pooled = api.MachineCatalogsCreateMachineCatalog(c, i, new CreateMachineCatalogRequestModel(name: "cat-a", description: "pooled", allocationType: AllocationType.Session, provisioningType: ProvisioningType.MCS, sessionSupport: SessionSupport.MultiSession, zone: "zone-a", adminFolder: "Sales", scopes: new() { "scope-a" }, provisioningScheme: scheme));
             await api.MachineCatalogsCreateMachineCatalogAsync(c, i, new CreateMachineCatalogRequestModel(name: "cat-b", allocationType: AllocationType.Permanent, provisioningType: ProvisioningType.Manual, sessionSupport: SessionSupport.SingleSession));
             Assert.Equal(("1", "pooled", false), (pooled.Id, pooled.Description, pooled.IsRemotePC));
             Assert.Empty(pooled.DeliveryGroups);
+            Assert.Equal(("pool-east", 2, 4096, "mcs-##"), (pooled.ProvisioningScheme.ResourcePool.Name, pooled.ProvisioningScheme.CpuCount, pooled.ProvisioningScheme.MemoryMB, pooled.ProvisioningScheme.MachineAccountCreationRules.NamingScheme));
             Assert.Equal(new[] { "cat-a", "cat-b" }, api.MachineCatalogsGetMachineCatalogs(c, i).Items.Select(m => m.Name));
             var found = await api.MachineCatalogsDoMachineCatalogSearchAsync(c, i, new CatalogSearchRequestModel(basicSearchString: "cat"));
             Assert.Equal(AllocationType.Permanent, found.Items.Single(m => m.Name == "cat-b").AllocationType);
             var read = api.MachineCatalogsGetMachineCatalog(c, i, "cat-a");
             Assert.Equal((ProvisioningType.MCS, "zone-a", "Sales", "scope-a"), (read.ProvisioningType, read.Zone.Name, read.AdminFolder.Name, read.Scopes.Single().Name));
+            Assert.Equal(("pool-east", 2, 4096, "mcs-##"), (read.ProvisioningScheme.ResourcePool.Name, read.ProvisioningScheme.CpuCount, read.ProvisioningScheme.MemoryMB, read.ProvisioningScheme.MachineAccountCreationRules.NamingScheme));
 
             api.MachineCatalogsAddMachineCatalogTags(c, i, "cat-a", "pilot");
             await api.MachineCatalogsAddMachineCatalogTagsAsync(c, i, "1", "gold");
