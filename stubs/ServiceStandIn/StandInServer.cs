@@ -206,6 +206,7 @@ namespace ServiceStandIn
                 return 200;
             }
 
+            var members = (body as JsonObject)?.Where(p => p.Value != null).ToList();
             string path = Resolve(segs, method != "POST" && method != "PUT", out bool missing);
             bool exists = _docs.TryGetValue(path, out var entry);
             if (missing || (path.Length == 0 && method != "GET" && method != "HEAD"))
@@ -233,22 +234,20 @@ namespace ServiceStandIn
                         answer = List(parent);
                         return 201;
                     }
-                    var many = (body as JsonObject)?.Where(p => p.Value != null).ToList();
-                    if (many?.Count == 1 && Texts(many[0].Value) is List<string> added)
+                    if (members?.Count == 1 && Texts(members[0].Value) is List<string> added)
                     { answer = SetItems(path, added, false); return 201; }
-                    if (many != null && many.Count == 1 && many[0].Value is JsonArray items && items.Count > 0 && items.All(i => i is JsonObject))
+                    if (members?.Count == 1 && members[0].Value is JsonArray items && items.Count > 0 && items.All(i => i is JsonObject))
                     {
                         foreach (var item in items) Create(path, item, null);
                         answer = List(path);
                         return 201;
                     }
-                    if (many != null && many.Count == 1 && many[0].Value is JsonObject inner && Field(inner, "Name") != null) body = inner;
+                    if (members?.Count == 1 && members[0].Value is JsonObject inner && Field(inner, "Name") != null) body = inner;
                     if (Template(path) != null) { answer = Create(Parent(path), body, Last(path)); return 201; }
                     answer = Create(path, body ?? new JsonObject(), null);
                     return 201;
                 case "PUT":
-                    var refs = (body as JsonObject)?.Where(p => p.Value != null).ToList();
-                    if (!exists && refs?.Count == 1 && Texts(refs[0].Value) is List<string> names)
+                    if (!exists && members?.Count == 1 && Texts(members[0].Value) is List<string> names)
                     { answer = SetItems(path, names, true); return 200; }
                     if (!exists && Field(body, "Name") is string name)
                     { answer = Create(path, body, name); return 200; }
