@@ -212,7 +212,7 @@ namespace RenvaVan.Model
             // PvsAddress (string) pattern
             if (this.PvsAddress != null)
             {
-                Regex regexPvsAddress = new Regex(@"UNKNOWN", RegexOptions.CultureInvariant);
+                Regex regexPvsAddress = new Regex(@".*", RegexOptions.CultureInvariant);
                 if (false == regexPvsAddress.Match(this.PvsAddress).Success)
                 {
                     yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for PvsAddress, must match a pattern of " + regexPvsAddress, new [] { "PvsAddress" });
@@ -229,7 +229,7 @@ namespace RenvaVan.Model
             // PvsDomain (string) pattern
             if (this.PvsDomain != null)
             {
-                Regex regexPvsDomain = new Regex(@"UNKNOWN", RegexOptions.CultureInvariant);
+                Regex regexPvsDomain = new Regex(@".*", RegexOptions.CultureInvariant);
                 if (false == regexPvsDomain.Match(this.PvsDomain).Success)
                 {
                     yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for PvsDomain, must match a pattern of " + regexPvsDomain, new [] { "PvsDomain" });
