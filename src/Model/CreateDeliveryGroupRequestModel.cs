@@ -906,10 +906,9 @@ namespace RenvaVan.Model
             // Description (string) pattern
             if(this.Description != null)
             {
-            // The regex is built again on every Validate call. It accepts one or more ASCII
-            // letters and nothing else. So an empty Description fails here even though it passes
-            // the length check above.
-            Regex regexDescription = new Regex(@"^[A-Za-z]+$", RegexOptions.CultureInvariant);
+            // The regex is built again on every Validate call. It accepts any free text,
+            // including spaces, digits, punctuation, line breaks and the empty string.
+            Regex regexDescription = new Regex(@"^[\s\S]*$", RegexOptions.CultureInvariant);
             if (false == regexDescription.Match(this.Description).Success)
             {
                 yield return new ValidationResult("Invalid value for Description, must match a pattern of " + regexDescription, new [] { "Description" });

@@ -1,3 +1,4 @@
+using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Threading.Tasks;
 using RenvaVan.Api;
@@ -16,7 +17,9 @@ namespace RenvaVan.Tests
             var api = new DeliveryGroupsAPIsApi(StandIn.Config(server));
             const string c = StandIn.Customer, i = StandIn.Instance;
 
-            var office = api.DeliveryGroupsCreateDeliveryGroup(c, i, new CreateDeliveryGroupRequestModel(name: "office", description: "front desk", adminFolder: "Desks", restrictAutoscaleTag: "pilot"));
+            var officeRequest = new CreateDeliveryGroupRequestModel(name: "office", description: "front desk", adminFolder: "Desks", restrictAutoscaleTag: "pilot");
+            Assert.True(Validator.TryValidateObject(officeRequest, new ValidationContext(officeRequest), null, true));
+            var office = api.DeliveryGroupsCreateDeliveryGroup(c, i, officeRequest);
             await api.DeliveryGroupsCreateDeliveryGroupAsync(c, i, new CreateDeliveryGroupRequestModel(name: "labs", isRemotePC: true, sessionSupport: SessionSupport.SingleSession));
             Assert.Equal(("1", "front desk", false, true), (office.Id, office.Description, office.IsRemotePC, office.Enabled));
             Assert.Equal(new[] { "office", "labs" }, (await api.DeliveryGroupsGetDeliveryGroupsAsync(c, i)).Items.Select(g => g.Name));
