@@ -147,13 +147,12 @@ namespace RenvaVan.Model
             // Description (string) pattern
             if (this.Description != null)
             {
-                // The pattern is anchored and uses +, so only one or more ASCII letters pass; an
-                // empty Description fails here even though the length check accepts it.
-                Regex regexDescription = new Regex(@"^[A-Za-z]+$", RegexOptions.CultureInvariant);
+                // The pattern is anchored and accepts any characters, so free text, including an
+                // empty Description, passes here.
+                Regex regexDescription = new Regex(@"^[\s\S]*$", RegexOptions.CultureInvariant);
                 if (false == regexDescription.Match(this.Description).Success)
                 {
-                    // A single Description can yield both a length result and a pattern result,
-                    // because the checks are independent.
+                    // The pattern check is independent of the length check.
                     yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for Description, must match a pattern of " + regexDescription, new [] { "Description" });
                 }
             }
