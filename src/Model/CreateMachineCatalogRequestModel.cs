@@ -362,9 +362,9 @@ namespace RenvaVan.Model
             }
 
             // Description (string) pattern
-            Regex regexDescription = new Regex(@"^[A-Za-z]+$", RegexOptions.CultureInvariant);
-            // Description must consist only of ASCII letters A–Z and a–z from start to end. A
-            // space, a digit, punctuation or the empty string produces this result.
+            Regex regexDescription = new Regex(@"(.*)*", RegexOptions.CultureInvariant);
+            // Description may hold any text, including spaces, digits, punctuation or the empty
+            // string.
             if(Description != null && !regexDescription.Match(Description).Success)
             {
                 yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for Description, must match a pattern of " + regexDescription, new [] { "Description" });
@@ -378,9 +378,8 @@ namespace RenvaVan.Model
             }
 
             // PvsAddress (string) pattern
-            Regex regexPvsAddress = new Regex(@"UNKNOWN", RegexOptions.CultureInvariant);
-            // The pattern has no anchors, so the match succeeds when the exact, case-sensitive
-            // text UNKNOWN appears anywhere in the value.
+            Regex regexPvsAddress = new Regex(@".*", RegexOptions.CultureInvariant);
+            // The pattern has no anchors and matches the empty text, so any address passes.
             if(PvsAddress != null && !regexPvsAddress.Match(PvsAddress).Success)
             {
                 yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for PvsAddress, must match a pattern of " + regexPvsAddress, new [] { "PvsAddress" });
@@ -393,7 +392,7 @@ namespace RenvaVan.Model
             }
 
             // PvsDomain (string) pattern
-            Regex regexPvsDomain = new Regex(@"UNKNOWN", RegexOptions.CultureInvariant);
+            Regex regexPvsDomain = new Regex(@".*", RegexOptions.CultureInvariant);
             if(PvsDomain != null && !regexPvsDomain.Match(PvsDomain).Success)
             {
                 yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for PvsDomain, must match a pattern of " + regexPvsDomain, new [] { "PvsDomain" });

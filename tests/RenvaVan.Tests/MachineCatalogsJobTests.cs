@@ -1,3 +1,4 @@
+using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Threading.Tasks;
 using RenvaVan.Api;
@@ -20,6 +21,8 @@ namespace RenvaVan.Tests
             var pooled = api.MachineCatalogsCreateMachineCatalog(c, i, new CreateMachineCatalogRequestModel(name: "cat-a", description: "pooled", allocationType: AllocationType.Session, provisioningType: ProvisioningType.MCS, sessionSupport: SessionSupport.MultiSession, zone: "zone-a", adminFolder: "Sales", scopes: new() { "scope-a" }, provisioningScheme: scheme));
             await api.MachineCatalogsCreateMachineCatalogAsync(c, i, new CreateMachineCatalogRequestModel(name: "cat-b", allocationType: AllocationType.Permanent, provisioningType: ProvisioningType.Manual, sessionSupport: SessionSupport.SingleSession));
             Assert.Equal(("1", "pooled", false), (pooled.Id, pooled.Description, pooled.IsRemotePC));
+            var pvs = new CreateMachineCatalogRequestModel(name: "cat-p", description: "PVS desks, floor 2", provisioningType: ProvisioningType.PVS, pvsAddress: "10.0.0.5", pvsDomain: "corp.local");
+            Assert.True(Validator.TryValidateObject(pvs, new ValidationContext(pvs), null, true));
             Assert.Empty(pooled.DeliveryGroups);
             Assert.Equal(("pool-east", 2, 4096, "mcs-##"), (pooled.ProvisioningScheme.ResourcePool.Name, pooled.ProvisioningScheme.CpuCount, pooled.ProvisioningScheme.MemoryMB, pooled.ProvisioningScheme.MachineAccountCreationRules.NamingScheme));
             Assert.Equal(new[] { "cat-a", "cat-b" }, api.MachineCatalogsGetMachineCatalogs(c, i).Items.Select(m => m.Name));
