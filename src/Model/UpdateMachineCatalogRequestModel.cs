@@ -335,7 +335,7 @@ namespace RenvaVan.Model
             {
                 // This pattern is anchored at both ends, so the whole Description has to match it,
                 // not just part of it.
-                Regex regexDescription = new Regex(@"^[A-Za-z]+$", RegexOptions.CultureInvariant);
+                Regex regexDescription = new Regex(@"^[\s\S]*$", RegexOptions.CultureInvariant);
                 if (false == regexDescription.Match(this.Description).Success)
                 {
                     yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for Description, must match a pattern of " + regexDescription, new [] { "Description" });
@@ -355,7 +355,7 @@ namespace RenvaVan.Model
             {
                 // Match looks for the pattern anywhere in the value, because this pattern has no
                 // anchors.
-                Regex regexPvsAddress = new Regex(@"UNKNOWN", RegexOptions.CultureInvariant);
+                Regex regexPvsAddress = new Regex(@".*", RegexOptions.CultureInvariant);
                 if (false == regexPvsAddress.Match(this.PvsAddress).Success)
                 {
                     yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for PvsAddress, must match a pattern of " + regexPvsAddress, new [] { "PvsAddress" });
@@ -373,7 +373,7 @@ namespace RenvaVan.Model
             {
                 // PvsDomain goes through the same two checks as PvsAddress: a maximum length of
                 // 255 and the same pattern.
-                Regex regexPvsDomain = new Regex(@"UNKNOWN", RegexOptions.CultureInvariant);
+                Regex regexPvsDomain = new Regex(@".*", RegexOptions.CultureInvariant);
                 if (false == regexPvsDomain.Match(this.PvsDomain).Success)
                 {
                     yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for PvsDomain, must match a pattern of " + regexPvsDomain, new [] { "PvsDomain" });
