@@ -181,9 +181,8 @@ namespace RenvaVan.Model {
             // Description (string) pattern
             if (this.Description != null)
             {
-                // Letters only means spaces are rejected, so a multi-word description such as
-                // "Text file" fails validation.
-                Regex regexDescription = new Regex(@"^[A-Za-z]+$", RegexOptions.CultureInvariant);
+                // Any text passes, so a multi-word description such as "Text file" is valid.
+                Regex regexDescription = new Regex(@"^[\s\S]*$", RegexOptions.CultureInvariant);
                 if (false == regexDescription.Match(this.Description).Success)
                 {
                     yield return new ValidationResult("Invalid value for Description, must match a pattern of " + regexDescription, new [] { "Description" });
