@@ -25,7 +25,7 @@ namespace RenvaVan.Tests
 
             api.ApplicationGroupsUpdateApplicationGroup(StandIn.Customer, StandIn.Instance, "Design", new EditApplicationGroupRequestModel(description: "drawings", enabled: true));
             var design = api.ApplicationGroupsGetApplicationGroup(StandIn.Customer, StandIn.Instance, "Design");
-            Assert.Equal(("drawings", (bool?)true), (design.Description, design.Enabled));
+            Assert.Equal(("drawings", true), (design.Description, design.Enabled));
 
             api.ApplicationGroupsAddApplicationGroupTag(StandIn.Customer, StandIn.Instance, "Finance", "Audited");
             api.ApplicationGroupsAddApplicationGroupTag(StandIn.Customer, StandIn.Instance, "Finance", "Quarterly");
