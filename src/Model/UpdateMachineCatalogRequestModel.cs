@@ -46,7 +46,7 @@ namespace RenvaVan.Model
         /// <param name="pvsDomain">If set, the domain of the PVS farm.  If not specified, default domain used. Not used for GCP.</param>
         /// <param name="scopes">List of scopes that applies to the machines in this catalog. Default VALUE: All scopes.</param>
         /// <param name="tenants">List of tenants that applies to the machines in this catalog. Default VALUE: All tenants.</param>
-        /// <param name="showRdsLicenseWarning">EXPEntry249: Set the license server to show RDS license warning.</param>
+        /// <param name="showRdsLicenseWarning">Set the license server to show RDS license warning.</param>
         /// <param name="zone">GCP zones to use for deployed machines.  In PowerShell SDK, pass the array of list of zones as a ,(comma) separated string - for example, &#x27;uscentral1-b,uscentral1-c&#x27;</param>
         /// <param name="cpuCount">Not used for GCP (Named profiles provide CPU/memory sizes). CPUs in integers for the machine.</param>
         /// <param name="memoryMB">Not used for GCP (Named profiles provide CPU/memory sizes). Memory + page file required to boot machine. Used as the memory paramater for most provisioning commands> for the host platform.  Units for memory depends on goals of provisioning and is based on the native platform utilized.</param>
@@ -154,9 +154,9 @@ namespace RenvaVan.Model
         [DataMember(Name = "Tenants", EmitDefaultValue = true)]
         public List<string> Tenants { get; set; }
         /// <summary>
-        /// EXPEntry249: Set the license server to show RDS license warning
+        /// Set the license server to show RDS license warning
         /// </summary>
-        /// <value>EXPEntry249: Set the license server to show RDS license warning</value>
+        /// <value>Set the license server to show RDS license warning</value>
         [DataMember(Name = "ShowRdsLicenseWarning", EmitDefaultValue = true)]
         public bool? ShowRdsLicenseWarning { get; set; }
         /// <summary>
