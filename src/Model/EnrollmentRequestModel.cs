@@ -153,7 +153,7 @@ namespace RenvaVan.Model
             }
 
             // NumMachinesAllowed (int) maximum
-            if(this.NumMachinesAllowed > (int)int.MaxValue)
+            if(this.NumMachinesAllowed > int.MaxValue)
             {
                 // An int cannot exceed int.MaxValue, so this check never yields a result. The
                 // minimum check below is the one that limits the count.
