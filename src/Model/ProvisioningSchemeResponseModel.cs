@@ -128,7 +128,7 @@ namespace RenvaVan.Model
             // to ensure "controllerAddresses" is required (not null)
             if (controllerAddresses == null)
             {
-                // An empty list is accepted here; only null is refused. Nothing in the shown code
+                // An empty list is accepted here; only null is refused. Nothing in this model
                 // requires at least one controller address.
                 throw new ArgumentNullException("controllerAddresses is a required property for ProvisioningSchemeResponseModel and cannot be null");
             }

@@ -44,7 +44,7 @@ namespace RenvaVan.Model
             {
                 this.Items = items;
             }
-            // A null ContinuationToken is allowed. The shown code does not tie it to whether more
+            // A null ContinuationToken is allowed. This model does not tie it to whether more
             // pages exist.
             this.ContinuationToken = continuationToken;
             // TotalItems may be null, and nothing checks it against Items.Count.
