@@ -27,15 +27,15 @@ namespace RenvaVan.Model {
         {
             // A null reboot duration becomes -1, the value the documentation gives for restarting
             // all machines immediately.
-            this.RebootDuration = rebootDuration != null ? (int)rebootDuration : -1;
+            this.RebootDuration = rebootDuration != null ? rebootDuration : -1;
             // A null warning duration becomes 0, so the property holds a number after
             // construction. A setter can still put null back later.
-            this.WarningDuration = warningDuration != null ? (int)warningDuration : 0;
+            this.WarningDuration = warningDuration != null ? warningDuration : 0;
             this.WarningTitle = warningTitle;
             this.WarningMessage = warningMessage;
             // A null repeat interval becomes 0 as well. The title and message have no default and
             // may stay null.
-            this.WarningRepeatInterval = warningRepeatInterval != null ? (int)warningRepeatInterval : 0;
+            this.WarningRepeatInterval = warningRepeatInterval != null ? warningRepeatInterval : 0;
         }
         
         /// <summary>
