@@ -68,10 +68,10 @@ namespace RenvaVan.Api
                 };
 
             // to determine the Accept header
-            string contentType = RenvaVan.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            string responseAccept = RenvaVan.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // Likewise, the Accept header is skipped here when no preferred type is chosen.
-            if (contentType != null)
-                requestOptions.HeaderParameters.Add("Accept", contentType);
+            if (responseAccept != null)
+                requestOptions.HeaderParameters.Add("Accept", responseAccept);
 
             // The path parameter fills the {nameOrId} placeholder in the route passed to
             // PostAsync; the key here must stay identical to that placeholder name.
