@@ -718,9 +718,8 @@ namespace RenvaVan.Api
             if (obrotroLocale != null) requestOptions.HeaderParameters.Add("Obrotro-Locale", ClientUtils.ParameterToString(obrotroLocale)); // header parameter
 
             // authentication (Bearer) required
-            var bearerKey = this.Configuration.GetApiKeyWithPrefix("Authorization");
             // The key is fetched once for this check and fetched again when it is added.
-            if (!string.IsNullOrEmpty(bearerKey))
+            if (!string.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
             {
                 requestOptions.HeaderParameters.Add("Authorization", this.Configuration.GetApiKeyWithPrefix("Authorization"));
             }
