@@ -65,9 +65,9 @@ namespace RenvaVan.Api
 
             // This default Accept value is always added, because "_accepts" is never empty in
             // these methods.
-            var localVarHttpSignatureToken = ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpSignatureToken != null)
-                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpSignatureToken);
+            var localVarAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // to determine the Content-Type header
 
@@ -201,9 +201,9 @@ namespace RenvaVan.Api
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
             // This default Accept value is always added, because "_accepts" is never empty.
-            var localVarHttpSignatureToken = ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpSignatureToken != null)
-                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpSignatureToken);
+            var localVarAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // to determine the Content-Type header
 
@@ -324,9 +324,9 @@ namespace RenvaVan.Api
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
             // This default Accept value is always added.
-            var localVarHttpSignatureToken = ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpSignatureToken != null)
-                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpSignatureToken);
+            var localVarAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // to determine the Content-Type header
 
@@ -443,9 +443,9 @@ namespace RenvaVan.Api
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
             // This default Accept value is always added.
-            var localVarHttpSignatureToken = ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpSignatureToken != null)
-                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpSignatureToken);
+            var localVarAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // to determine the Content-Type header
 
@@ -562,9 +562,9 @@ namespace RenvaVan.Api
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
             // This default Accept value is always added.
-            var localVarHttpSignatureToken = ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpSignatureToken != null)
-                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpSignatureToken);
+            var localVarAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // to determine the Content-Type header
 
@@ -681,9 +681,9 @@ namespace RenvaVan.Api
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
             // This default Accept value is always added.
-            var localVarHttpSignatureToken = ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpSignatureToken != null)
-                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpSignatureToken);
+            var localVarAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // to determine the Content-Type header
 
