@@ -50,15 +50,15 @@ namespace RenvaVan.Api
             };
             // The content-type list is empty because this GET sends no body; when the selector
             // returns null, the null check below leaves Content-Type unset.
-            string localVarRequestOptionsContentTypes = RenvaVan.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (localVarRequestOptionsContentTypes != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestOptionsContentTypes);
+            string localVarContentType = RenvaVan.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
             // to determine the Accept header
             string[] _accepts = new string[] {
                 "application/json"
             };
-            string localVarRequestOptionsAccepts = RenvaVan.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarRequestOptionsAccepts != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarRequestOptionsAccepts);
+            string localVarAccept = RenvaVan.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
             // The path template "/DeliveryGroups/{nameOrId}/Usage" is filled from this entry, so
             // the key must match the placeholder name exactly or the literal braces reach the
             // server.
@@ -194,15 +194,15 @@ namespace RenvaVan.Api
             };
 
             // to determine the Content-Type header
-            string localVarRequestOptionsContentTypes = RenvaVan.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (localVarRequestOptionsContentTypes != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestOptionsContentTypes);
+            string localVarContentType = RenvaVan.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
             // to determine the Accept header
             string[] _accepts = new string[] {
                 "application/json"
             };
-            string localVarRequestOptionsAccepts = RenvaVan.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarRequestOptionsAccepts != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarRequestOptionsAccepts);
+            string localVarAccept = RenvaVan.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
             localVarRequestOptions.PathParameters.Add("nameOrId", RenvaVan.Client.ClientUtils.ParameterToString(nameOrId)); // path parameter
             // The async flag goes out as a query value only when set; null leaves the choice of
             // synchronous or asynchronous handling to the server.
@@ -323,15 +323,15 @@ namespace RenvaVan.Api
             };
 
             // to determine the Content-Type header
-            string localVarRequestOptionsContentTypes = RenvaVan.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (localVarRequestOptionsContentTypes != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestOptionsContentTypes);
+            string localVarContentType = RenvaVan.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
             // to determine the Accept header
             string[] _accepts = new string[] {
                 "application/json"
             };
-            string localVarRequestOptionsAccepts = RenvaVan.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarRequestOptionsAccepts != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarRequestOptionsAccepts);
+            string localVarAccept = RenvaVan.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
             localVarRequestOptions.PathParameters.Add("nameOrId", RenvaVan.Client.ClientUtils.ParameterToString(nameOrId)); // path parameter
             if (async != null) {
               // As in the synchronous path, async is sent only when non-null.
@@ -453,15 +453,15 @@ namespace RenvaVan.Api
             };
 
             // to determine the Content-Type header
-            string localVarRequestOptionsContentTypes = RenvaVan.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (localVarRequestOptionsContentTypes != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestOptionsContentTypes);
+            string localVarContentType = RenvaVan.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
             // to determine the Accept header
             string[] _accepts = new string[] {
                 "application/json"
             };
-            string localVarRequestOptionsAccepts = RenvaVan.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarRequestOptionsAccepts != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarRequestOptionsAccepts);
+            string localVarAccept = RenvaVan.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
             localVarRequestOptions.PathParameters.Add("nameOrId", RenvaVan.Client.ClientUtils.ParameterToString(nameOrId)); // path parameter
             // The key "policyId" must match the {policyId} placeholder in
             // "/DeliveryGroups/{nameOrId}/AdvancedAccessPolicies/{policyId}".
@@ -582,15 +582,15 @@ namespace RenvaVan.Api
             };
 
             // to determine the Content-Type header
-            string localVarRequestOptionsContentTypes = RenvaVan.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (localVarRequestOptionsContentTypes != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestOptionsContentTypes);
+            string localVarContentType = RenvaVan.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
             // to determine the Accept header
             string[] _accepts = new string[] {
                 "application/json"
             };
-            string localVarRequestOptionsAccepts = RenvaVan.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarRequestOptionsAccepts != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarRequestOptionsAccepts);
+            string localVarAccept = RenvaVan.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
             localVarRequestOptions.PathParameters.Add("nameOrId", RenvaVan.Client.ClientUtils.ParameterToString(nameOrId)); // path parameter
             // Both path keys must be present for the template to resolve; omitting either leaves
             // its placeholder unfilled.
