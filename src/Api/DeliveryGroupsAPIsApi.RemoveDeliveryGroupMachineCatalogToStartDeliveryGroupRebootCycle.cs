@@ -241,7 +241,7 @@ namespace RenvaVan.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Delete<Object>("/DeliveryGroups/{nameOrId}/Tags/{tagNameOrId}", localVarRequestOptions, this.Configuration); ;
+            var localVarResponse = this.Client.Delete<Object>("/DeliveryGroups/{nameOrId}/Tags/{tagNameOrId}", localVarRequestOptions, this.Configuration);
 
             // A null result from the factory lets the response through unchanged.
             if (ExceptionFactory != null)
@@ -482,7 +482,7 @@ namespace RenvaVan.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Put<Object>("/DeliveryGroups/{nameOrId}/Tags", localVarRequestOptions, this.Configuration); ;
+            var localVarResponse = this.Client.Put<Object>("/DeliveryGroups/{nameOrId}/Tags", localVarRequestOptions, this.Configuration);
 
             // A null result from the factory lets the response through.
             if (ExceptionFactory != null)
@@ -719,7 +719,7 @@ namespace RenvaVan.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Post<Object>("/DeliveryGroups/{nameOrId}/$StartRebootCycle", localVarRequestOptions, this.Configuration); ;
+            var localVarResponse = this.Client.Post<Object>("/DeliveryGroups/{nameOrId}/$StartRebootCycle", localVarRequestOptions, this.Configuration);
 
             // A null result from the factory lets the response through.
             if (ExceptionFactory != null)
